@@ -1,0 +1,92 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Controls;
+using BriraFen.ServiceReferenceAlriTix;
+
+#nullable disable
+namespace BriraFen
+{
+  public class CopyScheduleDialog : ChildWindow
+  {
+    private int currentEmployeeID = 0;
+    private PeriodEditor peParent;
+    private DateTime startDate;
+    internal ComboBox cmbEmployeeSchedule;
+    internal Button btnOK;
+    internal Button btnCancel;
+    internal CheckBox cbClearSchedule;
+    private bool _contentLoaded;
+
+    public CopyScheduleDialog() => this.InitializeComponent();
+
+    private async void btnOK_Click(object sender, RoutedEventArgs e)
+    {
+      this.IsEnabled = false;
+      if (this.cmbEmployeeSchedule.Items.Count > 0)
+      {
+        bool? isChecked = this.cbClearSchedule.IsChecked;
+        if (isChecked.GetValueOrDefault() && isChecked.HasValue)
+        {
+          await Globals.db.GetScheduleObjects("EmployeeID=" + (object) this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
+          foreach (Schedule schedule in Globals.db.ScheduleRecords)
+          {
+            int num = await Globals.db.DeleteScheduleObject(schedule);
+          }
+        }
+        await Globals.db.GetScheduleObjects("EmployeeID=" + (object) Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID);
+        foreach (Schedule current in Globals.db.ScheduleRecords)
+        {
+          current.col_EmployeeID = this.currentEmployeeID;
+          current.col_RoleID = this.peParent.sc0.EmployeeRoleRecords.Count > 0 ? this.peParent.sc0.EmployeeRoleRecords[0].col_RoleID : 0;
+          current.col_Preference = false;
+          current.bFilterEmployeeID = true;
+          current.bFilterPreference = true;
+          current.bFilterRecurrenceType = true;
+          current.bFilterRoleID = true;
+          current.bFilterScheduleTemplateID = true;
+          current.bFilterStart = true;
+          current.bFilterStop = true;
+          current.col_ID = await Globals.db.AddScheduleObject(current);
+        }
+      }
+      Globals.schedule.refreshData(true);
+      this.peParent.init(this.currentEmployeeID, this.startDate);
+      this.IsEnabled = true;
+      this.DialogResult = new bool?(true);
+    }
+
+    private void btnCancel_Click(object sender, RoutedEventArgs e)
+    {
+      this.DialogResult = new bool?(false);
+    }
+
+    public int loadEmployees(PeriodEditor pe, int employeeID, DateTime selectedDate)
+    {
+      this.IsEnabled = false;
+      this.peParent = pe;
+      this.currentEmployeeID = employeeID;
+      this.startDate = selectedDate;
+      this.cmbEmployeeSchedule.Items.Clear();
+      foreach (Employee current in Globals.db.EmployeeRecords)
+        this.cmbEmployeeSchedule.Items.Add((object) (current.col_LastName + "," + current.col_FirstName + " " + current.col_MiddleInitial));
+      if (this.cmbEmployeeSchedule.Items.Count > 0)
+        this.cmbEmployeeSchedule.SelectedIndex = 0;
+      this.IsEnabled = true;
+      return this.cmbEmployeeSchedule.Items.Count;
+    }
+
+    [DebuggerNonUserCode]
+    public void InitializeComponent()
+    {
+      if (this._contentLoaded)
+        return;
+      this._contentLoaded = true;
+      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/CopyScheduleDialog.xaml", UriKind.Relative));
+      this.cmbEmployeeSchedule = (ComboBox) this.FindName("cmbEmployeeSchedule");
+      this.btnOK = (Button) this.FindName("btnOK");
+      this.btnCancel = (Button) this.FindName("btnCancel");
+      this.cbClearSchedule = (CheckBox) this.FindName("cbClearSchedule");
+    }
+  }
+}

@@ -1,0 +1,185 @@
+using Microsoft.Runtime.CompilerServices;
+using Microsoft.Threading.Tasks;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using BriraFen.ServiceReferenceAlriTix;
+
+namespace BriraFen
+{
+	public partial class DatabaseInterface
+	{
+	/// <summary>
+	/// Sends the refund to the service and returns the count the proxy reports; any proxy exception
+	/// reaches the caller.
+	/// </summary>
+	public async Task<int> ReferunObject(Refund RefundObject)
+		{
+			int num;
+			try
+			{
+				num = await RefundProxy.UpdateRefundObject(RefundObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	/// <summary>
+	/// Returns the proxy's count unchanged; this method adds no check that a record was actually
+	/// deleted.
+	/// </summary>
+	public async Task<int> DeleteRefundObject(Refund RefundObject)
+		{
+			int num;
+			try
+			{
+				num = await RefundProxy.DeleteRefundObject(RefundObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	/// <summary>
+	/// Returns true only after the call completes; a failed call rethrows instead of returning
+	/// false, so callers must catch rather than test the flag.
+	/// </summary>
+	public async Task<bool> GetRefundObjects(string filter)
+		{
+			bool flag;
+			try
+			{
+				// RefundRecords is replaced only once the await finishes; if the proxy throws, the
+				// previous records stay in place.
+				this.RefundRecords = await RefundProxy.GetRefundObjects(filter);
+				flag = true;
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return flag;
+		}
+	public async Task<int> AddReport(Report ReportObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportProxy.AddReportObject(ReportObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	public async Task<int> UpdateReport(Report ReportObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportProxy.UpdateReportObject(ReportObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	public async Task<int> DeleteReport(Report ReportObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportProxy.DeleteReportObject(ReportObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	/// <summary>
+	/// Like GetRefundObjects, this yields true or throws, and never returns false.
+	/// </summary>
+	public async Task<bool> GetReports(string filter)
+		{
+			bool flag;
+			try
+			{
+				// ReportRecords keeps its old contents when the proxy call throws.
+				this.ReportRecords = await ReportProxy.GetReportObjects(filter);
+				flag = true;
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return flag;
+		}
+	public async Task<int> AddReportDataReport(ReportData ReportDataObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportDataProxy.AddReportDataObject(ReportDataObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	public async Task<int> UpdateReportDataReport(ReportData ReportDataObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportDataProxy.UpdateReportDataObject(ReportDataObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	public async Task<int> DeleteReportDataReport(ReportData ReportDataObject)
+		{
+			int num;
+			try
+			{
+				num = await ReportDataProxy.DeleteReportDataObject(ReportDataObject);
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return num;
+		}
+	public async Task<bool> GetReportDataReports(string filter)
+		{
+			bool flag;
+			try
+			{
+				// ReportDataRecords is assigned only on success, so a failed load leaves the
+				// earlier data visible.
+				this.ReportDataRecords = await ReportDataProxy.GetReportDataObjects(filter);
+				flag = true;
+			}
+			catch(Exception exception)
+			{
+				throw exception;
+			}
+			return flag;
+		}
+	}
+}

@@ -1,0 +1,1322 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Windows;
+using System.Windows.Browser;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.Collections.ObjectModel;
+using BriraFen.ServiceReferenceAlriTix;
+using System.Threading.Tasks;
+
+
+namespace BriraFen
+{
+    public partial class DatabaseInterface
+    {
+        #region Login
+        public async Task<int> Login(string strUserName, string strPassword)
+        {
+            try
+            {
+                // A new proxy is created for every call, so handlers attached here never collect
+                // events from other calls.
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                
+                // The password goes to the server only after it has been hashed by a separate
+                // service round trip, so sign-in costs at least two calls. An empty hash string
+                // from GetHashValue is still passed on.
+                proxy.LoginAsync(strUserName, await GetHashValue(strPassword), false, 5, "0.0.0.0", "", Globals.token);
+                // The handler records the server's result code, or ErrorCodes.ConnectionFailed on
+                // a transport error. It writes to shared global state, not to a local, so
+                // overlapping calls share one status slot.
+                proxy.LoginCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        // lee.Result is only read when Error is null, because reading Result on a
+                        // failed call would throw.
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                // The result is read after a fixed 600 ms wait instead of being awaited. If
+                // LoginCompleted has not fired by then, the value returned is whatever
+                // Globals.LoginStatus held before, possibly from an earlier call.
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                // Any synchronous failure, including one from GetHashValue, is reported as
+                // ErrorCodes.UnhandledException rather than thrown.
+                return ErrorCodes.UnhandledException;
+            }
+
+
+        }
+        /// <summary>
+        /// Asks the server to hash strValue and waits up to about 5 seconds for
+        /// GetHashValueCompleted to store the result in _strHashValue.
+        /// </summary>
+        public async Task<string> GetHashValue(string strValue)
+        {
+            // Both fields are reset before the request so an earlier result cannot be returned for
+            // this call.
+            _hashCompleted = false;
+            _strHashValue = "";
+
+            ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+            proxy.GetHashValueAsync(strValue, Globals.token);
+            proxy.GetHashValueCompleted += new EventHandler<GetHashValueCompletedEventArgs>(GetHashValueCompleted);
+
+            // Globals.Period is shared with GetLoginID, so running both polls at once mixes their
+            // elapsed times.
+            Globals.Period = 0;
+            // Polls every 100 ms until the completion handler sets _hashCompleted. It gives up
+            // once Period reaches 5000, which is about 50 checks.
+            while (_hashCompleted != true)
+            {
+                await Task.Delay(100);
+                Globals.Period += 100;
+
+                if (Globals.Period >= 5000)
+                {
+                    break;
+                }
+            }
+            // On a timeout this is still the empty string set above, because the reset happens
+            // before the call is started.
+            return _strHashValue;
+        }
+        #endregion
+
+        #region Login-ID Request and Reports Generating
+        /// <summary>
+        /// Requests the current login id and polls for up to about 5 seconds. Returns _iLoginID as
+        /// it stands when the loop ends, and 0 on an exception.
+        /// </summary>
+        public async Task<int> GetLoginID()
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetLoginIDAsync(Globals.token);
+                proxy.GetLoginIDCompleted += new EventHandler<GetLoginIDCompletedEventArgs>(GetLoginIDCompleted);
+
+                Globals.Period = 0;
+                // _loginidCompleted is not cleared here. After one completed request, a later call
+                // skips the wait and returns the _iLoginID already stored.
+                while (_loginidCompleted != true)
+                {
+                    await Task.Delay(100);
+                    Globals.Period += 100;
+
+                    // After 5000 ms of polling it waits another 600 ms once, giving the handler a
+                    // last chance before _iLoginID is read.
+                    if (Globals.Period >= 5000)
+                    {
+                        await Task.Delay(600);
+                        break;
+                    }
+                }
+                return _iLoginID;
+            }
+            catch 
+            {
+                // 0 is returned both on an exception and when no id was stored, so callers cannot
+                // tell the two apart.
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Starts report generation and waits for the server to finish. The result is whatever
+        /// ReportsGeneratingCompleted stores in _reportGenerated.
+        /// </summary>
+        public async Task<bool> ReportsGenerating()
+        {
+            _reportsgeneratingCompleted = false;
+            _reportGenerated = false;
+
+            ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+            proxy.ReportsGeneratingAsync(Globals.token);
+            proxy.ReportsGeneratingCompleted += new EventHandler<ReportsGeneratingCompletedEventArgs>(ReportsGeneratingCompleted);
+
+            // There is no time limit here. The task stays pending until the completion handler
+            // sets _reportsgeneratingCompleted.
+            while (_reportsgeneratingCompleted != true)
+            {
+                await Task.Delay(100);
+            }
+
+            return _reportGenerated;
+        }
+
+        /// <summary>
+        /// Fire-and-forget. No completion handler is attached, so the caller gets no confirmation
+        /// that cancellation reached the server.
+        /// </summary>
+        public void CancelReportGeneration()
+        {
+            ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+            proxy.CancelReportGenerationAsync(Globals.token);
+        }
+        #endregion
+
+        #region OrderSummary and OrderDetail
+ 
+        /// <summary>
+        /// Sends the summary, its detail lines and their options in one call. The returned code is
+        /// the value in Globals.OrderSummaryStatus after 600 ms.
+        /// </summary>
+        public async Task<int> SendOrder(OrderSummary OrderSummaryObject, ObservableCollection<OrderDetail> OrderDetailRecords, ObservableCollection<OrderOption> OrderOptionRecords)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.SendOrderAsync(OrderSummaryObject, OrderDetailRecords, OrderOptionRecords, Globals.token);
+                proxy.SendOrderCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.OrderSummaryStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.OrderSummaryStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                // The same fixed-delay pattern as Login. A reply slower than 600 ms leaves the
+                // previous order status in place for this return.
+                await Task.Delay(600);
+                return Globals.OrderSummaryStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+        #endregion
+
+        #region Login
+        /// <summary>
+        /// Add, update and delete calls in every region below report through Globals.LoginStatus,
+        /// not through a status of their own. A status read elsewhere right after one of them
+        /// reflects the last of these calls to complete.
+        /// </summary>
+        public async Task<int> AddLoginObject(Login LoginObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddLoginObjectAsync(LoginObject, Globals.token);
+                proxy.AddLoginObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                // The 600 ms wait stands in for awaiting AddLoginObjectCompleted. A later
+                // completion can still overwrite Globals.LoginStatus after this method has
+                // returned.
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateLoginObject(Login LoginObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateLoginObjectAsync(LoginObject, Globals.token);
+                proxy.UpdateLoginObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteLoginObject(Login LoginObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteLoginObjectAsync(LoginObject, Globals.token);
+                proxy.DeleteLoginObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Replaces LoginRecords with a new empty collection, then waits until
+        /// GetLoginObjectsCompleted marks the load done. Returns true once that happens and false
+        /// only if an exception is thrown.
+        /// </summary>
+        public async Task<bool> GetLoginObjects(string filter)
+        {
+            try
+            {
+                _loginRecordsCompleted = false;
+                // Bindings that hold the old collection keep showing it, because a new instance is
+                // assigned rather than the existing one cleared.
+                LoginRecords = new ObservableCollection<Login>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetLoginObjectsAsync(filter, Globals.token);
+                proxy.GetLoginObjectsCompleted += new EventHandler<GetLoginObjectsCompletedEventArgs>(GetLoginObjectsCompleted);
+
+                // There is no timeout. If the completion handler never sets the flag, this task
+                // never finishes.
+                while (_loginRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                // Always true at this point, because the loop only ends when the flag is true.
+                return _loginRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region Employee
+        /// <summary>
+        /// Employee changes report through Globals.LoginStatus, like the login calls. The result is
+        /// read after a fixed 600 ms.
+        /// </summary>
+        public async Task<int> AddEmployeeObject(Employee EmployeeObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.AddEmployeeObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateEmployeeObject(Employee EmployeeObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.UpdateEmployeeObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteEmployeeObject(Employee EmployeeObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.DeleteEmployeeObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Same load pattern as GetLoginObjects: a fresh EmployeeRecords collection, then an
+        /// unbounded wait on _employeeRecordsCompleted.
+        /// </summary>
+        public async Task<bool> GetEmployeeObjects(string filter)
+        {
+            try
+            {
+                _employeeRecordsCompleted = false;
+                EmployeeRecords = new ObservableCollection<Employee>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetEmployeeObjectsAsync(filter, Globals.token);
+                proxy.GetEmployeeObjectsCompleted += new EventHandler<GetEmployeeObjectsCompletedEventArgs>(GetEmployeeObjectsCompleted);
+
+                while (_employeeRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _employeeRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+
+        }
+        #endregion
+
+
+        #region Configuration
+        /// <summary>
+        /// Configuration changes reuse Globals.LoginStatus as their result slot.
+        /// </summary>
+        public async Task<int> AddConfigurationObject(Configuration ConfigurationObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.AddConfigurationObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateConfigurationObject(Configuration ConfigurationObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.UpdateConfigurationObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteConfigurationObject(Configuration ConfigurationObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.DeleteConfigurationObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads ConfigurationRecords. The wait has no time limit, and the method returns true once
+        /// the completion handler sets the flag.
+        /// </summary>
+        public async Task<bool> GetConfigurationObjects(string filter)
+        {
+            try
+            {
+                _configurationRecordsCompleted = false;
+                ConfigurationRecords = new ObservableCollection<Configuration>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetConfigurationObjectsAsync(filter, Globals.token);
+                proxy.GetConfigurationObjectsCompleted += new EventHandler<GetConfigurationObjectsCompletedEventArgs>(GetConfigurationObjectsCompleted);
+
+                while (_configurationRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _configurationRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+        #region Discount
+        /// <summary>
+        /// Discount changes return the code left in Globals.LoginStatus after 600 ms.
+        /// </summary>
+        public async Task<int> AddDiscountObject(Discount DiscountObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.AddDiscountObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateDiscountObject(Discount DiscountObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.UpdateDiscountObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteDiscountObject(Discount DiscountObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.DeleteDiscountObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads DiscountRecords into a new collection and waits without a timeout.
+        /// </summary>
+        public async Task<bool> GetDiscountObjects(string filter)
+        {
+            try
+            {
+                _discountRecordsCompleted = false;
+                DiscountRecords = new ObservableCollection<Discount>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetDiscountObjectsAsync(filter, Globals.token);
+                proxy.GetDiscountObjectsCompleted += new EventHandler<GetDiscountObjectsCompletedEventArgs>(GetDiscountObjectsCompleted);
+
+                while (_discountRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _discountRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region EmployeeRole
+        /// <summary>
+        /// Role changes share Globals.LoginStatus with every other add, update and delete call
+        /// here.
+        /// </summary>
+        public async Task<int> AddEmployeeRoleObject(EmployeeRole EmployeeRoleObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.AddEmployeeRoleObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateEmployeeRoleObject(EmployeeRole EmployeeRoleObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.UpdateEmployeeRoleObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteEmployeeRoleObject(EmployeeRole EmployeeRoleObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.DeleteEmployeeRoleObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads EmployeeRoleRecords into a new collection and waits without a timeout.
+        /// </summary>
+        public async Task<bool> GetEmployeeRoleObjects(string filter)
+        {
+            try
+            {
+                _employeeRoleRecordsCompleted = false;
+                EmployeeRoleRecords = new ObservableCollection<EmployeeRole>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetEmployeeRoleObjectsAsync(filter, Globals.token);
+                proxy.GetEmployeeRoleObjectsCompleted += new EventHandler<GetEmployeeRoleObjectsCompletedEventArgs>(GetEmployeeRoleObjectsCompleted);
+
+                while (_employeeRoleRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _employeeRoleRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+
+        #region Ingredient
+        /// <summary>
+        /// Ingredient changes return the code in Globals.LoginStatus after a fixed 600 ms wait.
+        /// </summary>
+        public async Task<int> AddIngredientObject(Ingredient IngredientObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.AddIngredientObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateIngredientObject(Ingredient IngredientObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.UpdateIngredientObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteIngredientObject(Ingredient IngredientObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.DeleteIngredientObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads IngredientRecords into a new collection and waits without a timeout.
+        /// </summary>
+        public async Task<bool> GetIngredientObjects(string filter)
+        {
+            try
+            {
+                _ingredientRecordsCompleted = false;
+                IngredientRecords = new ObservableCollection<Ingredient>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetIngredientObjectsAsync(filter, Globals.token);
+                proxy.GetIngredientObjectsCompleted += new EventHandler<GetIngredientObjectsCompletedEventArgs>(GetIngredientObjectsCompleted);
+
+                while (_ingredientRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _ingredientRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region MenuCategory
+        /// <summary>
+        /// Menu category changes use the same shared status and fixed delay.
+        /// </summary>
+        public async Task<int> AddMenuCategoryObject(MenuCategory MenuCategoryObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.AddMenuCategoryObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateMenuCategoryObject(MenuCategory MenuCategoryObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.UpdateMenuCategoryObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteMenuCategoryObject(MenuCategory MenuCategoryObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.DeleteMenuCategoryObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads MenuCategoryRecords into a new collection and waits without a timeout.
+        /// </summary>
+        public async Task<bool> GetMenuCategoryObjects(string filter)
+        {
+            try
+            {
+                _menuCategoryRecordsCompleted = false;
+                MenuCategoryRecords = new ObservableCollection<MenuCategory>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetMenuCategoryObjectsAsync(filter, Globals.token);
+                proxy.GetMenuCategoryObjectsCompleted += new EventHandler<GetMenuCategoryObjectsCompletedEventArgs>(GetMenuCategoryObjectsCompleted);
+
+                while (_menuCategoryRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _menuCategoryRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region MenuItem 
+        /// <summary>
+        /// The type is qualified with ServiceReferenceAlriTix because MenuItem alone could also
+        /// bind to another type among the imported namespaces.
+        /// </summary>
+        public async Task<int> AddMenuItemObject(ServiceReferenceAlriTix.MenuItem MenuItemObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.AddMenuItemObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateMenuItemObject(ServiceReferenceAlriTix.MenuItem MenuItemObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.UpdateMenuItemObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteMenuItemObject(ServiceReferenceAlriTix.MenuItem MenuItemObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.DeleteMenuItemObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads MenuItemRecords and waits without a timeout for GetMenuItemObjectsCompleted.
+        /// </summary>
+        public async Task<bool> GetMenuItemObjects(string filter)
+        {
+            try
+            {
+                _menuItemRecordsCompleted = false;
+                // Holds service-reference MenuItem objects, not the similarly named type from the
+                // UI namespaces.
+                MenuItemRecords = new ObservableCollection<ServiceReferenceAlriTix.MenuItem>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetMenuItemObjectsAsync(filter, Globals.token);
+                proxy.GetMenuItemObjectsCompleted += new EventHandler<GetMenuItemObjectsCompletedEventArgs>(GetMenuItemObjectsCompleted);
+
+                while (_menuItemRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _menuItemRecordsCompleted;
+            }
+            catch 
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region MenuItemOptionGroup
+        /// <summary>
+        /// Option group changes report through Globals.LoginStatus after 600 ms.
+        /// </summary>
+        public async Task<int> AddMenuItemOptionGroupObject(MenuItemOptionGroup MenuItemOptionGroupObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.AddMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> UpdateMenuItemOptionGroupObject(MenuItemOptionGroup MenuItemOptionGroupObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.UpdateMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.UpdateMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+
+        public async Task<int> DeleteMenuItemOptionGroupObject(MenuItemOptionGroup MenuItemOptionGroupObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.DeleteMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.DeleteMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+
+        /// <summary>
+        /// Loads MenuItemOptionGroupRecords into a new collection and waits without a timeout.
+        /// </summary>
+        public async Task<bool> GetMenuItemOptionGroupObjects(string filter)
+        {
+            try
+            {
+                _menuItemOptionGroupRecordsCompleted = false;
+                MenuItemOptionGroupRecords = new ObservableCollection<MenuItemOptionGroup>();
+
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.GetMenuItemOptionGroupObjectsAsync(filter, Globals.token);
+                proxy.GetMenuItemOptionGroupObjectsCompleted += new EventHandler<GetMenuItemOptionGroupObjectsCompletedEventArgs>(GetMenuItemOptionGroupObjectsCompleted);
+
+                while (_menuItemOptionGroupRecordsCompleted != true)
+                {
+                    await Task.Delay(100);
+                }
+                return _menuItemOptionGroupRecordsCompleted;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        #endregion
+
+
+        #region MenuOption
+        /// <summary>
+        /// Adds a menu option. The result is the Globals.LoginStatus value after a fixed 600 ms
+        /// wait.
+        /// </summary>
+        public async Task<int> AddMenuOptionObject(MenuOption MenuOptionObject)
+        {
+            try
+            {
+                ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                proxy.AddMenuOptionObjectAsync(MenuOptionObject, Globals.token);
+                proxy.AddMenuOptionObjectCompleted += (lsender, lee) =>
+                {
+                    if (lee.Error == null)
+                    {
+                        Globals.LoginStatus = lee.Result.Code;
+
+                    }
+                    else
+                    {
+                        Globals.LoginStatus = ErrorCodes.ConnectionFailed;
+                    }
+                };
+
+                await Task.Delay(600);
+                return Globals.LoginStatus;
+            }
+            catch 
+            {
+                return ErrorCodes.UnhandledException;
+            }
+        }
+        #endregion
+    }
+
+
+}

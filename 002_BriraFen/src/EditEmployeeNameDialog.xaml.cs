@@ -1,0 +1,71 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using BriraFen.ServiceReferenceAlriTix;
+
+#nullable disable
+namespace BriraFen
+{
+  public class EditEmployeeNameDialog : ChildWindow
+  {
+    internal TextBox tbFirstName;
+    internal TextBox tbMiddleInitial;
+    internal TextBox tbLastName;
+    internal Button btnOK;
+    internal Button btnCancel;
+    private bool _contentLoaded;
+
+    public EditEmployeeNameDialog()
+    {
+      this.InitializeComponent();
+      this.tbFirstName.Text = Globals.selectedEmployee.col_FirstName;
+      this.tbMiddleInitial.Text = Globals.selectedEmployee.col_MiddleInitial;
+      this.tbLastName.Text = Globals.selectedEmployee.col_LastName;
+    }
+
+    private void btnOK_Click(object sender, RoutedEventArgs e)
+    {
+      if (this.tbFirstName.Text.Trim().Length > 0 && this.tbLastName.Text.Trim().Length > 0)
+      {
+        Globals.selectedEmployee.col_FirstName = this.tbFirstName.Text;
+        Globals.selectedEmployee.col_MiddleInitial = this.tbMiddleInitial.Text;
+        Globals.selectedEmployee.col_LastName = this.tbLastName.Text;
+        Globals.selectedEmployee.bFilterFirstName = true;
+        Globals.selectedEmployee.bFilterMiddleInitial = true;
+        Globals.selectedEmployee.bFilterLastName = true;
+        Globals.employees.cmbEmployeeName.Items[Globals.employees.cmbEmployeeName.SelectedIndex] = (object) (this.tbLastName.Text + ", " + this.tbFirstName.Text + " " + this.tbMiddleInitial.Text);
+        this.DialogResult = new bool?(true);
+      }
+      else
+        MessageBox.Show("Please provide a first and last name.");
+    }
+
+    private void btnCancel_Click(object sender, RoutedEventArgs e)
+    {
+      this.DialogResult = new bool?(false);
+    }
+
+    private void tbLastName_KeyDown(object sender, KeyEventArgs e)
+    {
+      if (e.Key != Key.Enter)
+        return;
+      this.btnOK_Click(sender, e);
+    }
+
+    [DebuggerNonUserCode]
+    public void InitializeComponent()
+    {
+      if (this._contentLoaded)
+        return;
+      this._contentLoaded = true;
+      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/EditEmployeeNameDialog.xaml", UriKind.Relative));
+      this.tbFirstName = (TextBox) this.FindName("tbFirstName");
+      this.tbMiddleInitial = (TextBox) this.FindName("tbMiddleInitial");
+      this.tbLastName = (TextBox) this.FindName("tbLastName");
+      this.btnOK = (Button) this.FindName("btnOK");
+      this.btnCancel = (Button) this.FindName("btnCancel");
+    }
+  }
+}

@@ -1,0 +1,25 @@
+namespace BriraFen
+{
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Ink;
+    using System.Windows.Navigation;
+
+    using BriraFen.ServiceReferenceAlriTix;
+
+
+    public partial class Home : Page
+    {
+        public Home()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Nothing is loaded on arrival; the page shows only its static button.
+        /// </summary>
+        protected override void OnNavigatedTo(NavigationEventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.ServiceModel;
+using BriraFen;
+using BriraFen.ServiceReferenceAlriTix;
+
+namespace BriraFen
+{
+    public partial class PunchInDialog : ChildWindow
+    {
+        /// <summary>
+        /// Lists only the roles assigned to the current employee. A role appears once for each
+        /// matching assignment record.
+        /// </summary>
+        public PunchInDialog()
+        {
+            InitializeComponent();
+            foreach(var role in Globals.db.RoleRecords)
+            {
+                foreach (var employeeRole in Globals.db.EmployeeRoleRecords)
+                {
+                    if (Globals.currentEmployee.col_ID == employeeRole.col_EmployeeID && employeeRole.col_RoleID == role.col_ID)
+                        cmbRole.Items.Add(role.col_Title);
+                }
+            }
+            // With no roles, nothing is selected, and OK would then fail when it looks up the
+            // role.
+            if (cmbRole.Items.Count() > 0)
+                cmbRole.SelectedIndex = 0;
+        }
+
+        private async void OKButton_Click(object sender, RoutedEventArgs e)
+        {
+            TimeSheet newPunch = new TimeSheet();
+            newPunch.bFilterPunchType = true;
+            newPunch.col_PunchType = true;      // Punch In
+            newPunch.bFilterEmployeeID = true;
+            newPunch.col_EmployeeID = Globals.currentEmployee.col_ID;
+            newPunch.bFilterPunchDateTime = true;
+            newPunch.col_PunchDateTime = DateTime.Now;
+            newPunch.bFilterRoleID = true;
+            // Looks up the role by its title. If two roles share a title, the first match is used.
+            newPunch.col_RoleID = Globals.db.RoleRecords.Where(x => x.col_Title == (String)cmbRole.SelectedValue).First().col_ID;
+
+            await Globals.db.AddTimeSheetObject(newPunch);
+
+            // Sets the timesheet period to start at the punch time, so the new punch is visible
+            // when the timesheet opens.
+            Globals.timeSheet.dpPeriodStart.SelectedDate = newPunch.col_PunchDateTime;
+
+            Globals.mainPage.ContentFrame.Content = Globals.timeSheet;
+            this.DialogResult = true;
+        }
+
+        private void CancelButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.DialogResult = false;
+        }
+    }
+}
