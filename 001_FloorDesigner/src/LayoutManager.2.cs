@@ -206,8 +206,8 @@ namespace FloorDesigner
         private void TableElement_KeyUp(object sender, KeyEventArgs e)
         {
             if (!mouseCaptured) return;
-            // Platform key code 27 is Escape; it cancels the drag and puts the shape back.
-            if (e.PlatformKeyCode == 27)
+            // Escape cancels the drag and puts the shape back.
+            if (e.Key == Key.Escape)
             {
                 this.ClearDragDropOperation();
             }
@@ -252,7 +252,7 @@ namespace FloorDesigner
         private void KeepFocusWhileDragging()
         {
             //eigene Control ist nicht im Focus (ein anderes Control wird irrtümlicherweise gerade verschoben)
-            if (FocusManager.GetFocusedElement() != this)
+            if (Keyboard.FocusedElement != this)
             {
                 if (this.TableElement.GetType().GetAllBaseTypes().Contains(typeof(Control)))
                     ((Control)this.TableElement).Focus();

@@ -17,14 +17,14 @@ namespace FloorDesigner
 
         public DraggingEventArgs
         (
-            FrameworkElement dragElement,
-            bool targetIsValid,
-            Panel container
+            FrameworkElement draggedElement,
+            bool overAllowedArea,
+            Panel overDropTarget
         )
         {
-            this.TableElement = dragElement;
-            this.TargetIsValid = targetIsValid;
-            this.Container = container;
+            this.TableElement = draggedElement;
+            this.TargetIsValid = overAllowedArea;
+            this.Container = overDropTarget;
         }
     }
 
@@ -36,10 +36,10 @@ namespace FloorDesigner
 
         public DragStartedEventArgs
         (
-            FrameworkElement dragObj
+            FrameworkElement draggedElement
         )
         {
-            this.TableElement = dragObj;
+            this.TableElement = draggedElement;
         }
     }
 
@@ -53,14 +53,14 @@ namespace FloorDesigner
 
         public DroppedEventArgs
         (
-            FrameworkElement dragElement,
+            FrameworkElement droppedElement,
             bool dropSuccessful,
-            Panel container
+            Panel dropTarget
         )
         {
-            this.TableElement = dragElement;
+            this.TableElement = droppedElement;
             this.DropSuccessful = dropSuccessful;
-            this.Container = container;
+            this.Container = dropTarget;
         }
     }
 
@@ -72,12 +72,12 @@ namespace FloorDesigner
 
         public ContainerEventArgs
         (
-            T dragElement,
-            Panel container
+            T containerElement,
+            Panel target
         )
         {
-            this.TableElement = dragElement;
-            this.Container = container;
+            this.TableElement = containerElement;
+            this.Container = target;
         }
     }
 
@@ -91,12 +91,12 @@ namespace FloorDesigner
 
         public CopiedEventArgs
         (
-            T _shapeTool,
-            T _tableElement
+            T orignigalElement,
+            T copiedElement
         )
         {
-            ShapeTool = _shapeTool;
-            TableElement = _tableElement;
+            ShapeTool = orignigalElement;
+            TableElement = copiedElement;
         }
     }
 
@@ -275,7 +275,7 @@ namespace FloorDesigner
         }
 
         // check if our Object to check contains any visual tree elements that implemented the needed interface
-        internal static bool SelfOrParentVisualsImplementInterface<T>(DependencyObject objectToCheck, Type typeOfInterface, out T implementedInterface) where T : class
+        internal static bool SelfOrParentVisualsImplementInterface<T>(this DependencyObject objectToCheck, Type typeOfInterface, out T implementedInterface) where T : class
         {
             // The object itself is checked before its visual ancestors, and the first match wins.
             for (DependencyObject objectLoop = objectToCheck; objectLoop != null; objectLoop = VisualTreeHelper.GetParent(objectLoop))
@@ -295,7 +295,7 @@ namespace FloorDesigner
         }
 
         // get the most upper drop target or null if no target is given
-        internal static Panel GetHighestContainerTarget(Collection<Panel> dropTargets)
+        internal static Panel GetHighestContainerTarget(this Collection<Panel> dropTargets)
         {
             Panel highestContainer = null;
 
@@ -317,7 +317,7 @@ namespace FloorDesigner
         // Canvas2
         //  |--Floor1
         // Table can be dragged over floor, but also over canvas1, even if no panels (Canvas, Panel..) are overlapping
-        internal static Collection<Panel> GetSortedContainersByAbsoluteMousePos(Point absolutePosition, IEnumerable<Panel> allContainers)
+        internal static Collection<Panel> GetSortedContainersByAbsoluteMousePos(this Point absolutePosition, IEnumerable<Panel> allContainers)
         {
             // A null input gives null. No panel under the pointer gives an empty collection.
             if (allContainers == null)
@@ -325,8 +325,14 @@ namespace FloorDesigner
 
             var relPos = absolutePosition;
 
-            // Create collection of all stacked visual tree
-            List<UIElement> visualTreeElements = (List<UIElement>)VisualTreeHelper.FindElementsInHostCoordinates(relPos, Application.Current.RootVisual);
+            // Create collection of all stacked visual tree: every element hit at the point, with its ancestors, topmost first
+            List<UIElement> visualTreeElements = new List<UIElement>();
+            VisualTreeHelper.HitTest(Application.Current.MainWindow, null, hit =>
+            {
+                for (DependencyObject d = hit.VisualHit; d != null; d = VisualTreeHelper.GetParent(d))
+                    if (d is UIElement u && !visualTreeElements.Contains(u)) visualTreeElements.Add(u);
+                return HitTestResultBehavior.Continue;
+            }, new PointHitTestParameters(relPos));
 
             // Filter and get the elements that is our search pattern Container
             // Sort by ZIndex 
@@ -341,7 +347,7 @@ namespace FloorDesigner
         }
 
         // Walk up the visual tree of the given element and return the parent panel found.
-        internal static Panel GetFirstParentPanel(DependencyObject child)
+        internal static Panel GetFirstParentPanel(this DependencyObject child)
         {
             DependencyObject parent = child;
             Panel firstParentPanel = null;
@@ -364,7 +370,7 @@ namespace FloorDesigner
         }
 
         // Get ZIndex and move it to highest position in the collection (thats similar to the way WPF seems to handle z-index's)
-        internal static int GetZIndexAndSetMaxZIndex(UIElement element)
+        internal static int GetZIndexAndSetMaxZIndex(this UIElement element)
         {
             // get the canvas attached ZIndex before settings the maximum index to the drag element
             int zIndex = Convert.ToInt32(element.GetValue(Canvas.ZIndexProperty), System.Globalization.CultureInfo.CurrentCulture);
@@ -376,7 +382,7 @@ namespace FloorDesigner
         }
 
         // Dont know why I need such function, but i do
-        internal static void RemoveElementFromParentPanel(FrameworkElement removeObject)
+        internal static void RemoveElementFromParentPanel(this FrameworkElement removeObject)
         {
             // The element's Parent must be a Panel. A null parent, or a parent that is not a
             // Panel, throws here.
@@ -387,14 +393,14 @@ namespace FloorDesigner
 
     internal static class ZoomAbleContainerExtensions
     {
-        internal static double GetDiffZoomFactorBy2Panels(Panel parentPanel, Panel targetPanel)
+        internal static double GetDiffZoomFactorBy2Panels(this Panel parentPanel, Panel targetPanel)
         {
             // The as casts turn a panel without IZoomAbleContainer into null, which the other
             // overload treats as zoom 1.
             return GetDiffZoomFactorBy2Panels(parentPanel as IZoomAbleContainer, targetPanel as IZoomAbleContainer);
         }
 
-        internal static double GetDiffZoomFactorBy2Panels(IZoomAbleContainer parentPanel, IZoomAbleContainer targetPanel)
+        internal static double GetDiffZoomFactorBy2Panels(this IZoomAbleContainer parentPanel, IZoomAbleContainer targetPanel)
         {
             // default
             double parentZoom = 1;
