@@ -128,6 +128,12 @@ namespace FloorDesigner
             TableControl control = d as TableControl;
             Debug.Assert(control != null, "The source needs to be an instance of TableControl!");
 
+            // The LayoutManager reads its own copy of the flags when a drag starts.
+            if (control._layoutManager != null)
+            {
+                control._layoutManager.AllowCopy = control.AllowCopy;
+                control._layoutManager.OnceCopy = control.OnceCopy;
+            }
             control.ChangeVisualState();
         }
 
