@@ -147,8 +147,8 @@ namespace BriraFen
                         control.OnceCopy = false;
                         control.AllowCopy = false;
                         control.AllowedDropContainers = new Panel[]{LayoutGrid};
-                        Grid.SetRowSpan(control, _rowCount);
-                        Grid.SetColumnSpan(control, _columnCount);
+                        Grid.SetRowSpan(control, Math.Max(1, _rowCount));
+                        Grid.SetColumnSpan(control, Math.Max(1, _columnCount));
                         ClearControls();
                         ClearResizeAttachImage();
                         AddTable(control);
@@ -542,6 +542,9 @@ namespace BriraFen
             {
                 Line line = new Line();
                 line.Name = name;
+                // FindName finds elements made in code only once they are registered.
+                if (FindName(name) != null) UnregisterName(name);
+                RegisterName(name, line);
                 line.X1 = 50;
                 line.Y1 = 50;
                 line.X2 = 200;
@@ -549,8 +552,8 @@ namespace BriraFen
                 SolidColorBrush brush = new SolidColorBrush(); brush.Color = Colors.Red;
                 line.StrokeThickness = 2;
                 line.Stroke = brush;
-                Grid.SetRowSpan(line, _rowCount);
-                Grid.SetColumnSpan(line, _columnCount);
+                Grid.SetRowSpan(line, Math.Max(1, _rowCount));
+                Grid.SetColumnSpan(line, Math.Max(1, _columnCount));
                 line.SetValue(Canvas.ZIndexProperty, 0);
                 line.Visibility = Visibility.Collapsed;
                 LayoutGrid.Children.Add(line);
@@ -558,8 +561,10 @@ namespace BriraFen
                 if (isFirstTime)
                 {
                     Label myLabel = new Label() { Name = "XYPoint", Visibility = Visibility.Collapsed };
-                    Grid.SetRowSpan(myLabel, _rowCount);
-                    Grid.SetColumnSpan(myLabel, _columnCount);
+                    if (FindName("XYPoint") != null) UnregisterName("XYPoint");
+                    RegisterName("XYPoint", myLabel);
+                    Grid.SetRowSpan(myLabel, Math.Max(1, _rowCount));
+                    Grid.SetColumnSpan(myLabel, Math.Max(1, _columnCount));
                     myLabel.Style = base.Resources["XYPoint"] as Style;
                     LayoutContainer.Children.Add(myLabel);
                 }
@@ -643,9 +648,9 @@ namespace BriraFen
                 item.IsRactangle = Convert.ToBoolean(item.IsRactangle);
                 if (Globals.db.TableSpecificationRecords.Count > 0)
                 {
-                    // Name and Tag both hold the record ID. GetElementByName and
-                    // IsTableExistsOnthisPosition find tables through these values.
-                    item.Name =Convert.ToString( Globals.db.TableSpecificationRecords[0].col_ID);
+                    // Name ("t" and the record ID, as names must be identifiers) and Tag (the
+                    // record ID) let GetElementByName and IsTableExistsOnthisPosition find tables.
+                    item.Name = "t" + Convert.ToString( Globals.db.TableSpecificationRecords[0].col_ID);
                     item.Content = Globals.db.TableSpecificationRecords[0].col_TableNumber;
                     item.Tag = Globals.db.TableSpecificationRecords[0].col_ID;
                     this.txtTableNumber.Tag =item.Tag ;
@@ -722,7 +727,7 @@ namespace BriraFen
             try
             {
                 TableControl controlCanvas = new TableControl();
-                controlCanvas.Name = canvasID;
+                controlCanvas.Name = "t" + canvasID;
                 controlCanvas.Tag = canvasID;
                 controlCanvas.IsRactangle = tableShapeType == Globals.TableType.Ractangle;
                 controlCanvas.Width = width;
@@ -772,8 +777,8 @@ namespace BriraFen
                 controlCanvas.TableNoVisibility = false;
                 controlCanvas.IsOccupied = isOccupied;
                 // Tables already on the canvas under this ID are not added a second time.
-                var exi = LayoutContainer.Children.SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
-                            Convert.ToString(controlCanvas.Tag));
+                var exi = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+                            "t" + Convert.ToString(controlCanvas.Tag));
                 if (exi == null)
                 {
                     LayoutContainer.Children.Add(controlCanvas);
@@ -1033,14 +1038,14 @@ namespace BriraFen
             {
                 return null;
             }
-             // Name holds the record ID as text, and this matches it against the selected table's
+             // Name holds "t" and the record ID, and this matches it against the selected table's
              // ID. SingleOrDefault throws if two children share the name, and that exception is
              // caught by the calling handlers.
-             item = LayoutGrid.Children.SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
-                 Convert.ToString(txtTableNumber.Tag));
+             item = LayoutGrid.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+                 "t" + Convert.ToString(txtTableNumber.Tag));
              if (item == null)
-                 item = LayoutContainer.Children.SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
-                     Convert.ToString(txtTableNumber.Tag));
+                 item = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+                     "t" + Convert.ToString(txtTableNumber.Tag));
              return item;
         }
 

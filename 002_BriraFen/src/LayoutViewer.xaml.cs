@@ -109,7 +109,7 @@ namespace BriraFen
 
                 var controlCanvas = new FloorDesigner.TableControl
                 {
-                    Name = strTableID,
+                    Name = "t" + strTableID,
                     Tag = strTableID,
                     IsRactangle = isRactangle,
                     Width = height,
@@ -164,10 +164,10 @@ namespace BriraFen
                 controlCanvas.IsNew = false;
                 controlCanvas.DragImageVisibility = false;
 
-                // Each table's Name and Tag are its ID, so a table that is already on the canvas
-                // is not added again. SingleOrDefault throws if two children share the ID, and the
-                // catch below then skips this table.
-                var element = LayoutContainer.Children.SingleOrDefault(label => (label.GetValue(FrameworkElement.NameProperty)).ToString() == Convert.ToString(controlCanvas.Tag));
+                // Each table's Name ("t" and its ID) and Tag (its ID) mark it, so a table that is
+                // already on the canvas is not added again. SingleOrDefault throws if two children
+                // share the ID, and the catch below then skips this table.
+                var element = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => (label.GetValue(FrameworkElement.NameProperty)).ToString() == "t" + Convert.ToString(controlCanvas.Tag));
 
                 if (element == null)
                 {
