@@ -179,9 +179,9 @@ namespace FloorDesigner
 
 
 
-                // The base call comes before the LayoutManager is created. AllowedDropContainers,
-                // AllowCopy and OnceCopy are passed to the LayoutManager at this point, so they
-                // should be set before the template is applied.
+                // The base call comes before the LayoutManager is created. AllowedDropContainers
+                // is passed to the LayoutManager at this point, so it should be set before the
+                // template is applied; AllowCopy and OnceCopy are also handed on when they change.
                 base.OnApplyTemplate();
 
                 // Create the LayoutManager object and 
