@@ -7,14 +7,8 @@ using BriraFen.ServiceReferenceAlriTix;
 #nullable disable
 namespace BriraFen
 {
-  public class CellEditor : ChildWindow
+  public partial class CellEditor : ChildWindow
   {
-    internal Grid LayoutRoot;
-    internal ScheduleControl scMain;
-    internal Button btnCancel;
-    internal Button btnOK;
-    private bool _contentLoaded;
-
     public CellEditor() => this.InitializeComponent();
 
     private async void btnOK_Click(object sender, RoutedEventArgs e)
@@ -30,18 +24,5 @@ namespace BriraFen
     }
 
     public void init(int employeeID, DateTime selectedDate) => this.scMain.init(employeeID, selectedDate);
-
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/CellEditor.xaml", UriKind.Relative));
-      this.LayoutRoot = (Grid) this.FindName("LayoutRoot");
-      this.scMain = (ScheduleControl) this.FindName("scMain");
-      this.btnCancel = (Button) this.FindName("btnCancel");
-      this.btnOK = (Button) this.FindName("btnOK");
-    }
   }
 }

@@ -8,15 +8,8 @@ using BriraFen.ServiceReferenceAlriTix;
 #nullable disable
 namespace BriraFen
 {
-  public class ChangePasswordDialog : ChildWindow
+  public partial class ChangePasswordDialog : ChildWindow
   {
-    internal PasswordBox pbOld;
-    internal PasswordBox pbNew;
-    internal PasswordBox pbConfirm;
-    internal Button btnOK;
-    internal Button btnCancel;
-    private bool _contentLoaded;
-
     public ChangePasswordDialog() => this.InitializeComponent();
 
     private async void btnOK_Click(object sender, RoutedEventArgs e)
@@ -58,20 +51,6 @@ namespace BriraFen
       if (e.Key != Key.Enter)
         return;
       this.btnOK_Click(sender, e);
-    }
-
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/ChangePasswordDialog.xaml", UriKind.Relative));
-      this.pbOld = (PasswordBox) this.FindName("pbOld");
-      this.pbNew = (PasswordBox) this.FindName("pbNew");
-      this.pbConfirm = (PasswordBox) this.FindName("pbConfirm");
-      this.btnOK = (Button) this.FindName("btnOK");
-      this.btnCancel = (Button) this.FindName("btnCancel");
     }
   }
 }

@@ -7,16 +7,11 @@ using BriraFen.ServiceReferenceAlriTix;
 #nullable disable
 namespace BriraFen
 {
-  public class CopyScheduleDialog : ChildWindow
+  public partial class CopyScheduleDialog : ChildWindow
   {
     private int currentEmployeeID = 0;
     private PeriodEditor peParent;
     private DateTime startDate;
-    internal ComboBox cmbEmployeeSchedule;
-    internal Button btnOK;
-    internal Button btnCancel;
-    internal CheckBox cbClearSchedule;
-    private bool _contentLoaded;
 
     public CopyScheduleDialog() => this.InitializeComponent();
 
@@ -74,19 +69,6 @@ namespace BriraFen
         this.cmbEmployeeSchedule.SelectedIndex = 0;
       this.IsEnabled = true;
       return this.cmbEmployeeSchedule.Items.Count;
-    }
-
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/CopyScheduleDialog.xaml", UriKind.Relative));
-      this.cmbEmployeeSchedule = (ComboBox) this.FindName("cmbEmployeeSchedule");
-      this.btnOK = (Button) this.FindName("btnOK");
-      this.btnCancel = (Button) this.FindName("btnCancel");
-      this.cbClearSchedule = (CheckBox) this.FindName("cbClearSchedule");
     }
   }
 }

@@ -8,15 +8,8 @@ using BriraFen.ServiceReferenceAlriTix;
 #nullable disable
 namespace BriraFen
 {
-  public class EditEmployeeNameDialog : ChildWindow
+  public partial class EditEmployeeNameDialog : ChildWindow
   {
-    internal TextBox tbFirstName;
-    internal TextBox tbMiddleInitial;
-    internal TextBox tbLastName;
-    internal Button btnOK;
-    internal Button btnCancel;
-    private bool _contentLoaded;
-
     public EditEmployeeNameDialog()
     {
       this.InitializeComponent();
@@ -52,20 +45,6 @@ namespace BriraFen
       if (e.Key != Key.Enter)
         return;
       this.btnOK_Click(sender, e);
-    }
-
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/EditEmployeeNameDialog.xaml", UriKind.Relative));
-      this.tbFirstName = (TextBox) this.FindName("tbFirstName");
-      this.tbMiddleInitial = (TextBox) this.FindName("tbMiddleInitial");
-      this.tbLastName = (TextBox) this.FindName("tbLastName");
-      this.btnOK = (Button) this.FindName("btnOK");
-      this.btnCancel = (Button) this.FindName("btnCancel");
     }
   }
 }

@@ -8,13 +8,9 @@ using BriraFen.ServiceReferenceAlriTix;
 #nullable disable
 namespace BriraFen
 {
-  public class EditIngredientDialog : ChildWindow
+  public partial class EditIngredientDialog : ChildWindow
   {
     public Ingredient ingr;
-    internal TextBox tbIngredientName;
-    internal Button btnOK;
-    internal Button btnCancel;
-    private bool _contentLoaded;
 
     public EditIngredientDialog() => this.InitializeComponent();
 
@@ -37,18 +33,6 @@ namespace BriraFen
       if (e.Key != Key.Enter)
         return;
       this.btnOK_Click(sender, e);
-    }
-
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri("/BradeRa;component/Views/EditIngredientDialog.xaml", UriKind.Relative));
-      this.tbIngredientName = (TextBox) this.FindName("tbIngredientName");
-      this.btnOK = (Button) this.FindName("btnOK");
-      this.btnCancel = (Button) this.FindName("btnCancel");
     }
   }
 }
