@@ -118,6 +118,7 @@ namespace BriraFen
         {
             currentEmployeeID = employeeID;
             currentDate = selectedDate;
+            currentSchedule = 0;
 
             ScheduleRecords.Clear();
 
@@ -214,6 +215,7 @@ namespace BriraFen
             currentEmployeeID = 0;
 
             currentDate = selectedDate;
+            currentSchedule = 0;
 
             ScheduleRecords.Clear();
 
