@@ -34,7 +34,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnGetMenuItemObjectsCompleted(object state) {
             // With no subscriber the outcome is dropped, including any exception captured from the
             // End call, so a failed call then goes unnoticed.
-            if ((this.GetMenuItemObjectsCompleted != null)) {
+            if ((this.sa != null)) {
                 // ClientBase passes InvokeAsyncCompletedEventArgs as the state of the posted
                 // callback, so this cast holds for every completion of this operation, both
                 // success and failure.
@@ -42,7 +42,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
                 // Error, Cancelled and UserState are passed through as received; when Error is
                 // set, the Results value is not a usable answer and handlers must check Error
                 // first.
-                this.GetMenuItemObjectsCompleted(this, new GetMenuItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sa(this, new GetMenuItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -104,9 +104,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnAddMenuItemObjectCompleted(object state) {
             // Without a subscriber the returned int and any error are discarded.
-            if ((this.AddMenuItemObjectCompleted != null)) {
+            if ((this.sb != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddMenuItemObjectCompleted(this, new AddMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sb(this, new AddMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -155,9 +155,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnUpdateMenuItemObjectCompleted(object state) {
             // Without a subscriber the update's result and any error are discarded.
-            if ((this.UpdateMenuItemObjectCompleted != null)) {
+            if ((this.sc != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateMenuItemObjectCompleted(this, new UpdateMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sc(this, new UpdateMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -206,9 +206,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnDeleteMenuItemObjectCompleted(object state) {
             // Without a subscriber the delete's result and any error are discarded.
-            if ((this.DeleteMenuItemObjectCompleted != null)) {
+            if ((this.sd != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteMenuItemObjectCompleted(this, new DeleteMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sd(this, new DeleteMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnGetMenuItemOptionGroupObjectsCompleted(object state) {
             // Without a subscriber the option groups and any error are discarded.
-            if ((this.GetMenuItemOptionGroupObjectsCompleted != null)) {
+            if ((this.se != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMenuItemOptionGroupObjectsCompleted(this, new GetMenuItemOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.se(this, new GetMenuItemOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -307,9 +307,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnAddMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.AddMenuItemOptionGroupObjectCompleted != null)) {
+            if ((this.sf != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddMenuItemOptionGroupObjectCompleted(this, new AddMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sf(this, new AddMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -358,9 +358,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnUpdateMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.UpdateMenuItemOptionGroupObjectCompleted != null)) {
+            if ((this.sg != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateMenuItemOptionGroupObjectCompleted(this, new UpdateMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sg(this, new UpdateMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -409,9 +409,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnDeleteMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.DeleteMenuItemOptionGroupObjectCompleted != null)) {
+            if ((this.sh != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteMenuItemOptionGroupObjectCompleted(this, new DeleteMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sh(this, new DeleteMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -460,9 +460,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnGetMenuOptionObjectsCompleted(object state) {
             // Without a subscriber the options and any error are discarded.
-            if ((this.GetMenuOptionObjectsCompleted != null)) {
+            if ((this.si != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMenuOptionObjectsCompleted(this, new GetMenuOptionObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.si(this, new GetMenuOptionObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -2,8 +2,6 @@ namespace BriraFen.ServiceReferenceAlriTix {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
         private System.IAsyncResult OnBeginGetConfigurationObjects(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -19,9 +17,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetConfigurationObjectsCompleted(object state) {
-            if ((this.GetConfigurationObjectsCompleted != null)) {
+            if ((this.re != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetConfigurationObjectsCompleted(this, new GetConfigurationObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.re(this, new GetConfigurationObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -67,9 +65,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddConfigurationObjectCompleted(object state) {
-            if ((this.AddConfigurationObjectCompleted != null)) {
+            if ((this.rf != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddConfigurationObjectCompleted(this, new AddConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rf(this, new AddConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -115,9 +113,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateConfigurationObjectCompleted(object state) {
-            if ((this.UpdateConfigurationObjectCompleted != null)) {
+            if ((this.rg != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateConfigurationObjectCompleted(this, new UpdateConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rg(this, new UpdateConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -163,9 +161,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteConfigurationObjectCompleted(object state) {
-            if ((this.DeleteConfigurationObjectCompleted != null)) {
+            if ((this.rh != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteConfigurationObjectCompleted(this, new DeleteConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rh(this, new DeleteConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -211,9 +209,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetDiscountObjectsCompleted(object state) {
-            if ((this.GetDiscountObjectsCompleted != null)) {
+            if ((this.ri != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDiscountObjectsCompleted(this, new GetDiscountObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ri(this, new GetDiscountObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -259,9 +257,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddDiscountObjectCompleted(object state) {
-            if ((this.AddDiscountObjectCompleted != null)) {
+            if ((this.rj != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddDiscountObjectCompleted(this, new AddDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rj(this, new AddDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -307,9 +305,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateDiscountObjectCompleted(object state) {
-            if ((this.UpdateDiscountObjectCompleted != null)) {
+            if ((this.rk != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateDiscountObjectCompleted(this, new UpdateDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rk(this, new UpdateDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -355,9 +353,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteDiscountObjectCompleted(object state) {
-            if ((this.DeleteDiscountObjectCompleted != null)) {
+            if ((this.rl != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteDiscountObjectCompleted(this, new DeleteDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rl(this, new DeleteDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +401,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetEmployeeRoleObjectsCompleted(object state) {
-            if ((this.GetEmployeeRoleObjectsCompleted != null)) {
+            if ((this.rm != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmployeeRoleObjectsCompleted(this, new GetEmployeeRoleObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rm(this, new GetEmployeeRoleObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,9 +449,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddEmployeeRoleObjectCompleted(object state) {
-            if ((this.AddEmployeeRoleObjectCompleted != null)) {
+            if ((this.rn != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddEmployeeRoleObjectCompleted(this, new AddEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rn(this, new AddEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

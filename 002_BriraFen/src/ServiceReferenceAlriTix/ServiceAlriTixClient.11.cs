@@ -33,11 +33,11 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// the call.
         /// </summary>
         private void OnUpdateEmployeeRoleObjectCompleted(object state) {
-            if ((this.UpdateEmployeeRoleObjectCompleted != null)) {
+            if ((this.ro != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // built for this call, so the cast is fixed by the InvokeAsync pattern.
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateEmployeeRoleObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ro(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// silently lost.
         /// </summary>
         private void OnDeleteEmployeeRoleObjectCompleted(object state) {
-            if ((this.DeleteEmployeeRoleObjectCompleted != null)) {
+            if ((this.rp != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteEmployeeRoleObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rp(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the list is discarded.
         /// </summary>
         private void OnGetIngredientObjectsCompleted(object state) {
-            if ((this.GetIngredientObjectsCompleted != null)) {
+            if ((this.rq != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIngredientObjectsCompleted(this, new BriraFen.ServiceReferenceAlriTix.GetIngredientObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rq(this, new BriraFen.ServiceReferenceAlriTix.GetIngredientObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// whether the row was created.
         /// </summary>
         private void OnAddIngredientObjectCompleted(object state) {
-            if ((this.AddIngredientObjectCompleted != null)) {
+            if ((this.rr != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddIngredientObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.AddIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rr(this, new BriraFen.ServiceReferenceAlriTix.AddIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Skipped entirely when no handler is attached.
         /// </summary>
         private void OnUpdateIngredientObjectCompleted(object state) {
-            if ((this.UpdateIngredientObjectCompleted != null)) {
+            if ((this.rt != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIngredientObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.UpdateIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rt(this, new BriraFen.ServiceReferenceAlriTix.UpdateIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, a failed delete goes unnoticed.
         /// </summary>
         private void OnDeleteIngredientObjectCompleted(object state) {
-            if ((this.DeleteIngredientObjectCompleted != null)) {
+            if ((this.ru != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIngredientObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.DeleteIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ru(this, new BriraFen.ServiceReferenceAlriTix.DeleteIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Raised on the captured context, so bound collections may be updated in the handler.
         /// </summary>
         private void OnGetMenuCategoryObjectsCompleted(object state) {
-            if ((this.GetMenuCategoryObjectsCompleted != null)) {
+            if ((this.rv != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMenuCategoryObjectsCompleted(this, new BriraFen.ServiceReferenceAlriTix.GetMenuCategoryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rv(this, new BriraFen.ServiceReferenceAlriTix.GetMenuCategoryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddMenuCategoryObjectCompleted(object state) {
-            if ((this.AddMenuCategoryObjectCompleted != null)) {
+            if ((this.rw != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddMenuCategoryObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.AddMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rw(this, new BriraFen.ServiceReferenceAlriTix.AddMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateMenuCategoryObjectCompleted(object state) {
-            if ((this.UpdateMenuCategoryObjectCompleted != null)) {
+            if ((this.ry != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateMenuCategoryObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.UpdateMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ry(this, new BriraFen.ServiceReferenceAlriTix.UpdateMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -633,9 +633,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber, the result of the delete and any error are dropped.
         /// </summary>
         private void OnDeleteMenuCategoryObjectCompleted(object state) {
-            if ((this.DeleteMenuCategoryObjectCompleted != null)) {
+            if ((this.rz != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteMenuCategoryObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.DeleteMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rz(this, new BriraFen.ServiceReferenceAlriTix.DeleteMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,13 +1,11 @@
 namespace BriraFen.ServiceReferenceAlriTix {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
         private void OnAddMenuOptionObjectCompleted(object state) {
-            if ((this.AddMenuOptionObjectCompleted != null)) {
+            if ((this.sj != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddMenuOptionObjectCompleted(this, new AddMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sj(this, new AddMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -55,9 +53,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateMenuOptionObjectCompleted(object state) {
-            if ((this.UpdateMenuOptionObjectCompleted != null)) {
+            if ((this.sk != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateMenuOptionObjectCompleted(this, new UpdateMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sk(this, new UpdateMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +103,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteMenuOptionObjectCompleted(object state) {
-            if ((this.DeleteMenuOptionObjectCompleted != null)) {
+            if ((this.sl != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteMenuOptionObjectCompleted(this, new DeleteMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sl(this, new DeleteMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -155,9 +153,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetOpenItemObjectsCompleted(object state) {
-            if ((this.GetOpenItemObjectsCompleted != null)) {
+            if ((this.sm != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetOpenItemObjectsCompleted(this, new GetOpenItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sm(this, new GetOpenItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +203,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddOpenItemObjectCompleted(object state) {
-            if ((this.AddOpenItemObjectCompleted != null)) {
+            if ((this.sn != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddOpenItemObjectCompleted(this, new AddOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sn(this, new AddOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -255,9 +253,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateOpenItemObjectCompleted(object state) {
-            if ((this.UpdateOpenItemObjectCompleted != null)) {
+            if ((this.so != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOpenItemObjectCompleted(this, new UpdateOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.so(this, new UpdateOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +303,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteOpenItemObjectCompleted(object state) {
-            if ((this.DeleteOpenItemObjectCompleted != null)) {
+            if ((this.sp != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteOpenItemObjectCompleted(this, new DeleteOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sp(this, new DeleteOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -355,9 +353,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetOptionGroupObjectsCompleted(object state) {
-            if ((this.GetOptionGroupObjectsCompleted != null)) {
+            if ((this.sq != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetOptionGroupObjectsCompleted(this, new GetOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sq(this, new GetOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -405,9 +403,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddOptionGroupObjectCompleted(object state) {
-            if ((this.AddOptionGroupObjectCompleted != null)) {
+            if ((this.sr != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddOptionGroupObjectCompleted(this, new AddOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sr(this, new AddOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -455,9 +453,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateOptionGroupObjectCompleted(object state) {
-            if ((this.UpdateOptionGroupObjectCompleted != null)) {
+            if ((this.ss != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOptionGroupObjectCompleted(this, new UpdateOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ss(this, new UpdateOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -146,9 +146,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         private void OnGetRecipeDetailObjectsCompleted(object state) {
             // Without a subscriber the fetched collection and any error are both discarded.
-            if ((this.GetRecipeDetailObjectsCompleted != null)) {
+            if ((this.GetRecipeDetailObjectsCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRecipeDetailObjectsCompleted(this, new GetRecipeDetailObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetRecipeDetailObjectsCompleted_field(this, new GetRecipeDetailObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// attached.
         /// </summary>
         private void OnAddRecipeDetailObjectCompleted(object state) {
-            if ((this.AddRecipeDetailObjectCompleted != null)) {
+            if ((this.AddRecipeDetailObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddRecipeDetailObjectCompleted(this, new AddRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddRecipeDetailObjectCompleted_field(this, new AddRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// No handler means the update result and any failure go unseen.
         /// </summary>
         private void OnUpdateRecipeDetailObjectCompleted(object state) {
-            if ((this.UpdateRecipeDetailObjectCompleted != null)) {
+            if ((this.UpdateRecipeDetailObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateRecipeDetailObjectCompleted(this, new UpdateRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateRecipeDetailObjectCompleted_field(this, new UpdateRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Raised on the calling context. When no handler is attached the delete result is dropped.
         /// </summary>
         private void OnDeleteRecipeDetailObjectCompleted(object state) {
-            if ((this.DeleteRecipeDetailObjectCompleted != null)) {
+            if ((this.DeleteRecipeDetailObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteRecipeDetailObjectCompleted(this, new DeleteRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteRecipeDetailObjectCompleted_field(this, new DeleteRecipeDetailObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Posted to the captured context. With no subscriber the collection is discarded.
         /// </summary>
         private void OnGetRecipeSummaryObjectsCompleted(object state) {
-            if ((this.GetRecipeSummaryObjectsCompleted != null)) {
+            if ((this.GetRecipeSummaryObjectsCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRecipeSummaryObjectsCompleted(this, new GetRecipeSummaryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetRecipeSummaryObjectsCompleted_field(this, new GetRecipeSummaryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Skipped when no handler is attached, which loses the add result and any error.
         /// </summary>
         private void OnAddRecipeSummaryObjectCompleted(object state) {
-            if ((this.AddRecipeSummaryObjectCompleted != null)) {
+            if ((this.AddRecipeSummaryObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddRecipeSummaryObjectCompleted(this, new AddRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddRecipeSummaryObjectCompleted_field(this, new AddRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -533,9 +533,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Raised on the context captured at the call. Dropped when there are no subscribers.
         /// </summary>
         private void OnUpdateRecipeSummaryObjectCompleted(object state) {
-            if ((this.UpdateRecipeSummaryObjectCompleted != null)) {
+            if ((this.UpdateRecipeSummaryObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateRecipeSummaryObjectCompleted(this, new UpdateRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateRecipeSummaryObjectCompleted_field(this, new UpdateRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Raised on the calling context. With no handler attached the delete result is lost.
         /// </summary>
         private void OnDeleteRecipeSummaryObjectCompleted(object state) {
-            if ((this.DeleteRecipeSummaryObjectCompleted != null)) {
+            if ((this.DeleteRecipeSummaryObjectCompleted_field != null)) {
                 global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteRecipeSummaryObjectCompleted(this, new DeleteRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteRecipeSummaryObjectCompleted_field(this, new DeleteRecipeSummaryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -37,7 +37,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnGetRefundObjectsCompleted(object state) {
             // If no handler is attached when the call finishes, the result and any error are
             // dropped without notice. Attach the handler before calling GetRefundObjectsAsync.
-            if ((this.GetRefundObjectsCompleted != null)) {
+            if ((this.GetRefundObjectsCompleted_field != null)) {
                 // InvokeAsync always passes this state object to the completion callback. It
                 // carries the results, the error, the cancellation flag and the caller's
                 // userState, which are copied into the typed arguments below.
@@ -45,7 +45,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
                 // This runs through the SendOrPostCallback that InvokeAsync posts to the
                 // synchronization context captured when the call started. In Silverlight that is
                 // usually the UI thread, so handlers can touch controls directly.
-                this.GetRefundObjectsCompleted(this, new GetRefundObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetRefundObjectsCompleted_field(this, new GetRefundObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// client.
         /// </summary>
         private void OnAddRefundObjectCompleted(object state) {
-            if ((this.AddRefundObjectCompleted != null)) {
+            if ((this.AddRefundObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddRefundObjectCompleted(this, new AddRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddRefundObjectCompleted_field(this, new AddRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, the update result and any error are discarded.
         /// </summary>
         private void OnUpdateRefundObjectCompleted(object state) {
-            if ((this.UpdateRefundObjectCompleted != null)) {
+            if ((this.UpdateRefundObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateRefundObjectCompleted(this, new UpdateRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateRefundObjectCompleted_field(this, new UpdateRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteRefundObjectCompleted(object state) {
-            if ((this.DeleteRefundObjectCompleted != null)) {
+            if ((this.DeleteRefundObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteRefundObjectCompleted(this, new DeleteRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteRefundObjectCompleted_field(this, new DeleteRefundObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnGetReportObjectsCompleted(object state) {
             // If GetReportObjectsCompleted has no handler, the report list is discarded.
-            if ((this.GetReportObjectsCompleted != null)) {
+            if ((this.GetReportObjectsCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetReportObjectsCompleted(this, new GetReportObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetReportObjectsCompleted_field(this, new GetReportObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, the result of adding a report, including any error, goes unseen.
         /// </summary>
         private void OnAddReportObjectCompleted(object state) {
-            if ((this.AddReportObjectCompleted != null)) {
+            if ((this.AddReportObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddReportObjectCompleted(this, new AddReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddReportObjectCompleted_field(this, new AddReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// An update failure is only visible to code subscribed to UpdateReportObjectCompleted.
         /// </summary>
         private void OnUpdateReportObjectCompleted(object state) {
-            if ((this.UpdateReportObjectCompleted != null)) {
+            if ((this.UpdateReportObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateReportObjectCompleted(this, new UpdateReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateReportObjectCompleted_field(this, new UpdateReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, a failed delete is silently lost.
         /// </summary>
         private void OnDeleteReportObjectCompleted(object state) {
-            if ((this.DeleteReportObjectCompleted != null)) {
+            if ((this.DeleteReportObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteReportObjectCompleted(this, new DeleteReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteReportObjectCompleted_field(this, new DeleteReportObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// The result is delivered only when a handler is attached and is otherwise dropped.
         /// </summary>
         private void OnGetReportDataObjectsCompleted(object state) {
-            if ((this.GetReportDataObjectsCompleted != null)) {
+            if ((this.GetReportDataObjectsCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetReportDataObjectsCompleted(this, new GetReportDataObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetReportDataObjectsCompleted_field(this, new GetReportDataObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -575,9 +575,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, the outcome of adding report data is discarded.
         /// </summary>
         private void OnAddReportDataObjectCompleted(object state) {
-            if ((this.AddReportDataObjectCompleted != null)) {
+            if ((this.AddReportDataObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddReportDataObjectCompleted(this, new AddReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddReportDataObjectCompleted_field(this, new AddReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// The update outcome is only visible through UpdateReportDataObjectCompleted.
         /// </summary>
         private void OnUpdateReportDataObjectCompleted(object state) {
-            if ((this.UpdateReportDataObjectCompleted != null)) {
+            if ((this.UpdateReportDataObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateReportDataObjectCompleted(this, new UpdateReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateReportDataObjectCompleted_field(this, new UpdateReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -65,14 +65,14 @@ namespace BriraFen.ServiceReferenceAlriTix {
             // When nothing is subscribed, the result, any error and the cancelled flag are dropped
             // without notice. A caller that needs to see failures must attach the handler before
             // starting the call.
-            if ((this.DeleteReportDataObjectCompleted != null)) {
+            if ((this.DeleteReportDataObjectCompleted_field != null)) {
                 // This cast holds because InvokeAsync is always the caller and always posts
                 // InvokeAsyncCompletedEventArgs as the state. Calling this method directly with
                 // any other state throws InvalidCastException.
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are passed through unchanged. Consumers must check Error
                 // before reading the result, because a faulted call still raises this event.
-                this.DeleteReportDataObjectCompleted(this, new DeleteReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteReportDataObjectCompleted_field(this, new DeleteReportDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetReportHeaderObjectsCompleted(object state) {
-            if ((this.GetReportHeaderObjectsCompleted != null)) {
+            if ((this.GetReportHeaderObjectsCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetReportHeaderObjectsCompleted(this, new GetReportHeaderObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetReportHeaderObjectsCompleted_field(this, new GetReportHeaderObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddReportHeaderObjectCompleted(object state) {
-            if ((this.AddReportHeaderObjectCompleted != null)) {
+            if ((this.AddReportHeaderObjectCompleted_field != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddReportHeaderObjectCompleted(this, new AddReportHeaderObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddReportHeaderObjectCompleted_field(this, new AddReportHeaderObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -5,8 +5,6 @@ namespace BriraFen.ServiceReferenceAlriTix {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>, BriraFen.ServiceReferenceAlriTix.IServiceAlriTix {
         /// <remarks/>
         public event System.EventHandler<DeleteOptionGroupObjectCompletedEventArgs> DeleteOptionGroupObjectCompleted;

@@ -1,8 +1,6 @@
 namespace BriraFen.ServiceReferenceAlriTix {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
         private System.EventHandler<GetRecipeDetailObjectsCompletedEventArgs> GetRecipeDetailObjectsCompleted_field;

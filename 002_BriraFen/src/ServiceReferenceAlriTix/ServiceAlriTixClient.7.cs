@@ -1,6 +1,4 @@
 namespace BriraFen.ServiceReferenceAlriTix {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
         public event System.EventHandler<BriraFen.ServiceReferenceAlriTix.UpdateReportHeaderObjectCompletedEventArgs> UpdateReportHeaderObjectCompleted;

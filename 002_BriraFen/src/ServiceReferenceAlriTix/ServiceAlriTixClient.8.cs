@@ -102,12 +102,12 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnAddTimeSheetObjectCompleted(object state) {
             // If nobody has subscribed, the result is dropped without notice. That includes any
             // error, so a failed add cannot be observed by callers that only use the Async method.
-            if ((this.AddTimeSheetObjectCompleted != null)) {
+            if ((this.qd != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The error and cancelled flags are copied as they are. Handlers should check
                 // Error before reading the result, because a failed call has no valid return
                 // value.
-                this.AddTimeSheetObjectCompleted(this, new AddTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qd(this, new AddTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnUpdateTimeSheetObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.UpdateTimeSheetObjectCompleted != null)) {
+            if ((this.qe != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateTimeSheetObjectCompleted(this, new UpdateTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qe(this, new UpdateTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnDeleteTimeSheetObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.DeleteTimeSheetObjectCompleted != null)) {
+            if ((this.qf != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteTimeSheetObjectCompleted(this, new DeleteTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qf(this, new DeleteTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnGetUnitObjectsCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.GetUnitObjectsCompleted != null)) {
+            if ((this.qg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetUnitObjectsCompleted(this, new GetUnitObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qg(this, new GetUnitObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnAddUnitObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.AddUnitObjectCompleted != null)) {
+            if ((this.qh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AddUnitObjectCompleted(this, new AddUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qh(this, new AddUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -47,12 +47,12 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnAddLoginObjectCompleted(object state) {
             // If no handler is attached, the result and any error are discarded without notice. A
             // failed call then goes unnoticed.
-            if ((this.AddLoginObjectCompleted != null)) {
+            if ((this.qt != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase builds for
                 // this operation, so this cast holds for any completion routed through
                 // InvokeAsync.
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddLoginObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.AddLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qt(this, new BriraFen.ServiceReferenceAlriTix.AddLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// GetLoginObjectsCompleted before calling GetLoginObjectsAsync.
         /// </summary>
         private void OnGetLoginObjectsCompleted(object state) {
-            if ((this.GetLoginObjectsCompleted != null)) {
+            if ((this.qu != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLoginObjectsCompleted(this, new BriraFen.ServiceReferenceAlriTix.GetLoginObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qu(this, new BriraFen.ServiceReferenceAlriTix.GetLoginObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateLoginObjectCompleted(object state) {
-            if ((this.UpdateLoginObjectCompleted != null)) {
+            if ((this.qv != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateLoginObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.UpdateLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qv(this, new BriraFen.ServiceReferenceAlriTix.UpdateLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteLoginObjectCompleted(object state) {
-            if ((this.DeleteLoginObjectCompleted != null)) {
+            if ((this.qw != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteLoginObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.DeleteLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qw(this, new BriraFen.ServiceReferenceAlriTix.DeleteLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetEmployeeObjectsCompleted(object state) {
-            if ((this.GetEmployeeObjectsCompleted != null)) {
+            if ((this.qx != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmployeeObjectsCompleted(this, new BriraFen.ServiceReferenceAlriTix.GetEmployeeObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qx(this, new BriraFen.ServiceReferenceAlriTix.GetEmployeeObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddEmployeeObjectCompleted(object state) {
-            if ((this.AddEmployeeObjectCompleted != null)) {
+            if ((this.qy != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddEmployeeObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.AddEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qy(this, new BriraFen.ServiceReferenceAlriTix.AddEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateEmployeeObjectCompleted(object state) {
-            if ((this.UpdateEmployeeObjectCompleted != null)) {
+            if ((this.qz != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateEmployeeObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qz(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteEmployeeObjectCompleted(object state) {
-            if ((this.DeleteEmployeeObjectCompleted != null)) {
+            if ((this.ra != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteEmployeeObjectCompleted(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ra(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// them before this event fires can race with serialization of the outgoing message.
         /// </summary>
         private void OnSendOrderCompleted(object state) {
-            if ((this.SendOrderCompleted != null)) {
+            if ((this.rb != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.SendOrderCompleted(this, new BriraFen.ServiceReferenceAlriTix.SendOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rb(this, new BriraFen.ServiceReferenceAlriTix.SendOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -585,9 +585,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Cancelled and UserState are passed on.
         /// </summary>
         private void OnAppendToLogCompleted(object state) {
-            if ((this.AppendToLogCompleted != null)) {
+            if ((this.rc != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendToLogCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.rc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

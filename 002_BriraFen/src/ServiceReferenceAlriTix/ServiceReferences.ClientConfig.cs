@@ -51,11 +51,11 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnUpdateUnitObjectCompleted(object state) {
             // If nothing is subscribed, the result and any error are dropped without notice.
             // Subscribe before calling the Async method.
-            if ((this.UpdateUnitObjectCompleted != null)) {
+            if ((this.qi != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied across unchanged. Check Error before
                 // reading the result.
-                this.UpdateUnitObjectCompleted(this, new UpdateUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qi(this, new UpdateUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber, the completion, including any error, is silently discarded.
         /// </summary>
         private void OnDeleteUnitObjectCompleted(object state) {
-            if ((this.DeleteUnitObjectCompleted != null)) {
+            if ((this.qj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteUnitObjectCompleted(this, new DeleteUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qj(this, new DeleteUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// results array.
         /// </summary>
         private void OnGetVoidObjectsCompleted(object state) {
-            if ((this.GetVoidObjectsCompleted != null)) {
+            if ((this.qk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetVoidObjectsCompleted(this, new GetVoidObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qk(this, new GetVoidObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// The completed handler is raised only when a subscriber exists.
         /// </summary>
         private void OnAddVoidObjectCompleted(object state) {
-            if ((this.AddVoidObjectCompleted != null)) {
+            if ((this.ql != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AddVoidObjectCompleted(this, new AddVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ql(this, new AddVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the outcome is discarded.
         /// </summary>
         private void OnUpdateVoidObjectCompleted(object state) {
-            if ((this.UpdateVoidObjectCompleted != null)) {
+            if ((this.qm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateVoidObjectCompleted(this, new UpdateVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qm(this, new UpdateVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the outcome is discarded.
         /// </summary>
         private void OnDeleteVoidObjectCompleted(object state) {
-            if ((this.DeleteVoidObjectCompleted != null)) {
+            if ((this.qn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteVoidObjectCompleted(this, new DeleteVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qn(this, new DeleteVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the login result is lost.
         /// </summary>
         private void OnLoginCompleted(object state) {
-            if ((this.LoginCompleted != null)) {
+            if ((this.qo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LoginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qo(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnGetHashValueCompleted(object state) {
-            if ((this.GetHashValueCompleted != null)) {
+            if ((this.qp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetHashValueCompleted(this, new GetHashValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qp(this, new GetHashValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -578,9 +578,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnGetLoginIDCompleted(object state) {
-            if ((this.GetLoginIDCompleted != null)) {
+            if ((this.qq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetLoginIDCompleted(this, new GetLoginIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qq(this, new GetLoginIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnReportsGeneratingCompleted(object state) {
-            if ((this.ReportsGeneratingCompleted != null)) {
+            if ((this.qr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReportsGeneratingCompleted(this, new ReportsGeneratingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qr(this, new ReportsGeneratingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -706,9 +706,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Cancelled and UserState reach the subscriber.
         /// </summary>
         private void OnCancelReportGenerationCompleted(object state) {
-            if ((this.CancelReportGenerationCompleted != null)) {
+            if ((this.qs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CancelReportGenerationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.qs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
