@@ -12,13 +12,11 @@ namespace BriraFen
         }
 
         /// <summary>
-        /// Runs after a successful login: shows the user's name, offers Employees to managers
-        /// only, and opens the user's own account page.
+        /// Runs after a successful login: shows the user's name and opens the user's own account page.
         /// </summary>
         public void init()
         {
             lblUsername.Content = "User: " + Globals.currentLogin.col_DisplayName;
-            hbEmployees.Visibility = Globals.currentLogin.col_Manager ? Visibility.Visible : Visibility.Collapsed;
             ContentFrame.Content = Globals.account;
         }
 
