@@ -13,6 +13,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using BriraFen.ServiceReferenceAlriTix;
 using Void = BriraFen.ServiceReferenceAlriTix.Void;
@@ -212,7 +213,7 @@ namespace AlriTixService
         ObservableCollection<T> Select<T>(DbConnection c, string filter) where T : new()
         {
             ObservableCollection<T> rows = new ObservableCollection<T>();
-            string sql = "SELECT * FROM \"" + typeof(T).Name + "\"" + (string.IsNullOrWhiteSpace(filter) ? "" : " WHERE " + filter);
+            string sql = "SELECT * FROM \"" + typeof(T).Name + "\"" + (string.IsNullOrWhiteSpace(filter) ? "" : " WHERE " + Dialect(filter));
             using (DbCommand cmd = Command(c, sql))
             using (DbDataReader r = cmd.ExecuteReader())
                 while (r.Read())
@@ -227,6 +228,16 @@ namespace AlriTixService
                     rows.Add(row);
                 }
             return rows;
+        }
+
+        /// <summary>The callers write SQL Server where-clauses: dates as 'M/d/yyyy' (ToShortDateString),
+        /// DATEDIFF(day, a, b) and ISNULL. SQLite stores dates as ISO text, so those become ISO dates,
+        /// julianday differences and IFNULL.</summary>
+        static string Dialect(string filter)
+        {
+            filter = Regex.Replace(filter, @"'(\d{1,2})/(\d{1,2})/(\d{4})'", m => "'" + m.Groups[3].Value + "-" + m.Groups[1].Value.PadLeft(2, '0') + "-" + m.Groups[2].Value.PadLeft(2, '0') + "'");
+            filter = Regex.Replace(filter, @"DATEDIFF\(\s*day\s*,\s*([^,]+?)\s*,\s*([^)]+?)\s*\)", "(julianday(date($2)) - julianday(date($1)))", RegexOptions.IgnoreCase);
+            return Regex.Replace(filter, @"\bISNULL\(", "IFNULL(", RegexOptions.IgnoreCase);
         }
 
         /// <summary>Inserts the flagged columns and answers the new ID. The database assigns it, unless the
