@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using BriraFen.ServiceReferenceAlriTix;
-using Microsoft.Threading.Tasks;
 
 namespace BriraFen
 {

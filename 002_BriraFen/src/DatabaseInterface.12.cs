@@ -1,5 +1,3 @@
-using Microsoft.Runtime.CompilerServices;
-using Microsoft.Threading.Tasks;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

@@ -6,7 +6,6 @@ using System.Windows.Threading;
 #endif
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using System.Windows.Messaging;
 
 using BriraFen.ServiceReferenceAlriTix;
 

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using BriraFen.ServiceReferenceAlriTix;
-using Microsoft.Threading.Tasks;
 using System.Threading.Tasks;
 
 namespace BriraFen

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Browser;
 using BriraFen.ServiceReferenceAlriTix;
 using System.Threading.Tasks;
-using Microsoft.Threading.Tasks;
 using System.Runtime.Serialization.Json;
 
 

@@ -7,7 +7,6 @@ using BriraFen.ServiceReferenceAlriTix;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using System.Windows.Controls.Data.DataForm;
 
 
 namespace BriraFen

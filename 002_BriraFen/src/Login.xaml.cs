@@ -7,7 +7,6 @@ using System.Windows.Browser;
 
 using BriraFen.ServiceReferenceAlriTix;
 
-using Microsoft.Runtime.CompilerServices;
 
 namespace BriraFen
 {

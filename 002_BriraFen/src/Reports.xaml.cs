@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
-using Microsoft.Runtime.CompilerServices;
 using System.Windows.Threading;
 using System.IO;
 
