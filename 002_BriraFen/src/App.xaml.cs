@@ -17,7 +17,7 @@ namespace BriraFen
         public App()
         {
             this.Startup += this.Application_Startup;
-            this.UnhandledException += this.Application_UnhandledException;
+            this.DispatcherUnhandledException += this.Application_UnhandledException;
             this.InitializeComponent();
         }
 
@@ -25,17 +25,18 @@ namespace BriraFen
         {
             Globals.Init();
             
-            this.RootVisual = Globals.root;
-            Globals.root.Content = Globals.login;
+            this.MainWindow = new Window { Content = Globals.root };
+            Globals.root.Content = Globals.loginFrame;
+            this.MainWindow.Show();
 
         }
 
-        private void Application_UnhandledException(object sender, ApplicationUnhandledExceptionEventArgs e)
+        private void Application_UnhandledException(object sender, System.Windows.Threading.DispatcherUnhandledExceptionEventArgs e)
         {
             if (!Debugger.IsAttached)
             {
                 e.Handled = true;
-                ErrorWindow err = new ErrorWindow(e.ExceptionObject);
+                ErrorWindow err = new ErrorWindow(e.Exception);
                 err.Show();
             }
         }

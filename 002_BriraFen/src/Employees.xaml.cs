@@ -56,7 +56,7 @@ namespace BriraFen
             Globals.showWaitCursor(false);            
         }
 
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
             
         }

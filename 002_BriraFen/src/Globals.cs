@@ -45,6 +45,7 @@ namespace BriraFen {
         public static ServiceReferenceAlriTix.Login selectedLogin;
 
         public static ScrollViewer root = null;
+        public static Frame loginFrame = null;            // a WPF Page shows only in a Window or Frame
         public static Account account = new Account();
         public static Employees employees = new Employees();
         public static Login login = new Login();
@@ -60,6 +61,7 @@ namespace BriraFen {
         {
            
             root = new ScrollViewer();
+            loginFrame = new Frame { Content = login, NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
 
             root.HorizontalScrollBarVisibility = ScrollBarVisibility.Visible;
             root.VerticalScrollBarVisibility = ScrollBarVisibility.Visible;
@@ -69,7 +71,7 @@ namespace BriraFen {
         {
             Globals.login.titleMessage.Visibility = Visibility.Visible;
             Globals.login.titleMessage.Content = Globals.k_str_cannot_connect;
-            Globals.root.Content = Globals.login;
+            Globals.root.Content = Globals.loginFrame;
         }
 
         public static void showWaitCursor(bool wait) {

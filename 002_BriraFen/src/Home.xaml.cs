@@ -18,7 +18,7 @@ namespace BriraFen
         /// <summary>
         /// Nothing is loaded on arrival; the page shows only its static button.
         /// </summary>
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
     }

@@ -18,7 +18,7 @@ namespace BriraFen
         }
 
         // Executes when the user navigates to this page.
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
 

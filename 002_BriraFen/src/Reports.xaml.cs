@@ -192,7 +192,7 @@ namespace BriraFen
             Globals.showWaitCursor(false);
         }
 
-        protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
+        protected void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
         {
         }
 

@@ -36,7 +36,7 @@ namespace BriraFen
             init();
         }
 
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
 

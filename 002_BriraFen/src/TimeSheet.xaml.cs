@@ -42,7 +42,7 @@ namespace BriraFen
             lblCurrentTime.Content = DateTime.Now.ToString("h:mm:ss tt");
         }
 
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
 
