@@ -24,7 +24,7 @@ namespace BriraFen
                         cmbRole.Items.Add(r.col_Title);
                 }
             }
-            if (cmbRole.Items.Count() > 0) cmbRole.SelectedIndex = 0;
+            if (cmbRole.Items.Count > 0) cmbRole.SelectedIndex = 0;
         }
 
         private async void OKButton_Click(object sender, RoutedEventArgs e)

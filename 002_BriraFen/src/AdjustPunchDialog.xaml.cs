@@ -31,7 +31,7 @@ namespace BriraFen
                         this.cmbRole.Items.Add(role.col_Title);
                 }
             }
-            if (this.cmbRole.Items.Count() > 0)
+            if (this.cmbRole.Items.Count > 0)
                 this.cmbRole.SelectedIndex = 0;
         }
         private async void OKButton_Click(object sender, RoutedEventArgs e)

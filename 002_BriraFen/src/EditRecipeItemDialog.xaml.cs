@@ -34,12 +34,12 @@ namespace BriraFen
             cmbIngredient.Items.Clear();
             foreach (Ingredient i in Globals.db.IngredientRecords)
                 cmbIngredient.Items.Add(i.col_Name);
-            if (cmbIngredient.Items.Count() > 0)
+            if (cmbIngredient.Items.Count > 0)
                 cmbIngredient.SelectedIndex = 0;
             cmbUnit.Items.Clear();
             foreach (Unit u in Globals.db.UnitRecords)
                 cmbUnit.Items.Add(u.col_Name);
-            if (cmbUnit.Items.Count() > 0)
+            if (cmbUnit.Items.Count > 0)
                 cmbUnit.SelectedIndex = 0;
         }
         #endregion

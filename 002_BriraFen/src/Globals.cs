@@ -306,7 +306,7 @@ namespace BriraFen {
                         }
                     }
                 }
-                if (((TextBox)sender).Text.Contains(".") && (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)) {
+                if (((TextBox)sender).Text.Contains(".") && (e.Key == Key.OemPeriod || e.Key == Key.Decimal)) {
                     e.Handled = true;
                 }
             } else {
@@ -323,7 +323,7 @@ namespace BriraFen {
                     e.Handled = true;
                 }
             }
-            if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9) || (e.Key == Key.Tab) || e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110) {
+            if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9) || (e.Key == Key.Tab) || e.Key == Key.OemPeriod || e.Key == Key.Decimal) {
                 string Input = e.Key.ToString().Substring(e.Key.ToString().Length - 1, e.Key.ToString().Length - (e.Key.ToString().Length - 1));
                 if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9)) {
                     TextBox tbox = sender as TextBox;
@@ -338,7 +338,7 @@ namespace BriraFen {
                         }
                     }
                 }
-                if (((TextBox)sender).Text.Contains(".") && (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)) {
+                if (((TextBox)sender).Text.Contains(".") && (e.Key == Key.OemPeriod || e.Key == Key.Decimal)) {
                     e.Handled = true;
                 }
             } else {

@@ -110,7 +110,7 @@ namespace BriraFen
         private async void btnDownOptionGroup_Click(object sender, RoutedEventArgs e)
         {
             // Down is allowed only when a group exists below the selected one.
-            if ((lbOptionGroups.SelectedIndex >= 0)&&(lbOptionGroups.SelectedIndex<(lbOptionGroups.Items.Count()-1)))
+            if ((lbOptionGroups.SelectedIndex >= 0)&&(lbOptionGroups.SelectedIndex<(lbOptionGroups.Items.Count-1)))
             {
                 this.currentSelectedIndex = this.lbOptionGroups.SelectedIndex + 1;
 

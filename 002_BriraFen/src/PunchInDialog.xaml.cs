@@ -28,7 +28,7 @@ namespace BriraFen
             }
             // With no roles, nothing is selected, and OK would then fail when it looks up the
             // role.
-            if (cmbRole.Items.Count() > 0)
+            if (cmbRole.Items.Count > 0)
                 cmbRole.SelectedIndex = 0;
         }
 

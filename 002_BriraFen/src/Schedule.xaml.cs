@@ -294,8 +294,8 @@ namespace BriraFen
 
         public void resizeGrid()
         {
-            double width = Application.Current.Host.Content.ActualWidth;
-            double height = Application.Current.Host.Content.ActualHeight - 155;
+            double width = Globals.root.ActualWidth;
+            double height = Globals.root.ActualHeight - 155;
 
             // Resize the rounded rectangle with respect to the browser window that hosts the application
             if (dgSchedules.Width != width || dgSchedules.Height != height)
