@@ -380,6 +380,8 @@ namespace BriraFen
             SolidColorBrush brushOvr = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xA0, 0x7A));
             SolidColorBrush brush = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xFA, 0xFA));
 
+            // WPF makes the row's cells after LoadingRow: colour them once layout has run.
+            Dispatcher.BeginInvoke(new Action(() => {
             ele = dgSchedules.Columns[2].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
             dc.Background = scheduleDataSource[e.Row.GetIndex()].Day0Overlap ? brushOvr : brush;
@@ -407,6 +409,7 @@ namespace BriraFen
             ele = dgSchedules.Columns[8].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
             dc.Background = scheduleDataSource[e.Row.GetIndex()].Day6Overlap ? brushOvr : brush;
+            }), System.Windows.Threading.DispatcherPriority.Loaded);
         }
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
