@@ -275,7 +275,7 @@ namespace BriraFen {
     }
 
     public static class DateTimeExtensions {
-        public static DateTime WeekStart(this DateTime dt, DayOfWeek weekStart) {
+        public static DateTime WeekStart(this DateTime dt, DayOfWeek weekStart = Globals.k_dow_week_start) {
             int Result = (int)dt.DayOfWeek - (int)weekStart;
             if (Result < 0) {
                 Result = Result + 7;
