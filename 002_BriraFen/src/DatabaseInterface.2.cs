@@ -30,20 +30,18 @@ namespace BriraFen
                 // Holds the service result. It stays 0 until the completed handler assigns the
                 // value from the reply.
                 int intReturn = 0;
-                // A new proxy is built on every call, using the endpoint configuration named
-                // "NetTcpBinding_IService". That name must match an endpoint entry in the client
+                // A new proxy is built on every call, on the client endpoint set in the application
                 // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateMenuOptionRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateMenuOptionRequest(MenuOptionObject);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // The event starts unsignalled, so WaitOne below blocks until the completed
                 // handler signals it. The using block disposes it once the wait returns.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateMenuOptionAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateMenuOptionCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateMenuOptionCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateMenuOptionObjectAsync(Globals.token, MenuOptionObject);
+                    serviceProxyAlriTix.UpdateMenuOptionObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateMenuOptionObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateMenuOptionResult;
                         // Only negative results are treated as errors. Zero and positive values go
                         // back to the caller without any message.
                         if (intReturn < 0)
@@ -85,19 +83,17 @@ namespace BriraFen
             {
                 // Stays 0 unless the completed handler stores the service result.
                 int intReturn = 0;
-                // Each call opens its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteMenuOptionRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteMenuOptionRequest(MenuOptionObject);
+                // Each call opens its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Created unsignalled so WaitOne waits for the completion callback. It is disposed
                 // when the using block ends.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteMenuOptionAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteMenuOptionCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteMenuOptionCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteMenuOptionObjectAsync(Globals.token, MenuOptionObject);
+                    serviceProxyAlriTix.DeleteMenuOptionObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteMenuOptionObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteMenuOptionResult;
                         // Only a negative result raises a message. Any other value is returned
                         // silently.
                         if (intReturn < 0)
@@ -140,18 +136,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread so the awaiting caller is not held.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetMenuOptionObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetMenuOptionObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled, so the wait below lasts until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetMenuOptionObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetMenuOptionObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetMenuOptionObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetMenuOptionObjectsCompletedEventArgs e)
                     {
+                        MenuOptionRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is reported only through a message box. It does
-                        // not change the value this method returns.
-                        if (!e.Result.GetMenuOptionObjectsResult)
+                        // The records go to MenuOptionRecords. A missing result is reported only through a
+                        // message box.
+                        if (MenuOptionRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -180,22 +176,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is built for each call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OpenItem alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OpenItem();
-                ServiceReferenceAlriTix.AddOpenItemRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOpenItemRequest(OpenItemObject);
+                // A new proxy is built for each call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled. The wait is released only by the completed handler.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOpenItemAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOpenItemCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOpenItemCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOpenItemObjectAsync(Globals.token, OpenItemObject);
+                    serviceProxyAlriTix.AddOpenItemObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOpenItemObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The add result is read from the reply. The reply also carries the
-                        // OpenItem object, which is stored in a local variable only.
-                        intReturn = e.Result.AddOpenItemResult;
-                        alriTixReturn = e.OpenItemObject;
                         // Zero and positive results pass through without a message.
                         if (intReturn < 0)
                         {
@@ -235,19 +225,17 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores the reply value.
                 int intReturn = 0;
-                // Each call uses its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOpenItemRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOpenItemRequest(OpenItemObject);
+                // Each call uses its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start, so WaitOne lasts until completion. It is disposed at the
                 // end of the using block.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOpenItemAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOpenItemCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOpenItemCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOpenItemObjectAsync(Globals.token, OpenItemObject);
+                    serviceProxyAlriTix.UpdateOpenItemObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOpenItemObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOpenItemResult;
                         // Only negative codes produce a message.
                         if (intReturn < 0)
                         {
@@ -287,18 +275,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is created per call from the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOpenItemRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOpenItemRequest(OpenItemObject);
+                // A new proxy is created per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOpenItemAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOpenItemCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOpenItemCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOpenItemObjectAsync(Globals.token, OpenItemObject);
+                    serviceProxyAlriTix.DeleteOpenItemObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOpenItemObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOpenItemResult;
                         // Non-negative codes are returned without a message.
                         if (intReturn < 0)
                         {
@@ -336,17 +322,18 @@ namespace BriraFen
             // Runs the blocking request off the awaiting thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOpenItemObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOpenItemObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOpenItemObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOpenItemObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOpenItemObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOpenItemObjectsCompletedEventArgs e)
                     {
+                        OpenItemRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is shown only as a message.
-                        if (!e.Result.GetOpenItemObjectsResult)
+                        // The records go to OpenItemRecords. A missing result is reported only through a
+                        // message box.
+                        if (OpenItemRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -375,22 +362,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OptionGroup alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OptionGroup();
-                ServiceReferenceAlriTix.AddOptionGroupRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOptionGroupRequest(OptionGroupObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so WaitOne waits for completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOptionGroupAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOptionGroupCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOptionGroupCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOptionGroupObjectAsync(Globals.token, OptionGroupObject);
+                    serviceProxyAlriTix.AddOptionGroupObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOptionGroupObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The reply's integer result is what this method returns. The OptionGroup
-                        // object in the reply is kept only in a local variable.
-                        intReturn = e.Result.AddOptionGroupResult;
-                        alriTixReturn = e.OptionGroupObject;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -429,18 +410,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // Each call gets its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOptionGroupRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOptionGroupRequest(OptionGroupObject);
+                // Each call gets its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOptionGroupAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOptionGroupCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOptionGroupCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOptionGroupObjectAsync(Globals.token, OptionGroupObject);
+                    serviceProxyAlriTix.UpdateOptionGroupObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOptionGroupObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOptionGroupResult;
                         // Zero and positive codes return silently.
                         if (intReturn < 0)
                         {
@@ -479,18 +458,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores the reply value.
                 int intReturn = 0;
-                // A new proxy is used for each call, on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOptionGroupRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOptionGroupRequest(OptionGroupObject);
+                // A new proxy is used for each call, on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOptionGroupAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOptionGroupCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOptionGroupCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOptionGroupObjectAsync(Globals.token, OptionGroupObject);
+                    serviceProxyAlriTix.DeleteOptionGroupObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOptionGroupObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOptionGroupResult;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -527,17 +504,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOptionGroupObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOptionGroupObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler runs.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOptionGroupObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOptionGroupObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOptionGroupObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOptionGroupObjectsCompletedEventArgs e)
                     {
+                        OptionGroupRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is reported only through a message box.
-                        if (!e.Result.GetOptionGroupObjectsResult)
+                        // The records go to OptionGroupRecords. A missing result is reported only through a
+                        // message box.
+                        if (OptionGroupRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -565,22 +543,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OrderCheck alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OrderCheck();
-                ServiceReferenceAlriTix.AddOrderCheckRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOrderCheckRequest(OrderCheckObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so the wait lasts until completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOrderCheckAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOrderCheckCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderCheckCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOrderCheckObjectAsync(Globals.token, OrderCheckObject);
+                    serviceProxyAlriTix.AddOrderCheckObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderCheckObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The returned value comes from the reply's result. The reply's OrderCheck
-                        // object is held only locally.
-                        intReturn = e.Result.AddOrderCheckResult;
-                        alriTixReturn = e.OrderCheckObject;
                         // Non-negative codes pass through silently.
                         if (intReturn < 0)
                         {
@@ -618,18 +590,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // Each call opens its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOrderCheckRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOrderCheckRequest(OrderCheckObject);
+                // Each call opens its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOrderCheckAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOrderCheckCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderCheckCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOrderCheckObjectAsync(Globals.token, OrderCheckObject);
+                    serviceProxyAlriTix.UpdateOrderCheckObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderCheckObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOrderCheckResult;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -667,18 +637,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is created per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOrderCheckRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOrderCheckRequest(OrderCheckObject);
+                // A new proxy is created per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOrderCheckAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOrderCheckCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderCheckCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOrderCheckObjectAsync(Globals.token, OrderCheckObject);
+                    serviceProxyAlriTix.DeleteOrderCheckObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderCheckObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOrderCheckResult;
                         // Zero and positive codes return without a message.
                         if (intReturn < 0)
                         {
@@ -715,17 +683,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOrderCheckObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOrderCheckObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOrderCheckObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOrderCheckObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOrderCheckObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOrderCheckObjectsCompletedEventArgs e)
                     {
+                        OrderCheckRecords = e.Result;
                         finishGet.Set();
-                        // A false service result appears only as a message.
-                        if (!e.Result.GetOrderCheckObjectsResult)
+                        // The records go to OrderCheckRecords. A missing result is reported only through a
+                        // message box.
+                        if (OrderCheckRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -753,22 +722,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores the reply value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OrderDetail alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OrderDetail();
-                ServiceReferenceAlriTix.AddOrderDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOrderDetailRequest(OrderDetailObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so WaitOne waits for completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOrderDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOrderDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOrderDetailObjectAsync(Globals.token, OrderDetailObject);
+                    serviceProxyAlriTix.AddOrderDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's OrderDetail object is stored
-                        // only locally.
-                        intReturn = e.Result.AddOrderDetailResult;
-                        alriTixReturn = e.OrderDetailObject;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -806,18 +769,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // Each call uses its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOrderDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOrderDetailRequest(OrderDetailObject);
+                // Each call uses its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOrderDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOrderDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOrderDetailObjectAsync(Globals.token, OrderDetailObject);
+                    serviceProxyAlriTix.UpdateOrderDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOrderDetailResult;
                         // Non-negative codes return silently.
                         if (intReturn < 0)
                         {
@@ -855,18 +816,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // A new proxy is used per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOrderDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOrderDetailRequest(OrderDetailObject);
+                // A new proxy is used per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOrderDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOrderDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOrderDetailObjectAsync(Globals.token, OrderDetailObject);
+                    serviceProxyAlriTix.DeleteOrderDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOrderDetailResult;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -902,17 +861,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOrderDetailObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOrderDetailObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler runs.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOrderDetailObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOrderDetailObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOrderDetailObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOrderDetailObjectsCompletedEventArgs e)
                     {
+                        OrderDetailRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is reported only through a message box.
-                        if (!e.Result.GetOrderDetailObjectsResult)
+                        // The records go to OrderDetailRecords. A missing result is reported only through a
+                        // message box.
+                        if (OrderDetailRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -940,22 +900,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OrderOption alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OrderOption();
-                ServiceReferenceAlriTix.AddOrderOptionRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOrderOptionRequest(OrderOptionObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so the wait lasts until completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOrderOptionAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOrderOptionCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderOptionCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOrderOptionObjectAsync(Globals.token, OrderOptionObject);
+                    serviceProxyAlriTix.AddOrderOptionObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderOptionObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's OrderOption object is kept
-                        // only locally.
-                        intReturn = e.Result.AddOrderOptionResult;
-                        alriTixReturn = e.OrderOptionObject;
                         // Zero and positive codes pass through silently.
                         if (intReturn < 0)
                         {
@@ -993,18 +947,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call opens its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOrderOptionRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOrderOptionRequest(OrderOptionObject);
+                // Each call opens its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOrderOptionAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOrderOptionCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderOptionCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOrderOptionObjectAsync(Globals.token, OrderOptionObject);
+                    serviceProxyAlriTix.UpdateOrderOptionObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderOptionObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOrderOptionResult;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -1042,18 +994,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is created per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOrderOptionRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOrderOptionRequest(OrderOptionObject);
+                // A new proxy is created per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOrderOptionAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOrderOptionCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderOptionCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOrderOptionObjectAsync(Globals.token, OrderOptionObject);
+                    serviceProxyAlriTix.DeleteOrderOptionObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderOptionObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOrderOptionResult;
                         // Non-negative codes return without a message.
                         if (intReturn < 0)
                         {
@@ -1089,17 +1039,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOrderOptionObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOrderOptionObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOrderOptionObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOrderOptionObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOrderOptionObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOrderOptionObjectsCompletedEventArgs e)
                     {
+                        OrderOptionRecords = e.Result;
                         finishGet.Set();
-                        // A false service result appears only as a message.
-                        if (!e.Result.GetOrderOptionObjectsResult)
+                        // The records go to OrderOptionRecords. A missing result is reported only through a
+                        // message box.
+                        if (OrderOptionRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -1127,22 +1078,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.OrderSummary alriTixReturn = new BriraFen.ServiceReferenceAlriTix.OrderSummary();
-                ServiceReferenceAlriTix.AddOrderSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddOrderSummaryRequest(OrderSummaryObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so WaitOne waits for completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddOrderSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddOrderSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.AddOrderSummaryObjectAsync(Globals.token, OrderSummaryObject);
+                    serviceProxyAlriTix.AddOrderSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddOrderSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's OrderSummary object is held
-                        // only locally.
-                        intReturn = e.Result.AddOrderSummaryResult;
-                        alriTixReturn = e.OrderSummaryObject;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -1180,18 +1125,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call uses its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateOrderSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateOrderSummaryRequest(OrderSummaryObject);
+                // Each call uses its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateOrderSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateOrderSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateOrderSummaryObjectAsync(Globals.token, OrderSummaryObject);
+                    serviceProxyAlriTix.UpdateOrderSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateOrderSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateOrderSummaryResult;
                         // Zero and positive codes return silently.
                         if (intReturn < 0)
                         {
@@ -1229,18 +1172,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is used per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteOrderSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteOrderSummaryRequest(OrderSummaryObject);
+                // A new proxy is used per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteOrderSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteOrderSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteOrderSummaryObjectAsync(Globals.token, OrderSummaryObject);
+                    serviceProxyAlriTix.DeleteOrderSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteOrderSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteOrderSummaryResult;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -1276,17 +1217,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetOrderSummaryObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetOrderSummaryObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler runs.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetOrderSummaryObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetOrderSummaryObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetOrderSummaryObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetOrderSummaryObjectsCompletedEventArgs e)
                     {
+                        OrderSummaryRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is reported only through a message box.
-                        if (!e.Result.GetOrderSummaryObjectsResult)
+                        // The records go to OrderSummaryRecords. A missing result is reported only through a
+                        // message box.
+                        if (OrderSummaryRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -1314,22 +1256,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.PrintQueue alriTixReturn = new BriraFen.ServiceReferenceAlriTix.PrintQueue();
-                ServiceReferenceAlriTix.AddPrintQueueRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddPrintQueueRequest(PrintQueueObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so the wait lasts until completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddPrintQueueAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddPrintQueueCompleted += delegate(object sender, ServiceReferenceAlriTix.AddPrintQueueCompletedEventArgs e)
+                    serviceProxyAlriTix.AddPrintQueueObjectAsync(Globals.token, PrintQueueObject);
+                    serviceProxyAlriTix.AddPrintQueueObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddPrintQueueObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's PrintQueue object is kept
-                        // only locally.
-                        intReturn = e.Result.AddPrintQueueResult;
-                        alriTixReturn = e.PrintQueueObject;
                         // Non-negative codes pass through silently.
                         if (intReturn < 0)
                         {
@@ -1368,18 +1304,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call opens its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdatePrintQueueRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdatePrintQueueRequest(PrintQueueObject);
+                // Each call opens its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdatePrintQueueAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdatePrintQueueCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdatePrintQueueCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdatePrintQueueObjectAsync(Globals.token, PrintQueueObject);
+                    serviceProxyAlriTix.UpdatePrintQueueObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdatePrintQueueObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdatePrintQueueResult;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -1418,18 +1352,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is created per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeletePrintQueueRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeletePrintQueueRequest(PrintQueueObject);
+                // A new proxy is created per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeletePrintQueueAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeletePrintQueueCompleted += delegate(object sender, ServiceReferenceAlriTix.DeletePrintQueueCompletedEventArgs e)
+                    serviceProxyAlriTix.DeletePrintQueueObjectAsync(Globals.token, PrintQueueObject);
+                    serviceProxyAlriTix.DeletePrintQueueObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeletePrintQueueObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeletePrintQueueResult;
                         // Zero and positive codes return without a message.
                         if (intReturn < 0)
                         {
@@ -1465,17 +1397,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetPrintQueueObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetPrintQueueObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetPrintQueueObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetPrintQueueObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetPrintQueueObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetPrintQueueObjectsCompletedEventArgs e)
                     {
+                        PrintQueueRecords = e.Result;
                         finishGet.Set();
-                        // A false service result appears only as a message.
-                        if (!e.Result.GetPrintQueueObjectsResult)
+                        // The records go to PrintQueueRecords. A missing result is reported only through a
+                        // message box.
+                        if (PrintQueueRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -1503,22 +1436,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.RecipeDetail alriTixReturn = new BriraFen.ServiceReferenceAlriTix.RecipeDetail();
-                ServiceReferenceAlriTix.AddRecipeDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddRecipeDetailRequest(RecipeDetailObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so WaitOne waits for completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddRecipeDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddRecipeDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRecipeDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.AddRecipeDetailObjectAsync(Globals.token, RecipeDetailObject);
+                    serviceProxyAlriTix.AddRecipeDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRecipeDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's RecipeDetail object is held
-                        // only locally.
-                        intReturn = e.Result.AddRecipeDetailResult;
-                        alriTixReturn = e.RecipeDetailObject;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -1556,18 +1483,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call uses its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateRecipeDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateRecipeDetailRequest(RecipeDetailObject);
+                // Each call uses its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateRecipeDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateRecipeDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRecipeDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateRecipeDetailObjectAsync(Globals.token, RecipeDetailObject);
+                    serviceProxyAlriTix.UpdateRecipeDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRecipeDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateRecipeDetailResult;
                         // Non-negative codes return silently.
                         if (intReturn < 0)
                         {
@@ -1605,18 +1530,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is used per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteRecipeDetailRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteRecipeDetailRequest(RecipeDetailObject);
+                // A new proxy is used per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteRecipeDetailAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteRecipeDetailCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRecipeDetailCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteRecipeDetailObjectAsync(Globals.token, RecipeDetailObject);
+                    serviceProxyAlriTix.DeleteRecipeDetailObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRecipeDetailObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteRecipeDetailResult;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -1652,17 +1575,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetRecipeDetailObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetRecipeDetailObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler runs.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetRecipeDetailObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetRecipeDetailObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetRecipeDetailObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetRecipeDetailObjectsCompletedEventArgs e)
                     {
+                        RecipeDetailRecords = e.Result;
                         finishGet.Set();
-                        // A false service result is reported only through a message box.
-                        if (!e.Result.GetRecipeDetailObjectsResult)
+                        // The records go to RecipeDetailRecords. A missing result is reported only through a
+                        // message box.
+                        if (RecipeDetailRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -1690,22 +1614,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.RecipeSummary alriTixReturn = new BriraFen.ServiceReferenceAlriTix.RecipeSummary();
-                ServiceReferenceAlriTix.AddRecipeSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddRecipeSummaryRequest(RecipeSummaryObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so the wait lasts until completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddRecipeSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddRecipeSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRecipeSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.AddRecipeSummaryObjectAsync(Globals.token, RecipeSummaryObject);
+                    serviceProxyAlriTix.AddRecipeSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRecipeSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's RecipeSummary object is kept
-                        // only locally.
-                        intReturn = e.Result.AddRecipeSummaryResult;
-                        alriTixReturn = e.RecipeSummaryObject;
                         // Zero and positive codes pass through silently.
                         if (intReturn < 0)
                         {
@@ -1743,18 +1661,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call opens its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateRecipeSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateRecipeSummaryRequest(RecipeSummaryObject);
+                // Each call opens its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateRecipeSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateRecipeSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRecipeSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateRecipeSummaryObjectAsync(Globals.token, RecipeSummaryObject);
+                    serviceProxyAlriTix.UpdateRecipeSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRecipeSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateRecipeSummaryResult;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {
@@ -1792,18 +1708,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is created per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteRecipeSummaryRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteRecipeSummaryRequest(RecipeSummaryObject);
+                // A new proxy is created per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteRecipeSummaryAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteRecipeSummaryCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRecipeSummaryCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteRecipeSummaryObjectAsync(Globals.token, RecipeSummaryObject);
+                    serviceProxyAlriTix.DeleteRecipeSummaryObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRecipeSummaryObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteRecipeSummaryResult;
                         // Non-negative codes return without a message.
                         if (intReturn < 0)
                         {
@@ -1839,17 +1753,18 @@ namespace BriraFen
             // Runs the blocking request on a pool thread.
             return await Task.Run<bool>(() =>
             {
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.GetRecipeSummaryObjectsRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.GetRecipeSummaryObjectsRequest(filter);
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled until the completed handler fires.
                 using (System.Threading.ManualResetEvent finishGet = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.GetRecipeSummaryObjectsAsync(alriTixRequest);
+                    serviceProxyAlriTix.GetRecipeSummaryObjectsAsync(Globals.token, filter);
                     serviceProxyAlriTix.GetRecipeSummaryObjectsCompleted += delegate(object sender, ServiceReferenceAlriTix.GetRecipeSummaryObjectsCompletedEventArgs e)
                     {
+                        RecipeSummaryRecords = e.Result;
                         finishGet.Set();
-                        // A false service result appears only as a message.
-                        if (!e.Result.GetRecipeSummaryObjectsResult)
+                        // The records go to RecipeSummaryRecords. A missing result is reported only through a
+                        // message box.
+                        if (RecipeSummaryRecords == null)
                         {
                             MessageBox.Show("Unable to get any Entity records.");
                         }
@@ -1877,22 +1792,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler assigns a value.
                 int intReturn = 0;
-                // A new proxy is built per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.Refund alriTixReturn = new BriraFen.ServiceReferenceAlriTix.Refund();
-                ServiceReferenceAlriTix.AddRefundRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.AddRefundRequest(RefundObject);
+                // A new proxy is built per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled so WaitOne waits for completion.
                 using (System.Threading.ManualResetEvent finishAdd = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.AddRefundAsync(alriTixRequest);
-                    serviceProxyAlriTix.AddRefundCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRefundCompletedEventArgs e)
+                    serviceProxyAlriTix.AddRefundObjectAsync(Globals.token, RefundObject);
+                    serviceProxyAlriTix.AddRefundObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.AddRefundObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishAdd.Set();
-                        // The integer result is returned. The reply's Refund object is held only
-                        // locally.
-                        intReturn = e.Result.AddRefundResult;
-                        alriTixReturn = e.RefundObject;
                         // Only negative codes raise a message.
                         if (intReturn < 0)
                         {
@@ -1930,18 +1839,16 @@ namespace BriraFen
             {
                 // Returned as 0 unless the reply supplies a value.
                 int intReturn = 0;
-                // Each call uses its own proxy on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.UpdateRefundRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.UpdateRefundRequest(RefundObject);
+                // Each call uses its own proxy on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Unsignalled at start and released by the completed handler.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.UpdateRefundAsync(alriTixRequest);
-                    serviceProxyAlriTix.UpdateRefundCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRefundCompletedEventArgs e)
+                    serviceProxyAlriTix.UpdateRefundObjectAsync(Globals.token, RefundObject);
+                    serviceProxyAlriTix.UpdateRefundObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.UpdateRefundObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.UpdateRefundResult;
                         // Zero and positive codes return silently.
                         if (intReturn < 0)
                         {
@@ -1979,18 +1886,16 @@ namespace BriraFen
             {
                 // Stays 0 unless the handler stores a value.
                 int intReturn = 0;
-                // A new proxy is used per call on the "NetTcpBinding_IService" endpoint
-                // configuration.
-                Client serviceProxyAlriTix = new Client("NetTcpBinding_IService");
-                ServiceReferenceAlriTix.DeleteRefundRequest alriTixRequest = new BriraFen.ServiceReferenceAlriTix.DeleteRefundRequest(RefundObject);
+                // A new proxy is used per call on the configured client endpoint.
+                ServiceReferenceAlriTix.ServiceAlriTixClient serviceProxyAlriTix = new ServiceReferenceAlriTix.ServiceAlriTixClient();
                 // Starts unsignalled and is disposed after the wait.
                 using (System.Threading.ManualResetEvent finishUpdate = new System.Threading.ManualResetEvent(false))
                 {
-                    serviceProxyAlriTix.DeleteRefundAsync(alriTixRequest);
-                    serviceProxyAlriTix.DeleteRefundCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRefundCompletedEventArgs e)
+                    serviceProxyAlriTix.DeleteRefundObjectAsync(Globals.token, RefundObject);
+                    serviceProxyAlriTix.DeleteRefundObjectCompleted += delegate(object sender, ServiceReferenceAlriTix.DeleteRefundObjectCompletedEventArgs e)
                     {
+                        intReturn = e.Result;
                         finishUpdate.Set();
-                        intReturn = e.Result.DeleteRefundResult;
                         // Only negative codes show a message.
                         if (intReturn < 0)
                         {

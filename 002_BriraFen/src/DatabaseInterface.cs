@@ -27,7 +27,7 @@ namespace BriraFen
                 // The password goes to the server only after it has been hashed by a separate
                 // service round trip, so sign-in costs at least two calls. An empty hash string
                 // from GetHashValue is still passed on.
-                proxy.LoginAsync(strUserName, await GetHashValue(strPassword), false, 5, "0.0.0.0", "", Globals.token);
+                proxy.LoginAsync(strUserName, await GetHashValue(strPassword));
                 // The handler records the server's result code, or ErrorCodes.ConnectionFailed on
                 // a transport error. It writes to shared global state, not to a local, so
                 // overlapping calls share one status slot.
@@ -37,7 +37,7 @@ namespace BriraFen
                     {
                         // lee.Result is only read when Error is null, because reading Result on a
                         // failed call would throw.
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -73,7 +73,7 @@ namespace BriraFen
             _strHashValue = "";
 
             ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-            proxy.GetHashValueAsync(strValue, Globals.token);
+            proxy.GetHashValueAsync(Globals.token, strValue);
             proxy.GetHashValueCompleted += new EventHandler<GetHashValueCompletedEventArgs>(GetHashValueCompleted);
 
             // Globals.Period is shared with GetLoginID, so running both polls at once mixes their
@@ -181,12 +181,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.SendOrderAsync(OrderSummaryObject, OrderDetailRecords, OrderOptionRecords, Globals.token);
+                proxy.SendOrderAsync(Globals.token, OrderSummaryObject, OrderDetailRecords, OrderOptionRecords);
                 proxy.SendOrderCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.OrderSummaryStatus = lee.Result.Code;
+                        Globals.OrderSummaryStatus = lee.Result;
 
                     }
                     else
@@ -213,17 +213,17 @@ namespace BriraFen
         /// not through a status of their own. A status read elsewhere right after one of them
         /// reflects the last of these calls to complete.
         /// </summary>
-        public async Task<int> AddLoginObject(Login LoginObject)
+        public async Task<int> AddLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddLoginObjectAsync(LoginObject, Globals.token);
+                proxy.AddLoginObjectAsync(Globals.token, LoginObject);
                 proxy.AddLoginObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -245,17 +245,17 @@ namespace BriraFen
         }
 
 
-        public async Task<int> UpdateLoginObject(Login LoginObject)
+        public async Task<int> UpdateLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateLoginObjectAsync(LoginObject, Globals.token);
+                proxy.UpdateLoginObjectAsync(Globals.token, LoginObject);
                 proxy.UpdateLoginObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -273,17 +273,17 @@ namespace BriraFen
         }
 
 
-        public async Task<int> DeleteLoginObject(Login LoginObject)
+        public async Task<int> DeleteLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteLoginObjectAsync(LoginObject, Globals.token);
+                proxy.DeleteLoginObjectAsync(Globals.token, LoginObject);
                 proxy.DeleteLoginObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -313,10 +313,10 @@ namespace BriraFen
                 _loginRecordsCompleted = false;
                 // Bindings that hold the old collection keep showing it, because a new instance is
                 // assigned rather than the existing one cleared.
-                LoginRecords = new ObservableCollection<Login>();
+                LoginRecords = new ObservableCollection<ServiceReferenceAlriTix.Login>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetLoginObjectsAsync(filter, Globals.token);
+                proxy.GetLoginObjectsAsync(Globals.token, filter);
                 proxy.GetLoginObjectsCompleted += new EventHandler<GetLoginObjectsCompletedEventArgs>(GetLoginObjectsCompleted);
 
                 // There is no timeout. If the completion handler never sets the flag, this task
@@ -346,12 +346,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.AddEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.AddEmployeeObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -374,12 +374,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.UpdateEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.UpdateEmployeeObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -403,12 +403,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteEmployeeObjectAsync(EmployeeObject, Globals.token);
+                proxy.DeleteEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.DeleteEmployeeObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -438,7 +438,7 @@ namespace BriraFen
                 EmployeeRecords = new ObservableCollection<Employee>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetEmployeeObjectsAsync(filter, Globals.token);
+                proxy.GetEmployeeObjectsAsync(Globals.token, filter);
                 proxy.GetEmployeeObjectsCompleted += new EventHandler<GetEmployeeObjectsCompletedEventArgs>(GetEmployeeObjectsCompleted);
 
                 while (_employeeRecordsCompleted != true)
@@ -465,12 +465,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.AddConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.AddConfigurationObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -494,12 +494,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.UpdateConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.UpdateConfigurationObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -523,12 +523,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteConfigurationObjectAsync(ConfigurationObject, Globals.token);
+                proxy.DeleteConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.DeleteConfigurationObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -558,7 +558,7 @@ namespace BriraFen
                 ConfigurationRecords = new ObservableCollection<Configuration>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetConfigurationObjectsAsync(filter, Globals.token);
+                proxy.GetConfigurationObjectsAsync(Globals.token, filter);
                 proxy.GetConfigurationObjectsCompleted += new EventHandler<GetConfigurationObjectsCompletedEventArgs>(GetConfigurationObjectsCompleted);
 
                 while (_configurationRecordsCompleted != true)
@@ -583,12 +583,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.AddDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.AddDiscountObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -611,12 +611,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.UpdateDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.UpdateDiscountObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -640,12 +640,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteDiscountObjectAsync(DiscountObject, Globals.token);
+                proxy.DeleteDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.DeleteDiscountObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -673,7 +673,7 @@ namespace BriraFen
                 DiscountRecords = new ObservableCollection<Discount>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetDiscountObjectsAsync(filter, Globals.token);
+                proxy.GetDiscountObjectsAsync(Globals.token, filter);
                 proxy.GetDiscountObjectsCompleted += new EventHandler<GetDiscountObjectsCompletedEventArgs>(GetDiscountObjectsCompleted);
 
                 while (_discountRecordsCompleted != true)
@@ -700,12 +700,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.AddEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.AddEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -728,12 +728,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.UpdateEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.UpdateEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -757,12 +757,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteEmployeeRoleObjectAsync(EmployeeRoleObject, Globals.token);
+                proxy.DeleteEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.DeleteEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -791,7 +791,7 @@ namespace BriraFen
                 EmployeeRoleRecords = new ObservableCollection<EmployeeRole>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetEmployeeRoleObjectsAsync(filter, Globals.token);
+                proxy.GetEmployeeRoleObjectsAsync(Globals.token, filter);
                 proxy.GetEmployeeRoleObjectsCompleted += new EventHandler<GetEmployeeRoleObjectsCompletedEventArgs>(GetEmployeeRoleObjectsCompleted);
 
                 while (_employeeRoleRecordsCompleted != true)
@@ -818,12 +818,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.AddIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.AddIngredientObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -847,12 +847,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.UpdateIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.UpdateIngredientObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -876,12 +876,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteIngredientObjectAsync(IngredientObject, Globals.token);
+                proxy.DeleteIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.DeleteIngredientObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -910,7 +910,7 @@ namespace BriraFen
                 IngredientRecords = new ObservableCollection<Ingredient>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetIngredientObjectsAsync(filter, Globals.token);
+                proxy.GetIngredientObjectsAsync(Globals.token, filter);
                 proxy.GetIngredientObjectsCompleted += new EventHandler<GetIngredientObjectsCompletedEventArgs>(GetIngredientObjectsCompleted);
 
                 while (_ingredientRecordsCompleted != true)
@@ -936,12 +936,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.AddMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.AddMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
                     }
                     else
                     {
@@ -964,12 +964,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.UpdateMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.UpdateMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -993,12 +993,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteMenuCategoryObjectAsync(MenuCategoryObject, Globals.token);
+                proxy.DeleteMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.DeleteMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1027,7 +1027,7 @@ namespace BriraFen
                 MenuCategoryRecords = new ObservableCollection<MenuCategory>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetMenuCategoryObjectsAsync(filter, Globals.token);
+                proxy.GetMenuCategoryObjectsAsync(Globals.token, filter);
                 proxy.GetMenuCategoryObjectsCompleted += new EventHandler<GetMenuCategoryObjectsCompletedEventArgs>(GetMenuCategoryObjectsCompleted);
 
                 while (_menuCategoryRecordsCompleted != true)
@@ -1054,12 +1054,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.AddMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.AddMenuItemObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1083,12 +1083,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.UpdateMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.UpdateMenuItemObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1112,12 +1112,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteMenuItemObjectAsync(MenuItemObject, Globals.token);
+                proxy.DeleteMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.DeleteMenuItemObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1148,7 +1148,7 @@ namespace BriraFen
                 MenuItemRecords = new ObservableCollection<ServiceReferenceAlriTix.MenuItem>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetMenuItemObjectsAsync(filter, Globals.token);
+                proxy.GetMenuItemObjectsAsync(Globals.token, filter);
                 proxy.GetMenuItemObjectsCompleted += new EventHandler<GetMenuItemObjectsCompletedEventArgs>(GetMenuItemObjectsCompleted);
 
                 while (_menuItemRecordsCompleted != true)
@@ -1174,12 +1174,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.AddMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.AddMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1203,12 +1203,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.UpdateMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.UpdateMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.UpdateMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1232,12 +1232,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.DeleteMenuItemOptionGroupObjectAsync(MenuItemOptionGroupObject, Globals.token);
+                proxy.DeleteMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.DeleteMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else
@@ -1266,7 +1266,7 @@ namespace BriraFen
                 MenuItemOptionGroupRecords = new ObservableCollection<MenuItemOptionGroup>();
 
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.GetMenuItemOptionGroupObjectsAsync(filter, Globals.token);
+                proxy.GetMenuItemOptionGroupObjectsAsync(Globals.token, filter);
                 proxy.GetMenuItemOptionGroupObjectsCompleted += new EventHandler<GetMenuItemOptionGroupObjectsCompletedEventArgs>(GetMenuItemOptionGroupObjectsCompleted);
 
                 while (_menuItemOptionGroupRecordsCompleted != true)
@@ -1293,12 +1293,12 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
-                proxy.AddMenuOptionObjectAsync(MenuOptionObject, Globals.token);
+                proxy.AddMenuOptionObjectAsync(Globals.token, MenuOptionObject);
                 proxy.AddMenuOptionObjectCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
                     {
-                        Globals.LoginStatus = lee.Result.Code;
+                        Globals.LoginStatus = lee.Result;
 
                     }
                     else

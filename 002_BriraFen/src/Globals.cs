@@ -39,6 +39,9 @@ namespace BriraFen {
         public static string username;
         public static int loginID;
         public static int token;
+        public static int LoginStatus;
+        public static int Period;
+        public static int OrderSummaryStatus;
         public static ServiceReferenceAlriTix.Employee currentEmployee;
         public static ServiceReferenceAlriTix.Login currentLogin;
         public static ServiceReferenceAlriTix.Employee selectedEmployee;
