@@ -15,6 +15,7 @@ namespace BriraFen
 {
 	public partial class DatabaseInterface
 	{
+#if LEFT_OUT_REPEAT // built copies: UpdateRefundObject, DeleteRefundObject in DatabaseInterface.2.cs
 	/// <summary>
 	/// Sends the refund to the service and returns the count the proxy reports; any proxy exception
 	/// reaches the caller.
@@ -49,6 +50,7 @@ namespace BriraFen
 			}
 			return num;
 		}
+#endif
 	/// <summary>
 	/// Returns true only after the call completes; a failed call rethrows instead of returning
 	/// false, so callers must catch rather than test the flag.

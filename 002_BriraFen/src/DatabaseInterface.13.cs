@@ -124,7 +124,7 @@ namespace BriraFen
         #endregion Role CRUD
         #region Schedule CRUD
 
-        public async Task<int> AddScheduleObject(Schedule ScheduleObject)
+        public async Task<int> AddScheduleObject(ServiceReferenceAlriTix.Schedule ScheduleObject)
         {
             try
             {
@@ -136,7 +136,7 @@ namespace BriraFen
             }
         }
 
-        public async Task<int> UpdateScheduleObject(Schedule ScheduleObject)
+        public async Task<int> UpdateScheduleObject(ServiceReferenceAlriTix.Schedule ScheduleObject)
         {
             try
             {
@@ -148,7 +148,7 @@ namespace BriraFen
             }
         }
 
-        public async Task<int> DeleteScheduleObject(Schedule ScheduleObject)
+        public async Task<int> DeleteScheduleObject(ServiceReferenceAlriTix.Schedule ScheduleObject)
         {
             try
             {

@@ -17,6 +17,7 @@ namespace BriraFen
         #region PROXY CALLS
 
             #region TIMESHEET
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.4.cs
             public async Task<bool> GetTimeSheetObjects(string filter)
             {
                 // The list is replaced only after the service call completes. If the call throws,
@@ -25,6 +26,7 @@ namespace BriraFen
                 this.TimeSheetRecords = await TimeSheetProxy.GetTimeSheetObjects(filter);
                 return true;   
             }
+#endif
             
 
             /// <summary>
@@ -45,6 +47,7 @@ namespace BriraFen
                 
             }
 
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.4.cs
             /// <summary>
             /// Passes the service's result straight back. Any failure from the proxy propagates out
             /// of this method.
@@ -192,6 +195,7 @@ namespace BriraFen
                     throw ex;
                 }
              }
+#endif
 
             #endregion
        #endregion

@@ -17,6 +17,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region RESTOCK LOCATIONS
         //**********************************************/
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.12.cs
         public async Task<Boolean> GetRefundObjects(String filter)
         {
             // The task this returns has already completed when the call returns, because the body
@@ -25,6 +26,7 @@ public partial class DatabaseInterface
             // other.
             return false;
         }        
+#endif
         #endregion
         //**********************************************/
         //**********************************************/
@@ -35,31 +37,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddReportObject(BriraFen.ServiceReferenceAlriTix.Report ReportObject)
         {
-            // The report argument is never read, so a null report is accepted and cannot cause an
-            // exception here. The result is 0 for every input, so callers cannot tell a success
-            // from a failure by this value.
-            return 0;
+            return await AddReport(ReportObject);
         }
         //**********************************************/
         public async Task<int> UpdateReportObject(BriraFen.ServiceReferenceAlriTix.Report ReportObject)
         {
-            // Returns 0 whatever report is passed, including null. The task has already completed,
-            // so awaiting it never yields control.
-            return 0;
+            return await UpdateReport(ReportObject);
         }
         //**********************************************/
         public async Task<int> DeleteReportObject(BriraFen.ServiceReferenceAlriTix.Report ReportObject)
         {
-            // The second semicolon is an empty statement after the return and has no effect. The
-            // result is 0 for any report, null included.
-            return 0; ;
+            return await DeleteReport(ReportObject);
         }
         //**********************************************/
         public async Task<Boolean> GetReportObjects(String filter)
         {
-            // Always false, for any filter or for null. A caller that treats false as "nothing
-            // fetched" will never see data from this call.
-            return false; ;
+            return await GetReports(filter);
         }
         //**********************************************/
         #endregion
@@ -74,27 +67,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddReportDataObject(BriraFen.ServiceReferenceAlriTix.ReportData ReportDataObject)
         {
-            // The report data argument is never read. The result is always 0, and the task is
-            // already complete when it is returned.
-            return 0;
+            return await AddReportDataReport(ReportDataObject);
         }
         //**********************************************/
         public async Task<int> UpdateReportDataObject(BriraFen.ServiceReferenceAlriTix.ReportData ReportDataObject)
         {
-            // Returns 0 for any report data, null included.
-            return 0;
+            return await UpdateReportDataReport(ReportDataObject);
         }
         //**********************************************/
         public async Task<int> DeleteReportDataObject(BriraFen.ServiceReferenceAlriTix.ReportData ReportDataObject)
         {
-            // Returns 0 for any report data, null included. The extra semicolon has no effect.
-            return 0; ;
+            return await DeleteReportDataReport(ReportDataObject);
         }
         //**********************************************/
         public async Task<Boolean> GetReportDataObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await GetReportDataReports(filter);
         }
         //**********************************************/
         #endregion
@@ -105,6 +93,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region REPORT HEADER SERVICE
         //**********************************************/
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.13.cs
         public async Task<int> AddReportHeaderObject(BriraFen.ServiceReferenceAlriTix.ReportHeader ReportHeaderObject)
         {
             // The header argument is never read. The result is always 0.
@@ -128,6 +117,7 @@ public partial class DatabaseInterface
             // Always false, whatever the filter is.
             return false; ;
         }
+#endif
         //**********************************************/
         #endregion
         //**********************************************/
@@ -139,6 +129,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region ROLE SERVICE
         //**********************************************/
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.13.cs
         public async Task<int> AddRoleObject(BriraFen.ServiceReferenceAlriTix.Role RoleObject)
         {
             // The role argument is never read, so a null role is accepted. The result is always 0.
@@ -162,6 +153,7 @@ public partial class DatabaseInterface
             // Always false, whatever the filter is.
             return false; ;
         }
+#endif
         //**********************************************/
         #endregion
         //**********************************************/
@@ -174,6 +166,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region SCHEDULE SERVICE
         //**********************************************/
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.13.cs
         public async Task<int> AddScheduleObject(BriraFen.ServiceReferenceAlriTix.Schedule ScheduleObject)
         {
             // The schedule argument is never read. The result is always 0, and the task is already
@@ -198,6 +191,7 @@ public partial class DatabaseInterface
             // Always false, whatever the filter is.
             return false; ;
         }
+#endif
         //**********************************************/
         #endregion
         //**********************************************/
@@ -210,26 +204,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddScheduleNoteObject(BriraFen.ServiceReferenceAlriTix.ScheduleNote ScheduleNoteObject)
         {
-            // The note argument is never read. The result is always 0.
-            return 0;
+            return await AddScheduleNote(ScheduleNoteObject);
         }
         //**********************************************/
         public async Task<int> UpdateScheduleNoteObject(BriraFen.ServiceReferenceAlriTix.ScheduleNote ScheduleNoteObject)
         {
-            // Returns 0 for any note.
-            return 0;
+            return await UpdateScheduleNote(ScheduleNoteObject);
         }
         //**********************************************/
         public async Task<int> DeleteScheduleNoteObject(BriraFen.ServiceReferenceAlriTix.ScheduleNote ScheduleNoteObject)
         {
-            // Returns 0 for any note.
-            return 0; ;
+            return await DeleteScheduleNote(ScheduleNoteObject);
         }
         //**********************************************/
         public async Task<Boolean> GetScheduleNoteObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await ScheduleNoteFill(filter, false);
         }
         //**********************************************/
         #endregion
@@ -243,26 +233,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddScheduleTemplateObject(BriraFen.ServiceReferenceAlriTix.ScheduleTemplate ScheduleTemplateObject)
         {
-            // The template argument is never read. The result is always 0.
-            return 0;
+            return await AddScheduleTemplate(ScheduleTemplateObject);
         }
         //**********************************************/
         public async Task<int> UpdateScheduleTemplateObject(BriraFen.ServiceReferenceAlriTix.ScheduleTemplate ScheduleTemplateObject)
         {
-            // Returns 0 for any template.
-            return 0;
+            return await UpdateScheduleTemplate(ScheduleTemplateObject);
         }
         //**********************************************/
         public async Task<int> DeleteScheduleTemplateObject(BriraFen.ServiceReferenceAlriTix.ScheduleTemplate ScheduleTemplateObject)
         {
-            // Returns 0 for any template.
-            return 0; ;
+            return await DeleteScheduleTemplate(ScheduleTemplateObject);
         }
         //**********************************************/
         public async Task<Boolean> GetScheduleTemplateObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await ScheduleTemplateFill(filter, false);
         }
         //**********************************************/
         #endregion
@@ -276,26 +262,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddSplitItemObject(BriraFen.ServiceReferenceAlriTix.SplitItem SplitItemObject)
         {
-            // The split item argument is never read. The result is always 0.
-            return 0;
+            return await AddSplitItem(SplitItemObject);
         }
         //**********************************************/
         public async Task<int> UpdateSplitItemObject(BriraFen.ServiceReferenceAlriTix.SplitItem SplitItemObject)
         {
-            // Returns 0 for any split item.
-            return 0;
+            return await UpdateSplitItem(SplitItemObject);
         }
         //**********************************************/
         public async Task<int> DeleteSplitItemObject(BriraFen.ServiceReferenceAlriTix.SplitItem SplitItemObject)
         {
-            // Returns 0 for any split item.
-            return 0; ;
+            return await DeleteSplitItemAsync(SplitItemObject);
         }
         //**********************************************/
         public async Task<Boolean> GetSplitItemObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await GetSplitItemAsync(filter);
         }
         //**********************************************/
         #endregion
@@ -308,26 +290,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddTableLayoutObject(BriraFen.ServiceReferenceAlriTix.TableLayout TableLayoutObject)
         {
-            // The layout argument is never read. The result is always 0.
-            return 0;
+            return await InsertTableLayoutAsync(TableLayoutObject);
         }
         //**********************************************/
         public async Task<int> UpdateTableLayoutObject(BriraFen.ServiceReferenceAlriTix.TableLayout TableLayoutObject)
         {
-            // Returns 0 for any layout.
-            return 0;
+            return await UpdateTableLayoutAsync(TableLayoutObject);
         }
         //**********************************************/
         public async Task<int> DeleteTableLayoutObject(BriraFen.ServiceReferenceAlriTix.TableLayout TableLayoutObject)
         {
-            // Returns 0 for any layout.
-            return 0; ;
+            return await DeleteTableLayoutAsync(TableLayoutObject);
         }
         //**********************************************/
         public async Task<Boolean> GetTableLayoutObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await GetTableLayoutAsync(filter);
         }
         //**********************************************/
         #endregion
@@ -341,26 +319,22 @@ public partial class DatabaseInterface
         //**********************************************/
         public async Task<int> AddTableSpecificationObject(BriraFen.ServiceReferenceAlriTix.TableSpecification TableSpecificationObject)
         {
-            // The specification argument is never read. The result is always 0.
-            return 0;
+            return await InsertTableSpecificationAsync(TableSpecificationObject);
         }
         //**********************************************/
         public async Task<int> UpdateTableSpecificationObject(BriraFen.ServiceReferenceAlriTix.TableSpecification TableSpecificationObject)
         {
-            // Returns 0 for any specification.
-            return 0;
+            return await UpdateTableSpecificationAsync(TableSpecificationObject);
         }
         //**********************************************/
         public async Task<int> DeleteTableSpecificationObject(BriraFen.ServiceReferenceAlriTix.TableSpecification TableSpecificationObject)
         {
-            // Returns 0 for any specification.
-            return 0; ;
+            return await DeleteTableSpecificationAsync(TableSpecificationObject);
         }
         //**********************************************/
         public async Task<Boolean> GetTableSpecificationObjects(String filter)
         {
-            // Always false, whatever the filter is.
-            return false; ;
+            return await GetTableSpecificationAsync(filter);
         }
         //**********************************************/
         #endregion
@@ -374,12 +348,14 @@ public partial class DatabaseInterface
         //**********************************************/
         #region TIME SHEET
         //**********************************************/
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.16.cs
         public async Task<int> AddTimeSheetObject(BriraFen.ServiceReferenceAlriTix.TimeSheet TimeSheetObject)
         {
             // The time sheet argument is never read. The result is always 0, and the task has
             // already completed, so an await here never yields control.
             return 0;
         }
+#endif
         //**********************************************/
         #endregion
         //**********************************************/

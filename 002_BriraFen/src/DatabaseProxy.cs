@@ -153,5 +153,236 @@ namespace BriraFen
 
             return tcs.Task;
         }
+
+        public static Task<int> UpdateTimeSheetObject(ServiceReferenceAlriTix.TimeSheet TimeSheetObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.UpdateTimeSheetObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.UpdateTimeSheetObjectAsync(Globals.token, TimeSheetObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> DeleteTimeSheetObject(ServiceReferenceAlriTix.TimeSheet TimeSheetObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.DeleteTimeSheetObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.DeleteTimeSheetObjectAsync(Globals.token, TimeSheetObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<ObservableCollection<ServiceReferenceAlriTix.TimeSheet>> GetTimeSheetObjects(string filter)
+        {
+            var tcs = new TaskCompletionSource<ObservableCollection<ServiceReferenceAlriTix.TimeSheet>>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.GetTimeSheetObjectsCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.GetTimeSheetObjectsAsync(Globals.token, filter);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> AddUnitObject(ServiceReferenceAlriTix.Unit UnitObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.AddUnitObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.AddUnitObjectAsync(Globals.token, UnitObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> UpdateUnitObject(ServiceReferenceAlriTix.Unit UnitObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.UpdateUnitObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.UpdateUnitObjectAsync(Globals.token, UnitObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> DeleteUnitObject(ServiceReferenceAlriTix.Unit UnitObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.DeleteUnitObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.DeleteUnitObjectAsync(Globals.token, UnitObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<ObservableCollection<ServiceReferenceAlriTix.Unit>> GetUnitObjects(string filter)
+        {
+            var tcs = new TaskCompletionSource<ObservableCollection<ServiceReferenceAlriTix.Unit>>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.GetUnitObjectsCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.GetUnitObjectsAsync(Globals.token, filter);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> AddVoidObject(ServiceReferenceAlriTix.Void VoidObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.AddVoidObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.AddVoidObjectAsync(Globals.token, VoidObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> UpdateVoidObject(ServiceReferenceAlriTix.Void VoidObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.UpdateVoidObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.UpdateVoidObjectAsync(Globals.token, VoidObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<int> DeleteVoidObject(ServiceReferenceAlriTix.Void VoidObject)
+        {
+            var tcs = new TaskCompletionSource<int>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.DeleteVoidObjectCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.DeleteVoidObjectAsync(Globals.token, VoidObject);
+
+            return tcs.Task;
+        }
+
+        public static Task<ObservableCollection<ServiceReferenceAlriTix.Void>> GetVoidObjects(string filter)
+        {
+            var tcs = new TaskCompletionSource<ObservableCollection<ServiceReferenceAlriTix.Void>>();
+            ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
+
+            wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
+            wcfClient.GetVoidObjectsCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    tcs.TrySetException(e.Error);
+                else if (e.Cancelled)
+                    tcs.TrySetCanceled();
+                else
+                    tcs.TrySetResult(e.Result);
+            };
+
+            wcfClient.GetVoidObjectsAsync(Globals.token, filter);
+
+            return tcs.Task;
+        }
     }
 }

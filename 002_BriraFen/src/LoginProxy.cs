@@ -19,7 +19,7 @@ namespace BriraFen
         /// Adds a login record. Globals.token must already be set, because every call here sends
         /// it.
         /// </summary>
-        public static Task<int> AddLoginObject(Login LoginObject)
+        public static Task<int> AddLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             var tcs = new TaskCompletionSource<int>();
             ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
@@ -46,7 +46,7 @@ namespace BriraFen
         /// <summary>
         /// Sends the whole Login object to be updated.
         /// </summary>
-        public static Task<int> UpdateLoginObject(Login LoginObject)
+        public static Task<int> UpdateLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             var tcs = new TaskCompletionSource<int>();
             ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
@@ -69,7 +69,7 @@ namespace BriraFen
         /// <summary>
         /// Sends the whole Login object to be deleted, not just an ID.
         /// </summary>
-        public static Task<int> DeleteLoginObject(Login LoginObject)
+        public static Task<int> DeleteLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             var tcs = new TaskCompletionSource<int>();
             ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
@@ -93,9 +93,9 @@ namespace BriraFen
         /// <summary>
         /// The filter defaults to an empty string and is passed to the service unchanged.
         /// </summary>
-        public static Task<ObservableCollection<Login>> GetLoginObjects(string filter = "")
+        public static Task<ObservableCollection<ServiceReferenceAlriTix.Login>> GetLoginObjects(string filter = "")
         {
-            var tcs = new TaskCompletionSource<ObservableCollection<Login>>();
+            var tcs = new TaskCompletionSource<ObservableCollection<ServiceReferenceAlriTix.Login>>();
             ServiceReferenceAlriTix.ServiceAlriTixClient wcfClient;
 
             wcfClient = new ServiceReferenceAlriTix.ServiceAlriTixClient();
