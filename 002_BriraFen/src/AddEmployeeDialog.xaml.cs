@@ -19,7 +19,7 @@ namespace BriraFen
             if (tbFirstName.Text.Trim().Length > 0 && tbLastName.Text.Trim().Length > 0)
             {
                 // first, add record to Login table for employee
-                Login addlogin = new Login();
+                ServiceReferenceAlriTix.Login addlogin = new ServiceReferenceAlriTix.Login();
                 addlogin.bFilterDisplayName = true;
                 addlogin.col_DisplayName = tbFirstName.Text.Trim() + " " +
                                             (tbMiddleInitial.Text.Trim().Length == 1 ? tbMiddleInitial.Text.Trim() + ". " : " ") +

@@ -30,7 +30,7 @@ namespace BriraFen
 
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet ts = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet ts = new ServiceReferenceAlriTix.TimeSheet();
             
             ts.bFilterEmployeeID = true;
             ts.bFilterPunchType = true;

@@ -11,7 +11,7 @@ namespace BriraFen
     public partial class AdjustPunchDialog : ChildWindow
     {
         public AdjustTimeSheetDialog atsd;
-        public TimeSheet adjustedTimeSheet;
+        public ServiceReferenceAlriTix.TimeSheet adjustedTimeSheet;
         public AdjustPunchDialog()
         {
             InitializeComponent();
@@ -36,7 +36,7 @@ namespace BriraFen
         }
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet ts = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet ts = new ServiceReferenceAlriTix.TimeSheet();
             ts.bFilterEmployeeID = true;
             ts.bFilterPunchType = true;
             ts.bFilterAdjustment = true;

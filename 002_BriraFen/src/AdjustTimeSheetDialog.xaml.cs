@@ -32,7 +32,7 @@ namespace BriraFen
                 " and PunchDateTime<'" + selectedDate.AddDays(1).ToShortDateString() + "'" +
                 " and ISNULL(Adjusted,0)=0" +
                 " order by PunchDateTime");
-            foreach (TimeSheet ts in Globals.db.TimeSheetRecords)
+            foreach (ServiceReferenceAlriTix.TimeSheet ts in Globals.db.TimeSheetRecords)
             {
                 // Pads hours 1 to 9 so the times line up in the fixed-width font. For example,
                 // 9:05 AM is shown as " IN:  9:05 AM". Noon and midnight give hour%12 of 0, so

@@ -29,13 +29,13 @@ namespace BriraFen
         if (isChecked.GetValueOrDefault() && isChecked.HasValue)
         {
           await Globals.db.GetScheduleObjects("EmployeeID=" + (object) this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
-          foreach (Schedule schedule in Globals.db.ScheduleRecords)
+          foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
           {
             int num = await Globals.db.DeleteScheduleObject(schedule);
           }
         }
         await Globals.db.GetScheduleObjects("EmployeeID=" + (object) Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID);
-        foreach (Schedule current in Globals.db.ScheduleRecords)
+        foreach (ServiceReferenceAlriTix.Schedule current in Globals.db.ScheduleRecords)
         {
           current.col_EmployeeID = this.currentEmployeeID;
           current.col_RoleID = this.peParent.sc0.EmployeeRoleRecords.Count > 0 ? this.peParent.sc0.EmployeeRoleRecords[0].col_RoleID : 0;

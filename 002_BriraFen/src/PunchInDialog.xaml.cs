@@ -34,7 +34,7 @@ namespace BriraFen
 
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet newPunch = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet newPunch = new ServiceReferenceAlriTix.TimeSheet();
             newPunch.bFilterPunchType = true;
             newPunch.col_PunchType = true;      // Punch In
             newPunch.bFilterEmployeeID = true;

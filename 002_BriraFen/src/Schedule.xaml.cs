@@ -60,7 +60,7 @@ namespace BriraFen
             // Create manager list
             Globals.lstManagers.Clear();
             foreach (Employee emp in Globals.db.EmployeeRecords)
-                foreach (Login lgn in Globals.db.LoginRecords)
+                foreach (ServiceReferenceAlriTix.Login lgn in Globals.db.LoginRecords)
                     if (emp.col_LoginID == lgn.col_ID && lgn.col_Manager ) 
                         Globals.lstManagers.Add(emp.col_ID);
             
