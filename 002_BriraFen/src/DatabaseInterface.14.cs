@@ -1,8 +1,4 @@
 using System;
-using BriraFen.PdfGen;
-using BriraFen.Models;
-using BriraFen.Views;
-using BriraFen.Interfaces;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

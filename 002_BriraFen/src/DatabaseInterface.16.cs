@@ -80,8 +80,10 @@ namespace BriraFen
                     throw ex;
                 }
             }
+#endif
             #endregion
 
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.4.cs
             #region UNIT
             public async Task<bool> GetUnitObjects(string filter)
             {
@@ -195,9 +197,9 @@ namespace BriraFen
                     throw ex;
                 }
              }
-#endif
 
             #endregion
+#endif
        #endregion
     }
 }
