@@ -1,4 +1,3 @@
-using System.Collections.ObjectModel;
 using BriraFen.ServiceReferenceAlriTix;
 
 namespace BriraFen
@@ -6,7 +5,7 @@ namespace BriraFen
     /// <summary>
     /// The state that the waiting methods in DatabaseInterface.cs poll, and the completion
     /// handlers they attach by name. Each handler stores the reply, then sets the flag that ends
-    /// the wait; on a transport error the stored value keeps its reset state.
+    /// the wait; on an error the stored value is left as it was.
     /// </summary>
     public partial class DatabaseInterface
     {
