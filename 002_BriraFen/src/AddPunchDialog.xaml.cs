@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using BriraFen.ServiceReferenceAlriTix;
-using Microsoft.Threading.Tasks;
 
 namespace BriraFen
 {
@@ -25,12 +24,12 @@ namespace BriraFen
                         cmbRole.Items.Add(r.col_Title);
                 }
             }
-            if (cmbRole.Items.Count() > 0) cmbRole.SelectedIndex = 0;
+            if (cmbRole.Items.Count > 0) cmbRole.SelectedIndex = 0;
         }
 
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet ts = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet ts = new ServiceReferenceAlriTix.TimeSheet();
             
             ts.bFilterEmployeeID = true;
             ts.bFilterPunchType = true;

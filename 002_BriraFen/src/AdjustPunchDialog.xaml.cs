@@ -11,7 +11,7 @@ namespace BriraFen
     public partial class AdjustPunchDialog : ChildWindow
     {
         public AdjustTimeSheetDialog atsd;
-        public TimeSheet adjustedTimeSheet;
+        public ServiceReferenceAlriTix.TimeSheet adjustedTimeSheet;
         public AdjustPunchDialog()
         {
             InitializeComponent();
@@ -31,12 +31,12 @@ namespace BriraFen
                         this.cmbRole.Items.Add(role.col_Title);
                 }
             }
-            if (this.cmbRole.Items.Count() > 0)
+            if (this.cmbRole.Items.Count > 0)
                 this.cmbRole.SelectedIndex = 0;
         }
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet ts = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet ts = new ServiceReferenceAlriTix.TimeSheet();
             ts.bFilterEmployeeID = true;
             ts.bFilterPunchType = true;
             ts.bFilterAdjustment = true;

@@ -1,14 +1,9 @@
 using System;
-using BriraFen.PdfGen;
-using BriraFen.Models;
-using BriraFen.Views;
-using BriraFen.Interfaces;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using BriraFen.ServiceReferenceAlriTix;
-using Microsoft.Threading.Tasks;
 using System.Threading.Tasks;
 
 namespace BriraFen

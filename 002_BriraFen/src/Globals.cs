@@ -39,12 +39,16 @@ namespace BriraFen {
         public static string username;
         public static int loginID;
         public static int token;
+        public static int LoginStatus;
+        public static int Period;
+        public static int OrderSummaryStatus;
         public static ServiceReferenceAlriTix.Employee currentEmployee;
         public static ServiceReferenceAlriTix.Login currentLogin;
         public static ServiceReferenceAlriTix.Employee selectedEmployee;
         public static ServiceReferenceAlriTix.Login selectedLogin;
 
         public static ScrollViewer root = null;
+        public static Frame loginFrame = null;            // a WPF Page shows only in a Window or Frame
         public static Account account = new Account();
         public static Employees employees = new Employees();
         public static Login login = new Login();
@@ -60,6 +64,7 @@ namespace BriraFen {
         {
            
             root = new ScrollViewer();
+            loginFrame = new Frame { Content = login, NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
 
             root.HorizontalScrollBarVisibility = ScrollBarVisibility.Visible;
             root.VerticalScrollBarVisibility = ScrollBarVisibility.Visible;
@@ -69,7 +74,7 @@ namespace BriraFen {
         {
             Globals.login.titleMessage.Visibility = Visibility.Visible;
             Globals.login.titleMessage.Content = Globals.k_str_cannot_connect;
-            Globals.root.Content = Globals.login;
+            Globals.root.Content = Globals.loginFrame;
         }
 
         public static void showWaitCursor(bool wait) {
@@ -273,7 +278,7 @@ namespace BriraFen {
     }
 
     public static class DateTimeExtensions {
-        public static DateTime WeekStart(this DateTime dt, DayOfWeek weekStart) {
+        public static DateTime WeekStart(this DateTime dt, DayOfWeek weekStart = Globals.k_dow_week_start) {
             int Result = (int)dt.DayOfWeek - (int)weekStart;
             if (Result < 0) {
                 Result = Result + 7;
@@ -304,7 +309,7 @@ namespace BriraFen {
                         }
                     }
                 }
-                if (((TextBox)sender).Text.Contains(".") && (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)) {
+                if (((TextBox)sender).Text.Contains(".") && (e.Key == Key.OemPeriod || e.Key == Key.Decimal)) {
                     e.Handled = true;
                 }
             } else {
@@ -321,7 +326,7 @@ namespace BriraFen {
                     e.Handled = true;
                 }
             }
-            if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9) || (e.Key == Key.Tab) || e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110) {
+            if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9) || (e.Key == Key.Tab) || e.Key == Key.OemPeriod || e.Key == Key.Decimal) {
                 string Input = e.Key.ToString().Substring(e.Key.ToString().Length - 1, e.Key.ToString().Length - (e.Key.ToString().Length - 1));
                 if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9)) {
                     TextBox tbox = sender as TextBox;
@@ -336,7 +341,7 @@ namespace BriraFen {
                         }
                     }
                 }
-                if (((TextBox)sender).Text.Contains(".") && (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)) {
+                if (((TextBox)sender).Text.Contains(".") && (e.Key == Key.OemPeriod || e.Key == Key.Decimal)) {
                     e.Handled = true;
                 }
             } else {

@@ -7,7 +7,6 @@ using System.Windows.Browser;
 
 using BriraFen.ServiceReferenceAlriTix;
 
-using Microsoft.Runtime.CompilerServices;
 
 namespace BriraFen
 {
@@ -19,7 +18,7 @@ namespace BriraFen
         }
 
         // Executes when the user navigates to this page.
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
 

@@ -28,13 +28,13 @@ namespace BriraFen
             }
             // With no roles, nothing is selected, and OK would then fail when it looks up the
             // role.
-            if (cmbRole.Items.Count() > 0)
+            if (cmbRole.Items.Count > 0)
                 cmbRole.SelectedIndex = 0;
         }
 
         private async void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            TimeSheet newPunch = new TimeSheet();
+            ServiceReferenceAlriTix.TimeSheet newPunch = new ServiceReferenceAlriTix.TimeSheet();
             newPunch.bFilterPunchType = true;
             newPunch.col_PunchType = true;      // Punch In
             newPunch.bFilterEmployeeID = true;

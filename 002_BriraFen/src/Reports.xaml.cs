@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
-using Microsoft.Runtime.CompilerServices;
 using System.Windows.Threading;
 using System.IO;
 
@@ -193,7 +192,7 @@ namespace BriraFen
             Globals.showWaitCursor(false);
         }
 
-        protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
+        protected void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
         {
         }
 

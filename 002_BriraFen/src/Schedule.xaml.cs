@@ -36,7 +36,7 @@ namespace BriraFen
             init();
         }
 
-        protected override void OnNavigatedTo(NavigationEventArgs e)
+        protected void OnNavigatedTo(NavigationEventArgs e)
         {
         }
 
@@ -60,7 +60,7 @@ namespace BriraFen
             // Create manager list
             Globals.lstManagers.Clear();
             foreach (Employee emp in Globals.db.EmployeeRecords)
-                foreach (Login lgn in Globals.db.LoginRecords)
+                foreach (ServiceReferenceAlriTix.Login lgn in Globals.db.LoginRecords)
                     if (emp.col_LoginID == lgn.col_ID && lgn.col_Manager ) 
                         Globals.lstManagers.Add(emp.col_ID);
             
@@ -294,8 +294,8 @@ namespace BriraFen
 
         public void resizeGrid()
         {
-            double width = Application.Current.Host.Content.ActualWidth;
-            double height = Application.Current.Host.Content.ActualHeight - 155;
+            double width = Globals.root.ActualWidth;
+            double height = Globals.root.ActualHeight - 155;
 
             // Resize the rounded rectangle with respect to the browser window that hosts the application
             if (dgSchedules.Width != width || dgSchedules.Height != height)
@@ -380,6 +380,8 @@ namespace BriraFen
             SolidColorBrush brushOvr = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xA0, 0x7A));
             SolidColorBrush brush = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xFA, 0xFA));
 
+            // WPF makes the row's cells after LoadingRow: colour them once layout has run.
+            Dispatcher.BeginInvoke(new Action(() => {
             ele = dgSchedules.Columns[2].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
             dc.Background = scheduleDataSource[e.Row.GetIndex()].Day0Overlap ? brushOvr : brush;
@@ -407,6 +409,7 @@ namespace BriraFen
             ele = dgSchedules.Columns[8].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
             dc.Background = scheduleDataSource[e.Row.GetIndex()].Day6Overlap ? brushOvr : brush;
+            }), System.Windows.Threading.DispatcherPriority.Loaded);
         }
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
