@@ -11,6 +11,8 @@ using Xunit;
 
 namespace BriraFen.Tests
 {
+    using Login = BriraFen.ServiceReferenceAlriTix.Login;
+
     /// <summary>The service stand-in hosted in-process on a free loopback port, over a new database file.</summary>
     public sealed class AlriTixServiceHost : IDisposable
     {
