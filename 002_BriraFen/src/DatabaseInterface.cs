@@ -106,13 +106,12 @@ namespace BriraFen
         {
             try
             {
+                _loginidCompleted = false;
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
                 proxy.GetLoginIDAsync(Globals.token);
                 proxy.GetLoginIDCompleted += new EventHandler<GetLoginIDCompletedEventArgs>(GetLoginIDCompleted);
 
                 Globals.Period = 0;
-                // _loginidCompleted is not cleared here. After one completed request, a later call
-                // skips the wait and returns the _iLoginID already stored.
                 while (_loginidCompleted != true)
                 {
                     await Task.Delay(100);
