@@ -47,7 +47,7 @@ namespace BriraFen.Tests
             client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
         }
 
-        static async Task<T> Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs
+        internal static async Task<T> Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs
         {
             TaskCompletionSource<T> done = new TaskCompletionSource<T>();
             subscribe((sender, e) => done.TrySetResult(e));
