@@ -74,6 +74,9 @@ namespace BriraFen
 
                     report.bFilterGeneratedByLoginID = true;
                     report.col_GeneratedByLoginID = Globals.loginID;
+
+                    report.bFilterReportDate = true;
+                    report.col_ReportDate = dpReportDate.SelectedDate ?? DateTime.Today;
                     // Updates are awaited one at a time; an exception here leaves earlier reports
                     // flagged and the dialog open.
                     await Globals.db.UpdateReportObject(report);                    

@@ -105,8 +105,9 @@ namespace AlriTixService
         }
 
         /// <summary>Generates the waiting reports one by one: runs the report's StoredProcedure text as a
-        /// query (with @ReportDate), stores its first six columns as ReportHeader/ReportData rows, and
-        /// clears Generate. CancelReportGeneration clears the reports not yet reached.</summary>
+        /// query (with @ReportDate, the ReportDate that GenerateReportsDialog sent), stores its first six
+        /// columns as ReportHeader/ReportData rows, and clears Generate. CancelReportGeneration clears the
+        /// reports not yet reached.</summary>
         void GenerateReports()
         {
             while (true)
@@ -127,7 +128,7 @@ namespace AlriTixService
                             {
                                 DbParameter date = cmd.CreateParameter();
                                 date.ParameterName = "@ReportDate";
-                                date.Value = DateTime.Today;
+                                date.Value = report.col_ReportDate;
                                 cmd.Parameters.Add(date);
                                 using (DbDataReader r = cmd.ExecuteReader())
                                 {
@@ -151,7 +152,7 @@ namespace AlriTixService
                         {
                             Console.Error.WriteLine("Report " + report.col_ID + " (" + report.col_Name + "): " + ex.Message);
                         }
-                        Execute(c, "UPDATE \"Report\" SET Generate=0, ColumnCount=@p0, GeneratedDate=@p1, ReportDate=@p2 WHERE ID=@p3", columns, DateTime.Now, DateTime.Today, report.col_ID);
+                        Execute(c, "UPDATE \"Report\" SET Generate=0, ColumnCount=@p0, GeneratedDate=@p1 WHERE ID=@p2", columns, DateTime.Now, report.col_ID);
                     }
         }
 
