@@ -664,6 +664,8 @@ namespace BriraFen
                     txtclientY.Text = String.Format("{0:0.00}", centerPT.Y);
                     txtclientX.Text = String.Format("{0:0.00}", centerPT.X);
                     item.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
+                    // Handle_MouseDown captures the mouse; WPF, unlike Silverlight, keeps it past the release.
+                    item.MouseLeftButtonUp += (s, a) => item.ReleaseMouseCapture();
                     item.SizeChanged += new SizeChangedEventHandler(Handle_SizeChanged);
                     item.MouseLeave += new MouseEventHandler(Handle_MouseLeave);
                     item.MouseMove += new MouseEventHandler(Handle_MouseMove);
@@ -736,6 +738,8 @@ namespace BriraFen
                 controlCanvas.BorderBrush = new SolidColorBrush(Colors.Blue);
                 controlCanvas.Content = canvasName;
                 controlCanvas.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
+                // Handle_MouseDown captures the mouse; WPF, unlike Silverlight, keeps it past the release.
+                controlCanvas.MouseLeftButtonUp += (s, a) => controlCanvas.ReleaseMouseCapture();
                 controlCanvas.MouseLeave += new MouseEventHandler(Handle_MouseLeave);
                 controlCanvas.SizeChanged += new SizeChangedEventHandler(Handle_SizeChanged);
                 controlCanvas.MouseMove += new MouseEventHandler(Handle_MouseMove);
@@ -910,8 +914,8 @@ namespace BriraFen
                             record.bFilterTableLayoutID = true;
                             record.bFilterTableNumber = true;
                             record.bFilterWidth = true;
-                            // An empty box is saved as 1.0, so the record always receives a value.
-                            record.col_TableNumber = Convert.ToInt32(this.txtTableNumber.Text.Trim()=="" ? "1.0" :this.txtTableNumber.Text.Trim());
+                            // An empty box is saved as 1 (1.0 for size and position), so the record always receives a value.
+                            record.col_TableNumber = Convert.ToInt32(this.txtTableNumber.Text.Trim()=="" ? "1" :this.txtTableNumber.Text.Trim());
                             record.col_Length =Convert.ToDouble( this.txtWidth.Text.Trim()=="" ? "1.0" :this.txtWidth.Text.Trim());
                             record.col_Width = Convert.ToDouble(this.txtHeight.Text.Trim()=="" ? "1.0" :this.txtHeight.Text.Trim());
                             record.col_CenterX = Convert.ToDouble(this.txtclientX.Text.Trim()=="" ? "1.0" :this.txtclientX.Text.Trim());
