@@ -35,7 +35,7 @@ namespace AlriTixService
         bool generating;
 
         /// <summary>Opens (or creates) the database file, applies Schema.sql and, while the Login table is
-        /// empty, adds the first manager login so that a new install can sign in.</summary>
+        /// empty, adds the first manager login (and its employee) so that a new install can sign in.</summary>
         public ServiceAlriTix(string databaseFile, string managerUserName, string managerPassword, string managerDisplayName)
         {
             connectionString = "Data Source=" + databaseFile;
@@ -44,8 +44,10 @@ namespace AlriTixService
                 {
                     Execute(c, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql")));
                     if (Convert.ToInt64(Scalar(c, "SELECT count(*) FROM \"Login\"")) == 0)
-                        Insert(c, new Login { col_UserName = managerUserName, bFilterUserName = true, col_Password = managerPassword, bFilterPassword = true,
-                            col_DisplayName = managerDisplayName, bFilterDisplayName = true, col_Manager = true, bFilterManager = true });
+                        // An employee too: the pages take every login for an employee's (Account, Employees.btnUpdate).
+                        Insert(c, new Employee { col_LastName = managerDisplayName, bFilterLastName = true, col_Active = true, bFilterActive = true, bFilterLoginID = true,
+                            col_LoginID = Insert(c, new Login { col_UserName = managerUserName, bFilterUserName = true, col_Password = managerPassword, bFilterPassword = true,
+                            col_DisplayName = managerDisplayName, bFilterDisplayName = true, col_Manager = true, bFilterManager = true }) });
                 }
         }
 
@@ -222,7 +224,10 @@ namespace AlriTixService
                     for (int i = 0; i < r.FieldCount; i++)
                     {
                         PropertyInfo p = typeof(T).GetProperty("col_" + r.GetName(i));
-                        if (p != null && !r.IsDBNull(i))
+                        // Text comes back "" rather than null: the pages format it unchecked (Employees, Account).
+                        if (p != null && p.PropertyType == typeof(string) && r.IsDBNull(i))
+                            p.SetValue(row, "");
+                        else if (p != null && !r.IsDBNull(i))
                             p.SetValue(row, p.PropertyType == typeof(DateTime) ? r.GetDateTime(i) : Convert.ChangeType(r.GetValue(i), p.PropertyType, CultureInfo.InvariantCulture));
                     }
                     rows.Add(row);
