@@ -90,7 +90,7 @@ namespace BriraFen
                     }
                 }
             }
-            if(cmbEmployeeName.Items.Count>0) cmbEmployeeName.SelectedIndex = 0;
+            if(cmbEmployeeName.Items.Count>0 && cmbEmployeeName.SelectedIndex<0) cmbEmployeeName.SelectedIndex = 0;
             Globals.employees = this;
             Globals.showWaitCursor(false);            
         }                   
