@@ -28,8 +28,10 @@ namespace BriraFen
 
         }
 
-        private void btnCancel_Click(object sender, RoutedEventArgs e)
+        private async void btnCancel_Click(object sender, RoutedEventArgs e)
         {
+            // Loaded replaced EmployeeRecords with the inactive list; the page's name combo indexes the active one.
+            await Globals.db.GetEmployeeObjects("Active=1 order by LastName, FirstName, MiddleInitial");
             DialogResult = false;
         }
 
