@@ -100,7 +100,11 @@ namespace BriraFen
                     && sch.col_Start.Date == currentDate.Date
                     && ((Globals.currentLogin.col_Manager && (sch.col_Preference || clear == false)) || (sch.col_Preference && !Globals.currentLogin.col_Manager)))
                 {
-                    ScheduleRecords.Add(sch);
+                    // A manager gets a copy of each preference, which save adds as a new schedule
+                    // entry; the stored preference stays. Every record is flagged for that add, as init does.
+                    BriraFen.ServiceReferenceAlriTix.Schedule rec = sch.col_Preference && Globals.currentLogin.col_Manager ? new BriraFen.ServiceReferenceAlriTix.Schedule { col_EmployeeID = sch.col_EmployeeID, col_RoleID = sch.col_RoleID, col_Start = sch.col_Start, col_Stop = sch.col_Stop, col_RecurrenceType = sch.col_RecurrenceType } : sch;
+                    rec.bFilterEmployeeID = rec.bFilterRoleID = rec.bFilterStart = rec.bFilterStop = rec.bFilterRecurrenceType = rec.bFilterPreference = true;
+                    ScheduleRecords.Add(rec);
                 }
             }
 
@@ -312,14 +316,15 @@ namespace BriraFen
             foreach (BriraFen.ServiceReferenceAlriTix.Schedule sch in Globals.db.ScheduleRecords)
             {
                 // An employee ID of 0 means template mode. There a record matches by template and
-                // weekday, not by calendar date. In employee mode only non-preference,
-                // non-template records on the same short date string are replaced.
+                // weekday, not by calendar date. In employee mode only the kind of record that init
+                // shows (preferences for staff, schedules for managers), non-template, on the same
+                // short date string is replaced.
                 if (currentEmployeeID == 0)
                     matches = sch.col_ScheduleTemplateID == currentScheduleTemplateID && sch.col_Start.DayOfWeek == currentDate.DayOfWeek;
                 else
                     matches = sch.col_EmployeeID == currentEmployeeID
                         && sch.col_Start.ToShortDateString() == currentDate.ToShortDateString()
-                        && !sch.col_Preference
+                        && sch.col_Preference != Globals.currentLogin.col_Manager
                         && sch.col_ScheduleTemplateID == 0;
 
                 if (matches)
