@@ -35,6 +35,7 @@ namespace BriraFen
           current.col_EmployeeID = this.currentEmployeeID;
           current.col_RoleID = this.peParent.sc0.EmployeeRoleRecords.Count > 0 ? this.peParent.sc0.EmployeeRoleRecords[0].col_RoleID : 0;
           current.col_Preference = false;
+          current.col_ID = 0;
           current.bFilterEmployeeID = true;
           current.bFilterPreference = true;
           current.bFilterRecurrenceType = true;
