@@ -46,7 +46,7 @@ namespace BriraFen
           current.col_ID = await Globals.db.AddScheduleObject(current);
         }
       }
-      Globals.schedule.refreshData(true);
+      await Globals.schedule.loadScheduleGrid(true);
       this.peParent.init(this.currentEmployeeID, this.startDate);
       this.IsEnabled = true;
       this.DialogResult = new bool?(true);

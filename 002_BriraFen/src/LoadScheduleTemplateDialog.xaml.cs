@@ -75,7 +75,7 @@ namespace BriraFen
                 }
 
             }
-            Globals.schedule.refreshData(true);      //Refresh schedule table content
+            await Globals.schedule.loadScheduleGrid(true);      //Refresh schedule table content
             peParent.init(currentEmployeeID, startDate);
             this.IsEnabled = true;
 

@@ -173,6 +173,12 @@ namespace BriraFen
         // Asynchronous call to populate the grid.  When done the db callback registered in App.xaml.cs will be executed
         async private void initScheduleGrid(bool reload = false)
         {
+            await loadScheduleGrid(reload);
+        }
+
+        // The load itself, awaited by the dialogs that read ScheduleRecords once it is done.
+        public async System.Threading.Tasks.Task loadScheduleGrid(bool reload = false)
+        {
             Globals.showWaitCursor(true);
 
             // Populate the grid, only if the date has changed
