@@ -62,7 +62,7 @@ namespace BriraFen
                 {
                     lblPunchStatus.Content = "Status - In";
                     btnPunch.Content = "Punch Out";
-                    lblRole.Content = "Role - " + Globals.db.RoleRecords.Where(x => x.col_ID == query.Last().col_RoleID);
+                    lblCurrentRole.Content = "Role - " + Globals.db.RoleRecords.Where(x => x.col_ID == query.Last().col_RoleID).Select(x => x.col_Title).FirstOrDefault();
                     bPunchedIn = true;
                 }
             }
@@ -70,7 +70,7 @@ namespace BriraFen
             {
                 lblPunchStatus.Content = "Status - Out";
                 btnPunch.Content = "Punch In";
-                lblRole.Content = "";
+                lblCurrentRole.Content = "";
             }
         }
 
@@ -116,7 +116,8 @@ namespace BriraFen
                 from x in Globals.db.TimeSheetRecords
                 where (x.col_EmployeeID == employeeID) &&
                         (x.col_PunchDateTime.Date >= timeSheetDate.Date) &&
-                        x.col_PunchDateTime.Date < timeSheetDate.Date.AddDays(7)
+                        x.col_PunchDateTime.Date < timeSheetDate.Date.AddDays(7) &&
+                        x.col_Adjusted == false
                 select x;
 
             // Get punches between specified start/end dates
