@@ -47,6 +47,12 @@ namespace BriraFen
 
             await Globals.db.AddTimeSheetObject(newPunch);
 
+            // The page is now punched in, as its punch-out branch sets the state back to out.
+            Globals.timeSheet.bPunchedIn = true;
+            Globals.timeSheet.btnPunch.Content = "Punch Out";
+            Globals.timeSheet.lblPunchStatus.Content = "Status - In";
+            Globals.timeSheet.lblCurrentRole.Content = "Role - " + cmbRole.SelectedValue;
+
             // Sets the timesheet period to start at the punch time, so the new punch is visible
             // when the timesheet opens.
             Globals.timeSheet.dpPeriodStart.SelectedDate = newPunch.col_PunchDateTime;
