@@ -9,6 +9,10 @@ using System.Threading.Tasks;
 using BriraFen.ServiceReferenceAlriTix;
 using Xunit;
 
+// One test class at a time: under Mono, service hosts opened in parallel collide in the HTTP listener
+// table and in the first reads of the serialization config section.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BriraFen.Tests
 {
     using Login = BriraFen.ServiceReferenceAlriTix.Login;

@@ -11,12 +11,6 @@ namespace BriraFen.Tests
 
     /// <summary>Log in, account, employees, passwords and roles: the where-clauses and objects that Login,
     /// Account, Employees and the employee, password and role dialogs send.</summary>
-    // Run alone: Mono's first concurrent reads of the serialization config section can collide
-    // ("Item has already been added. Key in dictionary: 'system.runtime.serialization'").
-    [CollectionDefinition("EmployeeJobs", DisableParallelization = true)]
-    public class EmployeeJobsCollection { }
-
-    [Collection("EmployeeJobs")]
     public class EmployeeJobTests : IClassFixture<AlriTixServiceHost>
     {
         readonly ServiceAlriTixClient client;

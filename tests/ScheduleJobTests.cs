@@ -9,12 +9,7 @@ namespace BriraFen.Tests
 {
     using Schedule = BriraFen.ServiceReferenceAlriTix.Schedule;
 
-    // Mono's HTTP listener table is not safe for hosts opened in parallel: these classes open theirs alone.
-    [CollectionDefinition("Schedule and time sheet jobs", DisableParallelization = true)]
-    public class ScheduleAndTimeSheetJobs { }
-
     /// <summary>Jobs 13-20: the where-clauses and objects that the Schedule page and its editors send.</summary>
-    [Collection("Schedule and time sheet jobs")]
     public class ScheduleJobTests : IClassFixture<AlriTixServiceHost>
     {
         static readonly DateTime week = new DateTime(2024, 6, 16);   // a Sunday, as WeekStart gives it

@@ -10,7 +10,6 @@ namespace BriraFen.Tests
     using TimeSheet = BriraFen.ServiceReferenceAlriTix.TimeSheet;
 
     /// <summary>Jobs 22-25: punches, the week's time sheet and the adjustment of a day's punches.</summary>
-    [Collection("Schedule and time sheet jobs")]
     public class TimeSheetJobTests : IClassFixture<AlriTixServiceHost>
     {
         readonly ServiceAlriTixClient client;
