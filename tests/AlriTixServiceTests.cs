@@ -40,18 +40,18 @@ namespace BriraFen.Tests
         }
     }
 
-    /// <summary>Drives the stand-in through the app's own ServiceAlriTixClient, the way DatabaseInterface does:
-    /// XAsync, then the result of the XCompleted event.</summary>
-    public class AlriTixServiceTests : IClassFixture<AlriTixServiceHost>
+    /// <summary>A client of the app's own ServiceAlriTixClient on the fixture's stand-in, driven the way
+    /// DatabaseInterface drives it: XAsync, then the result of the XCompleted event.</summary>
+    public abstract class ClientTests : IClassFixture<AlriTixServiceHost>
     {
-        readonly ServiceAlriTixClient client;
+        protected readonly ServiceAlriTixClient client;
 
-        public AlriTixServiceTests(AlriTixServiceHost host)
+        protected ClientTests(AlriTixServiceHost host)
         {
             client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
         }
 
-        internal static async Task<T> Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs
+        protected static async Task<T> Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs
         {
             TaskCompletionSource<T> done = new TaskCompletionSource<T>();
             subscribe((sender, e) => done.TrySetResult(e));
@@ -61,10 +61,20 @@ namespace BriraFen.Tests
             return done.Task.Result;
         }
 
-        async Task<int> Login(string user, string password)
+        /// <summary>As DatabaseInterface.Login: the password's hash from GetHashValue, then Login. The
+        /// fixture's manager login is the default.</summary>
+        protected async Task<int> Login(string user = "admin", string password = "secret")
         {
             string hash = (await Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, password))).Result;
             return (await Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync(user, hash))).Result;
+        }
+    }
+
+    /// <summary>Log in, one entity's Get/Add/Update/Delete and the error codes that the callers test for.</summary>
+    public class AlriTixServiceTests : ClientTests
+    {
+        public AlriTixServiceTests(AlriTixServiceHost host) : base(host)
+        {
         }
 
         async Task<int> AddEmployee(int token, Employee e) =>

@@ -11,41 +11,32 @@ namespace BriraFen.Tests
 
     /// <summary>Log in, account, employees, passwords and roles: the where-clauses and objects that Login,
     /// Account, Employees and the employee, password and role dialogs send.</summary>
-    public class EmployeeJobTests : IClassFixture<AlriTixServiceHost>
+    public class EmployeeJobTests : ClientTests
     {
-        readonly ServiceAlriTixClient client;
-
-        public EmployeeJobTests(AlriTixServiceHost host)
+        public EmployeeJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
         }
 
         async Task<string> Hash(string value) =>
-            (await AlriTixServiceTests.Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, value))).Result;
-
-        async Task<int> SignIn(string user, string password)
-        {
-            string hash = await Hash(password);
-            return (await AlriTixServiceTests.Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync(user, hash))).Result;
-        }
+            (await Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, value))).Result;
 
         async Task<Employee[]> Employees(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetEmployeeObjectsCompletedEventArgs>(h => client.GetEmployeeObjectsCompleted += h, () => client.GetEmployeeObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetEmployeeObjectsCompletedEventArgs>(h => client.GetEmployeeObjectsCompleted += h, () => client.GetEmployeeObjectsAsync(token, filter))).Result.ToArray();
 
         async Task<Login> LoginByID(int token, int id) =>
-            (await AlriTixServiceTests.Call<GetLoginObjectsCompletedEventArgs>(h => client.GetLoginObjectsCompleted += h, () => client.GetLoginObjectsAsync(token, "ID=" + id))).Result.Single();
+            (await Call<GetLoginObjectsCompletedEventArgs>(h => client.GetLoginObjectsCompleted += h, () => client.GetLoginObjectsAsync(token, "ID=" + id))).Result.Single();
 
         async Task<int> UpdateEmployee(int token, Employee e) =>
-            (await AlriTixServiceTests.Call<UpdateEmployeeObjectCompletedEventArgs>(h => client.UpdateEmployeeObjectCompleted += h, () => client.UpdateEmployeeObjectAsync(token, e))).Result;
+            (await Call<UpdateEmployeeObjectCompletedEventArgs>(h => client.UpdateEmployeeObjectCompleted += h, () => client.UpdateEmployeeObjectAsync(token, e))).Result;
 
         async Task<int> UpdateLogin(int token, Login l) =>
-            (await AlriTixServiceTests.Call<UpdateLoginObjectCompletedEventArgs>(h => client.UpdateLoginObjectCompleted += h, () => client.UpdateLoginObjectAsync(token, l))).Result;
+            (await Call<UpdateLoginObjectCompletedEventArgs>(h => client.UpdateLoginObjectCompleted += h, () => client.UpdateLoginObjectAsync(token, l))).Result;
 
         async Task<Role[]> Roles(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetRoleObjectsCompletedEventArgs>(h => client.GetRoleObjectsCompleted += h, () => client.GetRoleObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetRoleObjectsCompletedEventArgs>(h => client.GetRoleObjectsCompleted += h, () => client.GetRoleObjectsAsync(token, filter))).Result.ToArray();
 
         async Task<EmployeeRole[]> EmployeeRoles(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetEmployeeRoleObjectsCompletedEventArgs>(h => client.GetEmployeeRoleObjectsCompleted += h, () => client.GetEmployeeRoleObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetEmployeeRoleObjectsCompletedEventArgs>(h => client.GetEmployeeRoleObjectsCompleted += h, () => client.GetEmployeeRoleObjectsAsync(token, filter))).Result.ToArray();
 
         const string Active = "Active=1 order by LastName, FirstName, MiddleInitial", Inactive = "Active=0 order by LastName, FirstName, MiddleInitial";
 
@@ -54,11 +45,11 @@ namespace BriraFen.Tests
         [Fact]
         public async Task LoginFindsOwnEmployeeForAccount()
         {
-            int token = await SignIn("admin", "secret");
-            int loginID = (await AlriTixServiceTests.Call<GetLoginIDCompletedEventArgs>(h => client.GetLoginIDCompleted += h, () => client.GetLoginIDAsync(token))).Result;
+            int token = await Login("admin", "secret");
+            int loginID = (await Call<GetLoginIDCompletedEventArgs>(h => client.GetLoginIDCompleted += h, () => client.GetLoginIDAsync(token))).Result;
             Employee me = (await Employees(token, "LoginID=" + loginID)).Single();
             Assert.Equal("Administrator", (await LoginByID(token, loginID)).col_DisplayName);
-            Assert.Null((await AlriTixServiceTests.Call<GetConfigurationObjectsCompletedEventArgs>(h => client.GetConfigurationObjectsCompleted += h, () => client.GetConfigurationObjectsAsync(token, "1=1 order by ID"))).Error);
+            Assert.Null((await Call<GetConfigurationObjectsCompletedEventArgs>(h => client.GetConfigurationObjectsCompleted += h, () => client.GetConfigurationObjectsAsync(token, "1=1 order by ID"))).Error);
 
             Assert.Equal("", Regex.Replace(me.col_HomePhone, @"(\d{3})(\d{3})(\d{4})", "($1) $2-$3"));
             me.col_HomePhone = Regex.Replace("(555) 123-4567", @"[^\d]", "");   // Globals.reDigits
@@ -73,23 +64,23 @@ namespace BriraFen.Tests
         [Fact]
         public async Task AddedEmployeeSignsInAfterPasswordReset()
         {
-            int token = await SignIn("admin", "secret");
+            int token = await Login("admin", "secret");
             Login addlogin = new Login { col_DisplayName = "Ann  Adams", bFilterDisplayName = true, col_UserName = "AAdams", bFilterUserName = true, col_Manager = false, bFilterManager = true };
-            int loginID = (await AlriTixServiceTests.Call<AddLoginObjectCompletedEventArgs>(h => client.AddLoginObjectCompleted += h, () => client.AddLoginObjectAsync(token, addlogin))).Result;
+            int loginID = (await Call<AddLoginObjectCompletedEventArgs>(h => client.AddLoginObjectCompleted += h, () => client.AddLoginObjectAsync(token, addlogin))).Result;
             Employee addemployee = new Employee { col_FirstName = "Ann", bFilterFirstName = true, col_MiddleInitial = "", bFilterMiddleInitial = true, col_LastName = "Adams", bFilterLastName = true,
                 col_LoginID = loginID, bFilterLoginID = true, col_Active = true, bFilterActive = true };
-            await AlriTixServiceTests.Call<AddEmployeeObjectCompletedEventArgs>(h => client.AddEmployeeObjectCompleted += h, () => client.AddEmployeeObjectAsync(token, addemployee));
+            await Call<AddEmployeeObjectCompletedEventArgs>(h => client.AddEmployeeObjectCompleted += h, () => client.AddEmployeeObjectAsync(token, addemployee));
 
             // Employees.cmbEmployeeName_SelectionChanged formats these columns of the new employee.
             Employee ann = (await Employees(token, Active)).Single(e => e.col_LoginID == loginID);
             Assert.Equal("", Regex.Replace(ann.col_CellPhone, @"(\d{3})(\d{3})(\d{4})", "($1) $2-$3") + Regex.Replace(ann.col_SSN, @"(\d{3})(\d{2})(\d{4})", "$1-$2-$3"));
-            Assert.True(await SignIn("AAdams", "") <= 0);
+            Assert.True(await Login("AAdams", "") <= 0);
 
             Login selectedLogin = await LoginByID(token, ann.col_LoginID);
             selectedLogin.col_Password = "pw1";
             selectedLogin.bFilterPassword = true;
             Assert.Equal(1, await UpdateLogin(token, selectedLogin));
-            int annToken = await SignIn("AAdams", "pw1");
+            int annToken = await Login("AAdams", "pw1");
             Assert.True(annToken > 0);
             Assert.Equal((await LoginByID(annToken, loginID)).col_Password, await Hash("pw1"));
         }
@@ -99,10 +90,10 @@ namespace BriraFen.Tests
         [Fact]
         public async Task UpdateDeactivateRestoreEmployee()
         {
-            int token = await SignIn("admin", "secret");
+            int token = await Login("admin", "secret");
             Employee bob = new Employee { col_FirstName = "Bob", bFilterFirstName = true, col_LastName = "Brown", bFilterLastName = true, col_Active = true, bFilterActive = true, bFilterLoginID = true,
-                col_LoginID = (await AlriTixServiceTests.Call<AddLoginObjectCompletedEventArgs>(h => client.AddLoginObjectCompleted += h, () => client.AddLoginObjectAsync(token, new Login { col_UserName = "BBrown", bFilterUserName = true }))).Result };
-            bob.col_ID = (await AlriTixServiceTests.Call<AddEmployeeObjectCompletedEventArgs>(h => client.AddEmployeeObjectCompleted += h, () => client.AddEmployeeObjectAsync(token, bob))).Result;
+                col_LoginID = (await Call<AddLoginObjectCompletedEventArgs>(h => client.AddLoginObjectCompleted += h, () => client.AddLoginObjectAsync(token, new Login { col_UserName = "BBrown", bFilterUserName = true }))).Result };
+            bob.col_ID = (await Call<AddEmployeeObjectCompletedEventArgs>(h => client.AddEmployeeObjectCompleted += h, () => client.AddEmployeeObjectAsync(token, bob))).Result;
 
             Login selectedLogin = await LoginByID(token, bob.col_LoginID);
             selectedLogin.col_UserName = "bob"; selectedLogin.bFilterUserName = true;
@@ -128,23 +119,23 @@ namespace BriraFen.Tests
         [Fact]
         public async Task RolesCreateAssignRateRemoveRenameRestore()
         {
-            int token = await SignIn("admin", "secret");
+            int token = await Login("admin", "secret");
             Employee emp = (await Employees(token, Active)).First();
             Role role = new Role { col_Title = "Cook's Mate", bFilterTitle = true, col_Active = true, bFilterActive = true };
-            await AlriTixServiceTests.Call<AddRoleObjectCompletedEventArgs>(h => client.AddRoleObjectCompleted += h, () => client.AddRoleObjectAsync(token, role));
+            await Call<AddRoleObjectCompletedEventArgs>(h => client.AddRoleObjectCompleted += h, () => client.AddRoleObjectAsync(token, role));
             int roleID = (await Roles(token, "Title='" + "Cook's Mate".Replace("'", "''") + "'")).Single().col_ID;
             EmployeeRole er = new EmployeeRole { col_EmployeeID = emp.col_ID, bFilterEmployeeID = true, col_RoleID = roleID, bFilterRoleID = true, col_Rate = 0, bFilterRate = true, col_Active = true, bFilterActive = true };
-            await AlriTixServiceTests.Call<AddEmployeeRoleObjectCompletedEventArgs>(h => client.AddEmployeeRoleObjectCompleted += h, () => client.AddEmployeeRoleObjectAsync(token, er));
+            await Call<AddEmployeeRoleObjectCompletedEventArgs>(h => client.AddEmployeeRoleObjectCompleted += h, () => client.AddEmployeeRoleObjectAsync(token, er));
 
             string mine = "EmployeeID=" + emp.col_ID + " and Active=1";
             er = (await EmployeeRoles(token, mine)).Single(r => r.col_RoleID == roleID);
             er.col_Rate = System.Convert.ToDecimal("1250") / 100;
             er.bFilterRate = true;
-            await AlriTixServiceTests.Call<UpdateEmployeeRoleObjectCompletedEventArgs>(h => client.UpdateEmployeeRoleObjectCompleted += h, () => client.UpdateEmployeeRoleObjectAsync(token, er));
+            await Call<UpdateEmployeeRoleObjectCompletedEventArgs>(h => client.UpdateEmployeeRoleObjectCompleted += h, () => client.UpdateEmployeeRoleObjectAsync(token, er));
             Assert.Equal(12.50m, (await EmployeeRoles(token, mine)).Single(r => r.col_RoleID == roleID).col_Rate);
             er.col_Active = false;
             er.bFilterActive = true;
-            await AlriTixServiceTests.Call<UpdateEmployeeRoleObjectCompletedEventArgs>(h => client.UpdateEmployeeRoleObjectCompleted += h, () => client.UpdateEmployeeRoleObjectAsync(token, er));
+            await Call<UpdateEmployeeRoleObjectCompletedEventArgs>(h => client.UpdateEmployeeRoleObjectCompleted += h, () => client.UpdateEmployeeRoleObjectAsync(token, er));
             Assert.DoesNotContain(roleID, (await EmployeeRoles(token, mine)).Select(r => r.col_RoleID));
             Assert.Single(await EmployeeRoles(token, "EmployeeID=" + emp.col_ID + " and RoleID=" + roleID));
 
@@ -153,7 +144,7 @@ namespace BriraFen.Tests
             renamed.bFilterTitle = true;
             renamed.col_Active = false;   // as if inactive, for RestoreRoleDialog
             renamed.bFilterActive = true;
-            await AlriTixServiceTests.Call<UpdateRoleObjectCompletedEventArgs>(h => client.UpdateRoleObjectCompleted += h, () => client.UpdateRoleObjectAsync(token, renamed));
+            await Call<UpdateRoleObjectCompletedEventArgs>(h => client.UpdateRoleObjectCompleted += h, () => client.UpdateRoleObjectAsync(token, renamed));
             Assert.Equal(new[] { "Chef" }, (await Roles(token, "Active=0 order by Title")).Select(r => r.col_Title));
         }
     }

@@ -8,26 +8,17 @@ namespace BriraFen.Tests
 {
     /// <summary>The floor layout jobs (FloorLayout, AddLayout, LayoutViewer) through the client, with the
     /// where-clauses and objects that the pages send.</summary>
-    public class FloorLayoutJobTests : IClassFixture<AlriTixServiceHost>
+    public class FloorLayoutJobTests : ClientTests
     {
-        readonly ServiceAlriTixClient client;
-
-        public FloorLayoutJobTests(AlriTixServiceHost host)
+        public FloorLayoutJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
-        }
-
-        async Task<int> Login()
-        {
-            string hash = (await AlriTixServiceTests.Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, "secret"))).Result;
-            return (await AlriTixServiceTests.Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("admin", hash))).Result;
         }
 
         async Task<TableLayout[]> Layouts(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetTableLayoutObjectsCompletedEventArgs>(h => client.GetTableLayoutObjectsCompleted += h, () => client.GetTableLayoutObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetTableLayoutObjectsCompletedEventArgs>(h => client.GetTableLayoutObjectsCompleted += h, () => client.GetTableLayoutObjectsAsync(token, filter))).Result.ToArray();
 
         async Task<TableSpecification[]> Tables(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetTableSpecificationObjectsCompletedEventArgs>(h => client.GetTableSpecificationObjectsCompleted += h, () => client.GetTableSpecificationObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetTableSpecificationObjectsCompletedEventArgs>(h => client.GetTableSpecificationObjectsCompleted += h, () => client.GetTableSpecificationObjectsAsync(token, filter))).Result.ToArray();
 
         // AddLayout.btnOK_Click for a new layout (_layoutID -1): duplicate check, add, read back by name.
         async Task<int> AddLayout(int token, string name, double width, double height)
@@ -35,7 +26,7 @@ namespace BriraFen.Tests
             Assert.Empty(await Layouts(token, "ID <> " + -1 + " and Name = '" + name.Replace("'", "''") + "'"));
             Assert.Empty(await Layouts(token, "ID=" + -1));
             TableLayout tbl = new TableLayout { bFilterLength = true, bFilterName = true, bFilterWidth = true, col_Name = name, col_Width = height, col_Length = width };
-            await AlriTixServiceTests.Call<AddTableLayoutObjectCompletedEventArgs>(h => client.AddTableLayoutObjectCompleted += h, () => client.AddTableLayoutObjectAsync(token, tbl));
+            await Call<AddTableLayoutObjectCompletedEventArgs>(h => client.AddTableLayoutObjectCompleted += h, () => client.AddTableLayoutObjectAsync(token, tbl));
             return (await Layouts(token, "Name='" + name.Replace("'", "''") + "'"))[0].col_ID;
         }
 
@@ -51,7 +42,7 @@ namespace BriraFen.Tests
                 col_Capacity = 1, col_CenterX = x, col_CenterY = 40.5, col_Length = 60, col_Occupied = false, col_Rectangle = rectangle,
                 col_Rotation = 1, col_TableLayoutID = layoutID, col_TableNumber = max + 1, col_Width = 60
             };
-            await AlriTixServiceTests.Call<AddTableSpecificationObjectCompletedEventArgs>(h => client.AddTableSpecificationObjectCompleted += h, () => client.AddTableSpecificationObjectAsync(token, record));
+            await Call<AddTableSpecificationObjectCompletedEventArgs>(h => client.AddTableSpecificationObjectCompleted += h, () => client.AddTableSpecificationObjectAsync(token, record));
             return (await Tables(token, "TableNumber=" + record.col_TableNumber))[0].col_ID;
         }
 
@@ -69,16 +60,16 @@ namespace BriraFen.Tests
             TableLayout edit = (await Layouts(token, "ID=" + patio)).Single();
             edit.bFilterLength = edit.bFilterName = edit.bFilterWidth = true;
             edit.col_Length = 650;
-            Assert.Equal(1, (await AlriTixServiceTests.Call<UpdateTableLayoutObjectCompletedEventArgs>(h => client.UpdateTableLayoutObjectCompleted += h, () => client.UpdateTableLayoutObjectAsync(token, edit))).Result);
+            Assert.Equal(1, (await Call<UpdateTableLayoutObjectCompletedEventArgs>(h => client.UpdateTableLayoutObjectCompleted += h, () => client.UpdateTableLayoutObjectAsync(token, edit))).Result);
             Assert.Equal((650d, 400d), (await Layouts(token, "ID=" + patio)).Select(l => (l.col_Length, l.col_Width)).Single());
 
             // btnDeletetableLayout_Click: the layout's tables, then the layout.
             await AddTable(token, patio, 10, true);
             int barTable = await AddTable(token, bar, 10, true);
             foreach (TableSpecification t in await Tables(token, "TableLayoutID=" + patio))
-                await AlriTixServiceTests.Call<DeleteTableSpecificationObjectCompletedEventArgs>(h => client.DeleteTableSpecificationObjectCompleted += h, () => client.DeleteTableSpecificationObjectAsync(token, t));
+                await Call<DeleteTableSpecificationObjectCompletedEventArgs>(h => client.DeleteTableSpecificationObjectCompleted += h, () => client.DeleteTableSpecificationObjectAsync(token, t));
             TableLayout gone = (await Layouts(token, "ID=" + patio))[0];
-            await AlriTixServiceTests.Call<DeleteTableLayoutObjectCompletedEventArgs>(h => client.DeleteTableLayoutObjectCompleted += h, () => client.DeleteTableLayoutObjectAsync(token, gone));
+            await Call<DeleteTableLayoutObjectCompletedEventArgs>(h => client.DeleteTableLayoutObjectCompleted += h, () => client.DeleteTableLayoutObjectAsync(token, gone));
             Assert.Equal(new[] { bar }, (await Layouts(token, "1=1 order by Name")).Select(l => l.col_ID));
             Assert.Equal(new[] { barTable }, (await Tables(token, string.Empty)).Select(t => t.col_ID));
         }
@@ -104,11 +95,11 @@ namespace BriraFen.Tests
             moved.col_TableNumber = 70;
             moved.col_Length = 90;
             moved.col_CenterX = 300;
-            await AlriTixServiceTests.Call<UpdateTableSpecificationObjectCompletedEventArgs>(h => client.UpdateTableSpecificationObjectCompleted += h, () => client.UpdateTableSpecificationObjectAsync(token, moved));
+            await Call<UpdateTableSpecificationObjectCompletedEventArgs>(h => client.UpdateTableSpecificationObjectCompleted += h, () => client.UpdateTableSpecificationObjectAsync(token, moved));
 
             // RemoveTableDetails: reload by ID and delete.
             TableSpecification removed = (await Tables(token, "ID=" + second)).Single();
-            Assert.Equal(1, (await AlriTixServiceTests.Call<DeleteTableSpecificationObjectCompletedEventArgs>(h => client.DeleteTableSpecificationObjectCompleted += h, () => client.DeleteTableSpecificationObjectAsync(token, removed))).Result);
+            Assert.Equal(1, (await Call<DeleteTableSpecificationObjectCompletedEventArgs>(h => client.DeleteTableSpecificationObjectCompleted += h, () => client.DeleteTableSpecificationObjectAsync(token, removed))).Result);
 
             drawn = await Tables(token, "TableLayoutID=" + layout + " order by TableNumber");
             Assert.Equal(new[] { (first, 70, 90d, 300d, true) }, drawn.Select(t => (t.col_ID, t.col_TableNumber, t.col_Length, t.col_CenterX, t.col_Rectangle)));

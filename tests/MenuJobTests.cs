@@ -3,26 +3,16 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using BriraFen.ServiceReferenceAlriTix;
 using Xunit;
-using static BriraFen.Tests.AlriTixServiceTests;
 
 namespace BriraFen.Tests
 {
     using MenuItem = BriraFen.ServiceReferenceAlriTix.MenuItem;
 
     /// <summary>Jobs 30-37: the MenuItems page and its dialogs, with the where-clauses and objects they send.</summary>
-    public class MenuJobTests : IClassFixture<AlriTixServiceHost>
+    public class MenuJobTests : ClientTests
     {
-        readonly ServiceAlriTixClient client;
-
-        public MenuJobTests(AlriTixServiceHost host)
+        public MenuJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
-        }
-
-        async Task<int> Login()
-        {
-            string hash = (await Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, "secret"))).Result;
-            return (await Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("admin", hash))).Result;
         }
 
         async Task<MenuCategory[]> Categories(int token, string filter) =>

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using BriraFen.ServiceReferenceAlriTix;
 using Xunit;
-using static BriraFen.Tests.AlriTixServiceTests;
 
 namespace BriraFen.Tests
 {
@@ -13,19 +12,10 @@ namespace BriraFen.Tests
 
     /// <summary>Jobs 26-28: GenerateReportsDialog, the Reports page and its Cancel, with the where-clauses
     /// and objects they send.</summary>
-    public class ReportJobTests : IClassFixture<AlriTixServiceHost>
+    public class ReportJobTests : ClientTests
     {
-        readonly ServiceAlriTixClient client;
-
-        public ReportJobTests(AlriTixServiceHost host)
+        public ReportJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
-        }
-
-        async Task<int> Login()
-        {
-            string hash = (await Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, "secret"))).Result;
-            return (await Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("admin", hash))).Result;
         }
 
         async Task<bool> Generating(int token) =>

@@ -10,30 +10,21 @@ namespace BriraFen.Tests
     using Schedule = BriraFen.ServiceReferenceAlriTix.Schedule;
 
     /// <summary>Jobs 13-20: the where-clauses and objects that the Schedule page and its editors send.</summary>
-    public class ScheduleJobTests : IClassFixture<AlriTixServiceHost>
+    public class ScheduleJobTests : ClientTests
     {
         static readonly DateTime week = new DateTime(2024, 6, 16);   // a Sunday, as WeekStart gives it
-        readonly ServiceAlriTixClient client;
-
-        public ScheduleJobTests(AlriTixServiceHost host)
+        public ScheduleJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
-        }
-
-        async Task<int> Token()
-        {
-            string hash = (await AlriTixServiceTests.Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, "secret"))).Result;
-            return (await AlriTixServiceTests.Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("admin", hash))).Result;
         }
 
         async Task<Schedule[]> Get(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetScheduleObjectsCompletedEventArgs>(h => client.GetScheduleObjectsCompleted += h, () => client.GetScheduleObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetScheduleObjectsCompletedEventArgs>(h => client.GetScheduleObjectsCompleted += h, () => client.GetScheduleObjectsAsync(token, filter))).Result.ToArray();
 
         async Task<int> Add(int token, Schedule s) =>
-            (await AlriTixServiceTests.Call<AddScheduleObjectCompletedEventArgs>(h => client.AddScheduleObjectCompleted += h, () => client.AddScheduleObjectAsync(token, s))).Result;
+            (await Call<AddScheduleObjectCompletedEventArgs>(h => client.AddScheduleObjectCompleted += h, () => client.AddScheduleObjectAsync(token, s))).Result;
 
         async Task<int> Delete(int token, Schedule s) =>
-            (await AlriTixServiceTests.Call<DeleteScheduleObjectCompletedEventArgs>(h => client.DeleteScheduleObjectCompleted += h, () => client.DeleteScheduleObjectAsync(token, s))).Result;
+            (await Call<DeleteScheduleObjectCompletedEventArgs>(h => client.DeleteScheduleObjectCompleted += h, () => client.DeleteScheduleObjectAsync(token, s))).Result;
 
         static Schedule Shift(int employeeID, DateTime start, bool preference = false, short recurrence = 0, int templateID = 0) =>
             Flagged(new Schedule { col_EmployeeID = employeeID, col_Start = start, col_Stop = start.AddHours(8), col_Preference = preference, col_RecurrenceType = recurrence, col_ScheduleTemplateID = templateID, col_RoleID = 1 });
@@ -52,7 +43,7 @@ namespace BriraFen.Tests
         [Fact]
         public async Task WeekViewSelectsTheWeekWithTimesRecurringAndPreferences()
         {
-            int token = await Token();
+            int token = await Login();
             DateTime[] shown = { week.AddHours(9), week.AddDays(2).AddHours(10), week.AddDays(-21).AddHours(7), week.AddDays(6).AddHours(22.5) };
             await Add(token, Shift(101, shown[0]));
             await Add(token, Shift(101, shown[1], preference: true));
@@ -73,7 +64,7 @@ namespace BriraFen.Tests
         [Fact]
         public async Task SaveReaddsTheDaysRowsUnderTheirIDsAndLoadedPreferencesAsNewRows()
         {
-            int token = await Token();
+            int token = await Login();
             Schedule shift = Shift(102, week.AddDays(1).AddHours(9));
             shift.col_ID = await Add(token, shift);
             Schedule preference = Shift(102, week.AddDays(1).AddHours(12), preference: true);
@@ -95,15 +86,15 @@ namespace BriraFen.Tests
         [Fact]
         public async Task TemplatesAreEditedAppliedAndCopiedAfterTheWeekIsCleared()
         {
-            int token = await Token();
+            int token = await Login();
             // ScheduleTemplateEditor: add two templates, rename one; the lists read "1=1 order by Name".
             ScheduleTemplate late = new ScheduleTemplate { col_Name = "Late", bFilterName = true };
-            late.col_ID = (await AlriTixServiceTests.Call<AddScheduleTemplateObjectCompletedEventArgs>(h => client.AddScheduleTemplateObjectCompleted += h, () => client.AddScheduleTemplateObjectAsync(token, late))).Result;
+            late.col_ID = (await Call<AddScheduleTemplateObjectCompletedEventArgs>(h => client.AddScheduleTemplateObjectCompleted += h, () => client.AddScheduleTemplateObjectAsync(token, late))).Result;
             ScheduleTemplate early = new ScheduleTemplate { col_Name = "Early", bFilterName = true };
-            await AlriTixServiceTests.Call<AddScheduleTemplateObjectCompletedEventArgs>(h => client.AddScheduleTemplateObjectCompleted += h, () => client.AddScheduleTemplateObjectAsync(token, early));
+            await Call<AddScheduleTemplateObjectCompletedEventArgs>(h => client.AddScheduleTemplateObjectCompleted += h, () => client.AddScheduleTemplateObjectAsync(token, early));
             late.col_Name = "Close";
-            Assert.Equal(1, (await AlriTixServiceTests.Call<UpdateScheduleTemplateObjectCompletedEventArgs>(h => client.UpdateScheduleTemplateObjectCompleted += h, () => client.UpdateScheduleTemplateObjectAsync(token, late))).Result);
-            ScheduleTemplate[] templates = (await AlriTixServiceTests.Call<GetScheduleTemplateObjectsCompletedEventArgs>(h => client.GetScheduleTemplateObjectsCompleted += h, () => client.GetScheduleTemplateObjectsAsync(token, "1=1 order by Name"))).Result.ToArray();
+            Assert.Equal(1, (await Call<UpdateScheduleTemplateObjectCompletedEventArgs>(h => client.UpdateScheduleTemplateObjectCompleted += h, () => client.UpdateScheduleTemplateObjectAsync(token, late))).Result);
+            ScheduleTemplate[] templates = (await Call<GetScheduleTemplateObjectsCompletedEventArgs>(h => client.GetScheduleTemplateObjectsCompleted += h, () => client.GetScheduleTemplateObjectsAsync(token, "1=1 order by Name"))).Result.ToArray();
             Assert.Equal(new[] { "Close", "Early" }, templates.Select(t => t.col_Name));
             await Add(token, Shift(0, new DateTime(2020, 1, 7, 16, 0, 0), templateID: late.col_ID));   // a Tuesday
 
@@ -138,21 +129,21 @@ namespace BriraFen.Tests
         [Fact]
         public async Task DayNoteIsFoundByDateAndManagerThenUpdated()
         {
-            int token = await Token();
+            int token = await Login();
             DateTime day = week.AddDays(3);
             foreach (ScheduleNote n in new[] { (day, true, "manager"), (day, false, "staff"), (day.AddDays(1), true, "next day") }
                 .Select(n => new ScheduleNote { col_EmployeeID = 105, col_ScheduleDate = n.Item1, col_Manager = n.Item2, col_NoteText = n.Item3, bFilterEmployeeID = true, bFilterScheduleDate = true, bFilterManager = true, bFilterNoteText = true }))
-                await AlriTixServiceTests.Call<AddScheduleNoteObjectCompletedEventArgs>(h => client.AddScheduleNoteObjectCompleted += h, () => client.AddScheduleNoteObjectAsync(token, n));
+                await Call<AddScheduleNoteObjectCompletedEventArgs>(h => client.AddScheduleNoteObjectCompleted += h, () => client.AddScheduleNoteObjectAsync(token, n));
 
             // EditNoteDialog.init, as a manager
             string filter = "EmployeeID=" + 105.ToString() + " and DATEDIFF(day,ScheduleDate,'" + day.ToShortDateString() + "')=0 and Manager=1";
-            ScheduleNote note = (await AlriTixServiceTests.Call<GetScheduleNoteObjectsCompletedEventArgs>(h => client.GetScheduleNoteObjectsCompleted += h, () => client.GetScheduleNoteObjectsAsync(token, filter))).Result.Single();
+            ScheduleNote note = (await Call<GetScheduleNoteObjectsCompletedEventArgs>(h => client.GetScheduleNoteObjectsCompleted += h, () => client.GetScheduleNoteObjectsAsync(token, filter))).Result.Single();
             Assert.Equal(("manager", day), (note.col_NoteText, note.col_ScheduleDate));
 
             note.col_NoteText = "changed";
             note.bFilterNoteText = true;
-            Assert.Equal(1, (await AlriTixServiceTests.Call<UpdateScheduleNoteObjectCompletedEventArgs>(h => client.UpdateScheduleNoteObjectCompleted += h, () => client.UpdateScheduleNoteObjectAsync(token, note))).Result);
-            Assert.Equal("changed", (await AlriTixServiceTests.Call<GetScheduleNoteObjectsCompletedEventArgs>(h => client.GetScheduleNoteObjectsCompleted += h, () => client.GetScheduleNoteObjectsAsync(token, filter))).Result.Single().col_NoteText);
+            Assert.Equal(1, (await Call<UpdateScheduleNoteObjectCompletedEventArgs>(h => client.UpdateScheduleNoteObjectCompleted += h, () => client.UpdateScheduleNoteObjectAsync(token, note))).Result);
+            Assert.Equal("changed", (await Call<GetScheduleNoteObjectsCompletedEventArgs>(h => client.GetScheduleNoteObjectsCompleted += h, () => client.GetScheduleNoteObjectsAsync(token, filter))).Result.Single().col_NoteText);
         }
     }
 }

@@ -10,23 +10,20 @@ namespace BriraFen.Tests
     using TimeSheet = BriraFen.ServiceReferenceAlriTix.TimeSheet;
 
     /// <summary>Jobs 22-25: punches, the week's time sheet and the adjustment of a day's punches.</summary>
-    public class TimeSheetJobTests : IClassFixture<AlriTixServiceHost>
+    public class TimeSheetJobTests : ClientTests
     {
-        readonly ServiceAlriTixClient client;
-
-        public TimeSheetJobTests(AlriTixServiceHost host)
+        public TimeSheetJobTests(AlriTixServiceHost host) : base(host)
         {
-            client = new ServiceAlriTixClient(new BasicHttpBinding(), new EndpointAddress(host.Address));
         }
 
         async Task<TimeSheet[]> Get(int token, string filter) =>
-            (await AlriTixServiceTests.Call<GetTimeSheetObjectsCompletedEventArgs>(h => client.GetTimeSheetObjectsCompleted += h, () => client.GetTimeSheetObjectsAsync(token, filter))).Result.ToArray();
+            (await Call<GetTimeSheetObjectsCompletedEventArgs>(h => client.GetTimeSheetObjectsCompleted += h, () => client.GetTimeSheetObjectsAsync(token, filter))).Result.ToArray();
 
         async Task<int> Add(int token, TimeSheet t) =>
-            (await AlriTixServiceTests.Call<AddTimeSheetObjectCompletedEventArgs>(h => client.AddTimeSheetObjectCompleted += h, () => client.AddTimeSheetObjectAsync(token, t))).Result;
+            (await Call<AddTimeSheetObjectCompletedEventArgs>(h => client.AddTimeSheetObjectCompleted += h, () => client.AddTimeSheetObjectAsync(token, t))).Result;
 
         async Task<int> Update(int token, TimeSheet t) =>
-            (await AlriTixServiceTests.Call<UpdateTimeSheetObjectCompletedEventArgs>(h => client.UpdateTimeSheetObjectCompleted += h, () => client.UpdateTimeSheetObjectAsync(token, t))).Result;
+            (await Call<UpdateTimeSheetObjectCompletedEventArgs>(h => client.UpdateTimeSheetObjectCompleted += h, () => client.UpdateTimeSheetObjectAsync(token, t))).Result;
 
         static TimeSheet Punch(bool punchIn, DateTime at) =>
             new TimeSheet { col_EmployeeID = 201, col_PunchType = punchIn, col_PunchDateTime = at, col_RoleID = punchIn ? 3 : 0,
@@ -35,8 +32,7 @@ namespace BriraFen.Tests
         [Fact]
         public async Task PunchesShowInTheWeekAndDayAndAdjustmentsReplaceThem()
         {
-            string hash = (await AlriTixServiceTests.Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, "secret"))).Result;
-            int token = (await AlriTixServiceTests.Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("admin", hash))).Result;
+            int token = await Login();
             DateTime dtStart = new DateTime(2024, 6, 16), day = dtStart.AddDays(6);
             // PunchInDialog, then TimeSheet.btnPunch punching out; the punch times carry fractions of a second.
             TimeSheet punchIn = Punch(true, day.AddHours(9).AddTicks(1234567)), punchOut = Punch(false, day.AddHours(23).AddMinutes(59).AddTicks(9876543));
