@@ -11,50 +11,6 @@ namespace BriraFen.ServiceReferenceAlriTix {
     
     public partial class ServiceAlriTixClient : ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
-        private System.EventHandler<AddTimeSheetObjectCompletedEventArgs> qd;
-        
-        private System.EventHandler<UpdateTimeSheetObjectCompletedEventArgs> qe;
-        
-        private System.EventHandler<DeleteTimeSheetObjectCompletedEventArgs> qf;
-        
-        private System.EventHandler<GetUnitObjectsCompletedEventArgs> qg;
-        
-        private System.EventHandler<AddUnitObjectCompletedEventArgs> qh;
-        
-        private System.EventHandler<UpdateUnitObjectCompletedEventArgs> qi;
-        
-        private System.EventHandler<DeleteUnitObjectCompletedEventArgs> qj;
-        
-        private System.EventHandler<GetVoidObjectsCompletedEventArgs> qk;
-        
-        private System.EventHandler<AddVoidObjectCompletedEventArgs> ql;
-        
-        private System.EventHandler<UpdateVoidObjectCompletedEventArgs> qm;
-        
-        private System.EventHandler<DeleteVoidObjectCompletedEventArgs> qn;
-        
-        private System.EventHandler<LoginCompletedEventArgs> qo;
-        
-        private System.EventHandler<GetHashValueCompletedEventArgs> qp;
-        
-        private System.EventHandler<GetLoginIDCompletedEventArgs> qq;
-        
-        private System.EventHandler<ReportsGeneratingCompletedEventArgs> qr;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> qs;
-        
-        private System.EventHandler<AddLoginObjectCompletedEventArgs> qt;
-        
-        private System.EventHandler<GetLoginObjectsCompletedEventArgs> qu;
-        
-        private System.EventHandler<UpdateLoginObjectCompletedEventArgs> qv;
-        
-        private System.EventHandler<DeleteLoginObjectCompletedEventArgs> qw;
-        
-        private System.EventHandler<GetEmployeeObjectsCompletedEventArgs> qx;
-        
-        private System.EventHandler<AddEmployeeObjectCompletedEventArgs> qy;
-        
         /// <summary>
         /// Endpoint settings come from the client configuration file. This requires exactly one
         /// endpoint for this contract there; otherwise the base constructor throws.

@@ -4,50 +4,6 @@ namespace BriraFen.ServiceReferenceAlriTix {
     
     public partial class ServiceAlriTixClient {
         
-        private System.EventHandler<UpdateEmployeeObjectCompletedEventArgs> qz;
-        
-        private System.EventHandler<DeleteEmployeeObjectCompletedEventArgs> ra;
-        
-        private System.EventHandler<SendOrderCompletedEventArgs> rb;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> rc;
-        
-        private System.EventHandler<GetConfigurationObjectsCompletedEventArgs> re;
-        
-        private System.EventHandler<AddConfigurationObjectCompletedEventArgs> rf;
-        
-        private System.EventHandler<UpdateConfigurationObjectCompletedEventArgs> rg;
-        
-        private System.EventHandler<DeleteConfigurationObjectCompletedEventArgs> rh;
-        
-        private System.EventHandler<GetDiscountObjectsCompletedEventArgs> ri;
-        
-        private System.EventHandler<AddDiscountObjectCompletedEventArgs> rj;
-        
-        private System.EventHandler<UpdateDiscountObjectCompletedEventArgs> rk;
-        
-        private System.EventHandler<DeleteDiscountObjectCompletedEventArgs> rl;
-        
-        private System.EventHandler<GetEmployeeRoleObjectsCompletedEventArgs> rm;
-        
-        private System.EventHandler<AddEmployeeRoleObjectCompletedEventArgs> rn;
-        
-        private System.EventHandler<UpdateEmployeeRoleObjectCompletedEventArgs> ro;
-        
-        private System.EventHandler<DeleteEmployeeRoleObjectCompletedEventArgs> rp;
-        
-        private System.EventHandler<GetIngredientObjectsCompletedEventArgs> rq;
-        
-        private System.EventHandler<AddIngredientObjectCompletedEventArgs> rr;
-        
-        private System.EventHandler<UpdateIngredientObjectCompletedEventArgs> rt;
-        
-        private System.EventHandler<DeleteIngredientObjectCompletedEventArgs> ru;
-        
-        private System.EventHandler<GetMenuCategoryObjectsCompletedEventArgs> rv;
-        
-        private System.EventHandler<AddMenuCategoryObjectCompletedEventArgs> rw;
-        
         /// <summary>
         /// Subscribing never takes a lock. A new invocation list is built and published only if no
         /// other thread changed the field in the meantime. Otherwise the loop retries against the

@@ -2,48 +2,6 @@ namespace BriraFen.ServiceReferenceAlriTix
 {
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix
     {
-        private System.EventHandler<UpdateMenuCategoryObjectCompletedEventArgs> ry;
-        
-        private System.EventHandler<DeleteMenuCategoryObjectCompletedEventArgs> rz;
-        
-        private System.EventHandler<GetMenuItemObjectsCompletedEventArgs> sa;
-        
-        private System.EventHandler<AddMenuItemObjectCompletedEventArgs> sb;
-        
-        private System.EventHandler<UpdateMenuItemObjectCompletedEventArgs> sc;
-        
-        private System.EventHandler<DeleteMenuItemObjectCompletedEventArgs> sd;
-        
-        private System.EventHandler<GetMenuItemOptionGroupObjectsCompletedEventArgs> se;
-        
-        private System.EventHandler<AddMenuItemOptionGroupObjectCompletedEventArgs> sf;
-        
-        private System.EventHandler<UpdateMenuItemOptionGroupObjectCompletedEventArgs> sg;
-        
-        private System.EventHandler<DeleteMenuItemOptionGroupObjectCompletedEventArgs> sh;
-        
-        private System.EventHandler<GetMenuOptionObjectsCompletedEventArgs> si;
-        
-        private System.EventHandler<AddMenuOptionObjectCompletedEventArgs> sj;
-        
-        private System.EventHandler<UpdateMenuOptionObjectCompletedEventArgs> sk;
-        
-        private System.EventHandler<DeleteMenuOptionObjectCompletedEventArgs> sl;
-        
-        private System.EventHandler<GetOpenItemObjectsCompletedEventArgs> sm;
-        
-        private System.EventHandler<AddOpenItemObjectCompletedEventArgs> sn;
-        
-        private System.EventHandler<UpdateOpenItemObjectCompletedEventArgs> so;
-        
-        private System.EventHandler<DeleteOpenItemObjectCompletedEventArgs> sp;
-        
-        private System.EventHandler<GetOptionGroupObjectsCompletedEventArgs> sq;
-        
-        private System.EventHandler<AddOptionGroupObjectCompletedEventArgs> sr;
-        
-        private System.EventHandler<UpdateOptionGroupObjectCompletedEventArgs> ss;
-
         /// <summary>
         /// Subscriptions use a lock-free read, combine and compare-exchange loop instead of a lock.
         /// Delegates are immutable, so each pass builds a new invocation list and publishes it with
