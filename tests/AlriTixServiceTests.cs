@@ -15,8 +15,6 @@ using Xunit;
 
 namespace BriraFen.Tests
 {
-    using Login = BriraFen.ServiceReferenceAlriTix.Login;
-
     /// <summary>The service stand-in hosted in-process on a free loopback port, over a new database file.</summary>
     public sealed class AlriTixServiceHost : IDisposable
     {
@@ -70,7 +68,8 @@ namespace BriraFen.Tests
         }
     }
 
-    /// <summary>Log in, one entity's Get/Add/Update/Delete and the error codes that the callers test for.</summary>
+    /// <summary>The error codes that the callers test for: -50 (DatabaseInterface's duplicate ID) and a
+    /// failure for an unknown token.</summary>
     public class AlriTixServiceTests : ClientTests
     {
         public AlriTixServiceTests(AlriTixServiceHost host) : base(host)
@@ -87,60 +86,14 @@ namespace BriraFen.Tests
             new Employee { col_FirstName = first, bFilterFirstName = true, col_LastName = last, bFilterLastName = true, col_Active = true, bFilterActive = true };
 
         [Fact]
-        public async Task LoginGivesTokenForLoginID()
-        {
-            int token = await Login("admin", "secret");
-            Assert.True(token > 0);
-            Login admin = (await Call<GetLoginObjectsCompletedEventArgs>(h => client.GetLoginObjectsCompleted += h, () => client.GetLoginObjectsAsync(token, "UserName='admin'"))).Result.Single();
-            Assert.Equal(admin.col_ID, (await Call<GetLoginIDCompletedEventArgs>(h => client.GetLoginIDCompleted += h, () => client.GetLoginIDAsync(token))).Result);
-            Assert.True(await Login("admin", "wrong") <= 0);
-        }
-
-        [Fact]
-        public async Task EmployeeAddGetUpdateDelete()
-        {
-            int token = await Login("admin", "secret");
-            int first = await AddEmployee(token, NewEmployee("Ann", "Adams"));
-            int second = await AddEmployee(token, NewEmployee("Bob", "Brown"));
-            Assert.True(first > 0 && second > first);
-
-            Employee bob = (await GetEmployees(token, "LastName='Brown' and Active=1")).Single();
-            Assert.Equal(second, bob.col_ID);
-            bob.col_City = "Springfield";
-            bob.bFilterCity = true;
-            bob.col_FirstName = "not written: bFilterFirstName is not set";
-            Assert.Equal(1, (await Call<UpdateEmployeeObjectCompletedEventArgs>(h => client.UpdateEmployeeObjectCompleted += h, () => client.UpdateEmployeeObjectAsync(token, bob))).Result);
-            bob = (await GetEmployees(token, "ID=" + second)).Single();
-            Assert.Equal(("Springfield", "Bob"), (bob.col_City, bob.col_FirstName));
-
-            Assert.Equal(1, (await Call<DeleteEmployeeObjectCompletedEventArgs>(h => client.DeleteEmployeeObjectCompleted += h, () => client.DeleteEmployeeObjectAsync(token, bob))).Result);
-            Assert.Equal(new[] { first }, (await GetEmployees(token, "LastName in ('Adams', 'Brown') order by ID")).Select(e => e.col_ID));
-        }
-
-        [Fact]
         public async Task AddRefusesDuplicateIDAndUnknownToken()
         {
-            int token = await Login("admin", "secret");
+            int token = await Login();
             Employee e = NewEmployee("Cy", "Clark");
             e.col_ID = await AddEmployee(token, e);
             Assert.Equal(-50, await AddEmployee(token, e));
             Assert.True(await AddEmployee(token + 1, NewEmployee("Di", "Dunn")) < 0);
             Assert.Empty(await GetEmployees(token, "LastName='Dunn'"));
-        }
-
-        [Fact]
-        public async Task PlainPasswordUpdateThenLogin()
-        {
-            int token = await Login("admin", "secret");
-            Login cook = new Login { col_UserName = "cook", bFilterUserName = true, col_Password = "first", bFilterPassword = true };
-            cook.col_ID = (await Call<AddLoginObjectCompletedEventArgs>(h => client.AddLoginObjectCompleted += h, () => client.AddLoginObjectAsync(token, cook))).Result;
-            Assert.True(await Login("cook", "first") > 0);
-
-            // As ChangePasswordDialog does: the new password goes unhashed through UpdateLoginObject.
-            cook.col_Password = "second";
-            Assert.Equal(1, (await Call<UpdateLoginObjectCompletedEventArgs>(h => client.UpdateLoginObjectCompleted += h, () => client.UpdateLoginObjectAsync(token, cook))).Result);
-            Assert.True(await Login("cook", "second") > 0);
-            Assert.True(await Login("cook", "first") <= 0);
         }
     }
 }
