@@ -64,12 +64,11 @@ namespace AlriTixService
 
         public int Login(string username, string password)
         {
-            // DatabaseInterface.Login sends the hash, DatabaseProxy.Login the plain password: both are accepted.
-            string hash = IsHash(password) ? password.ToLowerInvariant() : GetHashValue(0, password);
+            // DatabaseInterface.Login sends the password's hash from GetHashValue.
             lock (dbLock)
                 using (DbConnection c = Open())
                 {
-                    object id = Scalar(c, "SELECT ID FROM \"Login\" WHERE UserName=@p0 AND Password=@p1", username, hash);
+                    object id = Scalar(c, "SELECT ID FROM \"Login\" WHERE UserName=@p0 AND Password=@p1", username, password);
                     if (id == null)
                         return Failed;
                     int token;
