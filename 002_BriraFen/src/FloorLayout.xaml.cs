@@ -664,7 +664,7 @@ namespace BriraFen
                     txtclientY.Text = String.Format("{0:0.00}", centerPT.Y);
                     txtclientX.Text = String.Format("{0:0.00}", centerPT.X);
                     item.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
-                    // Handle_MouseDown captures the mouse; WPF, unlike Silverlight, keeps it past the release.
+                    // Handle_MouseDown captures the mouse; the capture is let go on release.
                     item.MouseLeftButtonUp += (s, a) => item.ReleaseMouseCapture();
                     item.SizeChanged += new SizeChangedEventHandler(Handle_SizeChanged);
                     item.MouseLeave += new MouseEventHandler(Handle_MouseLeave);
@@ -738,7 +738,7 @@ namespace BriraFen
                 controlCanvas.BorderBrush = new SolidColorBrush(Colors.Blue);
                 controlCanvas.Content = canvasName;
                 controlCanvas.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
-                // Handle_MouseDown captures the mouse; WPF, unlike Silverlight, keeps it past the release.
+                // Handle_MouseDown captures the mouse; the capture is let go on release.
                 controlCanvas.MouseLeftButtonUp += (s, a) => controlCanvas.ReleaseMouseCapture();
                 controlCanvas.MouseLeave += new MouseEventHandler(Handle_MouseLeave);
                 controlCanvas.SizeChanged += new SizeChangedEventHandler(Handle_SizeChanged);

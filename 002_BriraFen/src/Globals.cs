@@ -48,7 +48,7 @@ namespace BriraFen {
         public static ServiceReferenceAlriTix.Login selectedLogin;
 
         public static ScrollViewer root = null;
-        public static Frame loginFrame = null;            // a WPF Page shows only in a Window or Frame
+        public static Frame loginFrame = null;            // hosts the login Page in root
         public static Account account = new Account();
         public static Employees employees = new Employees();
         public static Login login = new Login();

@@ -386,7 +386,7 @@ namespace BriraFen
             SolidColorBrush brushOvr = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xA0, 0x7A));
             SolidColorBrush brush = new SolidColorBrush(Color.FromArgb(0xFF, 0xFF, 0xFA, 0xFA));
 
-            // WPF makes the row's cells after LoadingRow: colour them once layout has run.
+            // The row's cells are made after LoadingRow: colour them once layout has run.
             Dispatcher.BeginInvoke(new Action(() => {
             ele = dgSchedules.Columns[2].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
