@@ -35,9 +35,7 @@ namespace BriraFen
 
         public async void init()
         {
-            // Units come before ingredients, and both before recipes, because those lists show
-            // unit and ingredient names; categories and recipes come before the menu items, whose
-            // details show their names.
+            // Units and ingredients come before recipes, whose lines show their names.
             await initUnits(false);
             await initIngredients(false);
             await initRecipes(false);
@@ -82,8 +80,6 @@ namespace BriraFen
             foreach (MenuCategory mc in Globals.db.MenuCategoryRecords)
                 lbMenuCategories.Items.Add(mc.col_Name);
             select(lbMenuCategories, index);
-            // The menu item details show the category name.
-            showMenuItem();
             Globals.showWaitCursor(false);
         }
 
@@ -106,10 +102,7 @@ namespace BriraFen
             await Globals.db.GetIngredientObjects("Active=1 order by Name");
             lbIngredients.Items.Clear();
             foreach (Ingredient i in Globals.db.IngredientRecords)
-            {
-                string unit = unitName(i.col_UnitID);
-                lbIngredients.Items.Add(unit == "" ? i.col_Name : i.col_Name + " (" + unit + ")");
-            }
+                lbIngredients.Items.Add(i.col_Name);
             select(lbIngredients, index);
             Globals.showWaitCursor(false);
         }
@@ -141,8 +134,6 @@ namespace BriraFen
             }
             // Selecting a recipe loads its lines.
             select(cmbRecipes, index);
-            // The menu item details show the recipe name.
-            showMenuItem();
             Globals.showWaitCursor(false);
         }
 
@@ -159,30 +150,6 @@ namespace BriraFen
                 lbRecipeItems.Items.Add(rd.col_Quantity.ToString("N") + " " + unitName(rd.col_UnitID) + " " + (i == null ? "" : i.col_Name));
             }
             Globals.showWaitCursor(false);
-        }
-
-        private void showMenuItem()
-        {
-            if (cmbMenuItems.SelectedIndex < 0 || cmbMenuItems.SelectedIndex >= Globals.db.MenuItemRecords.Count)
-            {
-                lblMenuCategory.Content = "";
-                lblRecipe.Content = "";
-                lblPrice.Content = "";
-                lblDescription.Content = "";
-                return;
-            }
-            ServiceReferenceAlriTix.MenuItem mi = Globals.db.MenuItemRecords[cmbMenuItems.SelectedIndex];
-            MenuCategory mc = Globals.db.MenuCategoryRecords.FirstOrDefault(x => x.col_ID == mi.col_MenuCategoryID);
-            RecipeSummary rs = Globals.db.RecipeSummaryRecords.FirstOrDefault(x => x.col_ID == mi.col_RecipeSummaryID);
-            lblMenuCategory.Content = mc == null ? "" : mc.col_Name;
-            lblRecipe.Content = rs == null ? "" : rs.col_Name;
-            lblPrice.Content = mi.col_Price.ToString("C");
-            lblDescription.Content = mi.col_Description;
-        }
-
-        private void cmbMenuItems_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            showMenuItem();
         }
 
         private void cmbRecipes_SelectionChanged(object sender, SelectionChangedEventArgs e)
