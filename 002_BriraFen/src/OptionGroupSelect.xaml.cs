@@ -26,16 +26,16 @@ namespace BriraFen
         }
 
         /// <summary>
-        /// Lists the active option groups that the menu item does not have yet. Uses the option
+        /// Lists the option groups that the menu item does not have yet. Uses the active option
         /// groups already loaded, as the Options dialog does.
         /// </summary>
         public void init()
         {
             lbOptionGroups.Items.Clear();
             optionGroups.Clear();
-            foreach (OptionGroup og in Globals.db.OptionGroupRecords.OrderBy(x => x.col_Name))
+            foreach (OptionGroup og in Globals.db.OptionGroupRecords)
             {
-                if (og.col_Active && !Globals.db.MenuItemOptionGroupRecords.Any(x => x.col_OptionGroupID == og.col_ID))
+                if (!Globals.db.MenuItemOptionGroupRecords.Any(x => x.col_OptionGroupID == og.col_ID))
                 {
                     optionGroups.Add(og);
                     lbOptionGroups.Items.Add(og.col_Name);
