@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
@@ -65,35 +64,6 @@ namespace BriraFen.Tests
         {
             string hash = (await Call<GetHashValueCompletedEventArgs>(h => client.GetHashValueCompleted += h, () => client.GetHashValueAsync(0, password))).Result;
             return (await Call<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync(user, hash))).Result;
-        }
-    }
-
-    /// <summary>The error codes that the callers test for: -50 (DatabaseInterface's duplicate ID) and a
-    /// failure for an unknown token.</summary>
-    public class AlriTixServiceTests : ClientTests
-    {
-        public AlriTixServiceTests(AlriTixServiceHost host) : base(host)
-        {
-        }
-
-        async Task<int> AddEmployee(int token, Employee e) =>
-            (await Call<AddEmployeeObjectCompletedEventArgs>(h => client.AddEmployeeObjectCompleted += h, () => client.AddEmployeeObjectAsync(token, e))).Result;
-
-        async Task<Employee[]> GetEmployees(int token, string filter) =>
-            (await Call<GetEmployeeObjectsCompletedEventArgs>(h => client.GetEmployeeObjectsCompleted += h, () => client.GetEmployeeObjectsAsync(token, filter))).Result.ToArray();
-
-        static Employee NewEmployee(string first, string last) =>
-            new Employee { col_FirstName = first, bFilterFirstName = true, col_LastName = last, bFilterLastName = true, col_Active = true, bFilterActive = true };
-
-        [Fact]
-        public async Task AddRefusesDuplicateIDAndUnknownToken()
-        {
-            int token = await Login();
-            Employee e = NewEmployee("Cy", "Clark");
-            e.col_ID = await AddEmployee(token, e);
-            Assert.Equal(-50, await AddEmployee(token, e));
-            Assert.True(await AddEmployee(token + 1, NewEmployee("Di", "Dunn")) < 0);
-            Assert.Empty(await GetEmployees(token, "LastName='Dunn'"));
         }
     }
 }

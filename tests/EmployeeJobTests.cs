@@ -82,6 +82,7 @@ namespace BriraFen.Tests
             Assert.Equal(1, await UpdateLogin(token, selectedLogin));
             int annToken = await Login("AAdams", "pw1");
             Assert.True(annToken > 0);
+            Assert.True(await Login("AAdams", "wrong") <= 0);
             Assert.Equal((await LoginByID(annToken, loginID)).col_Password, await Hash("pw1"));
         }
 
@@ -146,6 +147,13 @@ namespace BriraFen.Tests
             renamed.bFilterActive = true;
             await Call<UpdateRoleObjectCompletedEventArgs>(h => client.UpdateRoleObjectCompleted += h, () => client.UpdateRoleObjectAsync(token, renamed));
             Assert.Equal(new[] { "Chef" }, (await Roles(token, "Active=0 order by Title")).Select(r => r.col_Title));
+
+            // RestoreRoleDialog.btnOK_Click: the role by title, Active=1, then AddRoleDialog.loadRoles lists it.
+            Role restore = (await Roles(token, "Title='" + "Chef".Replace("'", "''") + "'"))[0];
+            restore.bFilterActive = true;
+            restore.col_Active = true;
+            await Call<UpdateRoleObjectCompletedEventArgs>(h => client.UpdateRoleObjectCompleted += h, () => client.UpdateRoleObjectAsync(token, restore));
+            Assert.Contains("Chef", (await Roles(token, "Active=1 order by Title")).Select(r => r.col_Title));
         }
     }
 }

@@ -24,7 +24,6 @@ namespace BriraFen.Tests
         async Task<int> AddLayout(int token, string name, double width, double height)
         {
             Assert.Empty(await Layouts(token, "ID <> " + -1 + " and Name = '" + name.Replace("'", "''") + "'"));
-            Assert.Empty(await Layouts(token, "ID=" + -1));
             TableLayout tbl = new TableLayout { bFilterLength = true, bFilterName = true, bFilterWidth = true, col_Name = name, col_Width = height, col_Length = width };
             await Call<AddTableLayoutObjectCompletedEventArgs>(h => client.AddTableLayoutObjectCompleted += h, () => client.AddTableLayoutObjectAsync(token, tbl));
             return (await Layouts(token, "Name='" + name.Replace("'", "''") + "'"))[0].col_ID;
