@@ -28,7 +28,10 @@ namespace BriraFen
         Globals.selectedEmployee.bFilterFirstName = true;
         Globals.selectedEmployee.bFilterMiddleInitial = true;
         Globals.selectedEmployee.bFilterLastName = true;
-        Globals.employees.cmbEmployeeName.Items[Globals.employees.cmbEmployeeName.SelectedIndex] = (object) (this.tbLastName.Text + ", " + this.tbFirstName.Text + " " + this.tbMiddleInitial.Text);
+        int index = Globals.employees.cmbEmployeeName.SelectedIndex;
+        Globals.employees.cmbEmployeeName.Items[index] = (object) (this.tbLastName.Text + ", " + this.tbFirstName.Text + " " + this.tbMiddleInitial.Text);
+        // Replacing the item drops its selection; selecting it again shows the renamed employee.
+        Globals.employees.cmbEmployeeName.SelectedIndex = index;
         this.DialogResult = new bool?(true);
       }
       else

@@ -103,11 +103,11 @@ namespace BriraFen
 
         private async void cmbEmployeeName_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (cmbEmployeeName.Items.Count > 0)
+            // Nothing is selected after init clears the list or EditEmployeeNameDialog replaces
+            // the selected name; each then selects an employee, which runs this handler again.
+            if (cmbEmployeeName.SelectedIndex >= 0)
             {
                 Globals.showWaitCursor(true);
-                // Forcing index 0 raises this handler again, which then loads the first employee.
-                if (cmbEmployeeName.SelectedIndex < 0) cmbEmployeeName.SelectedIndex = 0;
                 // The combo index is used directly as an index into EmployeeRecords, so the combo
                 // must hold exactly the Active=1 list in the same order; init fills both from one
                 // query.
