@@ -32,7 +32,10 @@ namespace BriraFen
         {
           Globals.currentLogin.col_Password = this.pbNew.Password;
           Globals.currentLogin.bFilterPassword = true;
-          if (await Globals.db.UpdateLoginObject(Globals.currentLogin) == 1)
+          int num = await Globals.db.UpdateLoginObject(Globals.currentLogin);
+          // The service stores the hash of the plain password sent, or keeps the old one on failure; the next change compares with it.
+          Globals.currentLogin.col_Password = num == 1 ? str : sOld;
+          if (num == 1)
             MessageBox.Show("Password updated.");
           else
             MessageBox.Show("Error updating password.");
