@@ -28,11 +28,17 @@ namespace BriraFen
 
         }
 
-        private async void btnCancel_Click(object sender, RoutedEventArgs e)
+        private void btnCancel_Click(object sender, RoutedEventArgs e)
+        {
+            DialogResult = false;
+        }
+
+        private async void ChildWindow_Closed(object sender, EventArgs e)
         {
             // Loaded replaced EmployeeRecords with the inactive list; the page's name combo indexes the active one.
-            await Globals.db.GetEmployeeObjects("Active=1 order by LastName, FirstName, MiddleInitial");
-            DialogResult = false;
+            // OK reloads it through the page's init; Cancel and the title-bar X reload it here.
+            if (DialogResult != true)
+                await Globals.db.GetEmployeeObjects("Active=1 order by LastName, FirstName, MiddleInitial");
         }
 
         private async void ChildWindow_Loaded(object sender, RoutedEventArgs e)
