@@ -105,6 +105,9 @@ namespace BriraFen
                 lbIngredients.Items.Add(i.col_Name);
             select(lbIngredients, index);
             Globals.showWaitCursor(false);
+            // After an edit the selected recipe's lines are shown again with the current names
+            // (initUnits likewise); init loads them with the recipes.
+            if (keepSelection) loadRecipeItems();
         }
 
         public async Task initUnits(bool keepSelection)
@@ -117,6 +120,7 @@ namespace BriraFen
                 lbUnits.Items.Add(u.col_Name + " (" + u.col_ShortName + ")");
             select(lbUnits, index);
             Globals.showWaitCursor(false);
+            if (keepSelection) loadRecipeItems();
         }
 
         public async Task initRecipes(bool keepSelection)
@@ -319,7 +323,7 @@ namespace BriraFen
             // Show the line's own ingredient, unit and quantity instead of the first entries.
             dlg.cmbIngredient.SelectedIndex = Globals.db.IngredientRecords.ToList().FindIndex(x => x.col_ID == dlg.rd.col_IngredientID);
             dlg.cmbUnit.SelectedIndex = Globals.db.UnitRecords.ToList().FindIndex(x => x.col_ID == dlg.rd.col_UnitID);
-            dlg.tbQuantity.Text = dlg.rd.col_Quantity.ToString("N");
+            dlg.tbQuantity.Text = dlg.rd.col_Quantity.ToString("R");
             dlg.Show();
         }
         #endregion
