@@ -30,7 +30,7 @@ namespace BriraFen
             // missing from them.
             await Globals.db.AddUnitObject(unit);
             Globals.menuItems.initUnits(true);
-            // Ingredients are reloaded as well, since they are shown together with their units.
+            // Ingredients are reloaded as well, though the ingredient list no longer shows units.
             Globals.menuItems.initIngredients(true);
             this.DialogResult = true;
         }
