@@ -65,6 +65,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
         public async Task<int> UpdateOrderOptionObject(OrderOption OrderOptionObject)
         {
             int retvalue = 0;
@@ -91,6 +92,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#endif
         #endregion
         #region "OrderSummaries"
         public async Task<bool> FillOrderSummaryCollection(string filter = null)
@@ -121,6 +123,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
         public async Task<int> UpdateOrderSummaryObject(OrderSummary OrderSummaryObject)
         {
             int retvalue = 0;
@@ -147,6 +150,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#endif
         #endregion
         #region "PrintQueues"
         /// <summary>
@@ -168,6 +172,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.2.cs
         public async Task<int> UpdatePrintQueueObject(PrintQueue PrintQueueObject)
         {
             int retvalue = 0;
@@ -181,6 +186,7 @@ namespace BriraFen
                 throw ex;
             }
         }
+#endif
         #endregion
         
 

@@ -13,7 +13,6 @@ namespace BriraFen
 {
 	public partial class DatabaseInterface
 	{
-#if LEFT_OUT_REPEAT // built copies: UpdateRefundObject, DeleteRefundObject in DatabaseInterface.2.cs
 	/// <summary>
 	/// Sends the refund to the service and returns the count the proxy reports; any proxy exception
 	/// reaches the caller.
@@ -31,6 +30,7 @@ namespace BriraFen
 			}
 			return num;
 		}
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.2.cs
 	/// <summary>
 	/// Returns the proxy's count unchanged; this method adds no check that a record was actually
 	/// deleted.

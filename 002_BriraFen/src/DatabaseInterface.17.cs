@@ -13,7 +13,7 @@ namespace BriraFen
             bool bSuccess = false;
             try
             {
-                this.VoidRecords = await VoidProxy.GetVoidObjects(filter);
+                this.VoidRecords = await DatabaseProxy.GetVoidObjects(filter);
 
                 bSuccess = true;
             }

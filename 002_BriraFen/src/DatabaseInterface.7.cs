@@ -9,7 +9,7 @@ using BriraFen;
 
 using System.Threading.Tasks;
 
-using FloorDesigner.Classes;
+using MenuItem = BriraFen.ServiceReferenceAlriTix.MenuItem;
 using BriraFen.ServiceReferenceAlriTix;
 namespace BriraFen
 {

@@ -26,6 +26,7 @@ namespace BriraFen
         }
 
 
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
         public async Task<int> AddOrderCheckObject(ServiceReferenceAlriTix.OrderCheck OrderCheckObject)
         {
             // This value is returned only after the service call completes, so callers always
@@ -88,6 +89,7 @@ namespace BriraFen
 
             return returnValue;
         }
+#endif
 
         public async Task<bool> FillOrderDetailObservableCollection(string filter = "")
         {
@@ -100,6 +102,7 @@ namespace BriraFen
         }
 
 
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
         public async Task<int> AddOrderDetailObject(ServiceReferenceAlriTix.OrderDetail OrderDetailObject)
         {
             int returnValue = 0;
@@ -152,6 +155,7 @@ namespace BriraFen
 
             return returnValue;
         }
+#endif
 
         public async Task<bool> FillOptionGroupObservableCollection(string filter = "")
         {
@@ -163,6 +167,7 @@ namespace BriraFen
         }
 
 
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
         public async Task<int> AddOptionGroupObject(ServiceReferenceAlriTix.OptionGroup OptionGroupObject)
         {
             int returnValue = 0;
@@ -215,5 +220,6 @@ namespace BriraFen
 
             return returnValue;
         }
+#endif
     }
 }
