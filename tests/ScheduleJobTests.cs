@@ -116,13 +116,13 @@ namespace BriraFen.Tests
                 (s.col_ScheduleTemplateID, s.col_EmployeeID, s.col_ID) = (0, 103, 0);
                 Assert.True(await Add(token, Flagged(s)) > 0);
             }
-            // CopyScheduleDialog: every row of employee 103 goes to employee 104, as new rows.
-            foreach (Schedule s in await Get(token, "EmployeeID=103"))
+            // CopyScheduleDialog: the rows of employee 103 that the clear step takes go to employee 104, as new rows.
+            foreach (Schedule s in await Get(token, ClearFilter(103)))
             {
                 (s.col_EmployeeID, s.col_Preference, s.col_ID) = (104, false, 0);
                 Assert.True(await Add(token, Flagged(s)) > 0);
             }
-            Assert.Equal(new[] { week.AddDays(2).AddHours(16), week.AddDays(3).AddHours(9) }, (await Get(token, ClearFilter(104))).Select(s => s.col_Start).OrderBy(d => d));
+            Assert.Equal(new[] { week.AddDays(2).AddHours(16) }, (await Get(token, "EmployeeID=104")).Select(s => s.col_Start));
             Assert.Equal(4, (await Get(token, "EmployeeID=103")).Length);
         }
 

@@ -29,7 +29,7 @@ namespace BriraFen
             int num = await Globals.db.DeleteScheduleObject(schedule);
           }
         }
-        await Globals.db.GetScheduleObjects("EmployeeID=" + (object) Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID);
+        await Globals.db.GetScheduleObjects("EmployeeID=" + (object) Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
         foreach (ServiceReferenceAlriTix.Schedule current in Globals.db.ScheduleRecords)
         {
           current.col_EmployeeID = this.currentEmployeeID;
