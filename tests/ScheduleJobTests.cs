@@ -12,7 +12,7 @@ namespace BriraFen.Tests
     /// <summary>Jobs 13-20: the where-clauses and objects that the Schedule page and its editors send.</summary>
     public class ScheduleJobTests : ClientTests
     {
-        static readonly DateTime week = new DateTime(2024, 6, 16);   // a Sunday, as WeekStart gives it
+        static readonly DateTime week = DateTime.Now.WeekStart();   // as the Schedule page starts its week
         public ScheduleJobTests(AlriTixServiceHost host) : base(host)
         {
         }
