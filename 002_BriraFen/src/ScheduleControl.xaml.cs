@@ -89,6 +89,7 @@ namespace BriraFen
 
         public void loadPreferences(bool clear)
         {
+            currentSchedule = 0;
             ScheduleRecords.Clear();
 
             foreach (BriraFen.ServiceReferenceAlriTix.Schedule sch in Globals.db.ScheduleRecords)
