@@ -20,6 +20,7 @@ namespace BriraFen
 
     private void btnCancel_Click(object sender, RoutedEventArgs e)
     {
+      Globals.schedule.refreshData(true);
       this.DialogResult = new bool?(false);
     }
 
