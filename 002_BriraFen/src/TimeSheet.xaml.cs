@@ -343,6 +343,7 @@ namespace BriraFen
         {
             // Get selected dg object
             TimeSheetData timeSheetData = (TimeSheetData)dgTimeSheet.SelectedItem;
+            if (timeSheetData == null || dgTimeSheet.CurrentColumn == null) return;
             
             // If manager allowed, perform adjustment
             if (Globals.currentLogin.col_Manager == true)
