@@ -388,33 +388,35 @@ namespace BriraFen
 
             // The row's cells are made after LoadingRow: colour them once layout has run.
             Dispatcher.BeginInvoke(new Action(() => {
+            ScheduleData sd = e.Row.Item as ScheduleData;
+            if (sd == null) return;
             ele = dgSchedules.Columns[2].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day0Overlap ? brushOvr : brush;
+            dc.Background = sd.Day0Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[3].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day1Overlap ? brushOvr : brush;
+            dc.Background = sd.Day1Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[4].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day2Overlap ? brushOvr : brush;
+            dc.Background = sd.Day2Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[5].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day3Overlap ? brushOvr : brush;
+            dc.Background = sd.Day3Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[6].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day4Overlap ? brushOvr : brush;
+            dc.Background = sd.Day4Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[7].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day5Overlap ? brushOvr : brush;
+            dc.Background = sd.Day5Overlap ? brushOvr : brush;
 
             ele = dgSchedules.Columns[8].GetCellContent(e.Row);
             dc = ele.Parent as DataGridCell;
-            dc.Background = scheduleDataSource[e.Row.GetIndex()].Day6Overlap ? brushOvr : brush;
+            dc.Background = sd.Day6Overlap ? brushOvr : brush;
             }), System.Windows.Threading.DispatcherPriority.Loaded);
         }
 
