@@ -46,12 +46,12 @@ namespace BriraFen
         {
         }
 
-        private void updatePunchStatus()
+        // Follows the user's latest punch, whatever week the grid shows; the grid's TimeSheetRecords stay as they are
+        private async System.Threading.Tasks.Task updatePunchStatus()
         {
             var query =
-                from x in Globals.db.TimeSheetRecords
+                from x in await DatabaseProxy.GetTimeSheetObjects("EmployeeID=" + Globals.currentEmployee.col_ID.ToString() + " order by PunchDateTime")
                 where (x.col_EmployeeID == Globals.currentEmployee.col_ID) &&
-                    (x.col_PunchDateTime.Date == DateTime.Now.Date) &&
                     x.col_Adjusted == false
                 select x;
 
@@ -98,7 +98,7 @@ namespace BriraFen
             }
 
             cmbRoles.SelectedIndex = 0;
-            updatePunchStatus();
+            await updatePunchStatus();
 
             Globals.timeSheet = this;
 
