@@ -129,6 +129,8 @@ namespace BriraFen
                 LayoutGrid.Children.Remove(droppedObject);
                 return;
             }
+            // The drop has just moved the table into LayoutGrid; a layout pass lets its place be read.
+            droppedObject.UpdateLayout();
             Globals.showWaitCursor(true);
             TableControl control = (TableControl)droppedObject;
             if (control != null)
@@ -398,9 +400,10 @@ namespace BriraFen
                     }
                     ClearControls();
                     _istableClicked = true;
-                    // Setting _selectedTable before filling the text boxes matters. It makes the
-                    // TextChanged handlers call SetItemPosition, which applies a RenderTransform
-                    // instead of setting Canvas coordinates.
+                    // Selecting the table before filling the text boxes matters. With the Tag set,
+                    // the TextChanged handlers move it through SetItemPosition, and UpdateTableDetails
+                    // saves the record.
+                    txtTableNumber.Tag = item.Tag;
                     _selectedTable = System.Convert.ToInt32(item.Tag);
                     txtclientY.Text = String.Format("{0:0.00}", location.Y+0.00000001);
                     txtclientX.Text = String.Format("{0:0.00}", location.X + 0.00000001);
