@@ -482,8 +482,12 @@ namespace BriraFen
                     width = LayoutGrid.Width - location.X;
                 }
                 
-                txtWidth.Text = String.Format("{0:0.00}", width);
-                txtHeight.Text = String.Format("{0:0.00}", height);
+                // A box is rewritten only when it does not hold the size already, so typing in it
+                // keeps its caret ("0" + the text reads an empty box or a lone "." as 0).
+                if (Convert.ToDouble("0" + txtWidth.Text) != width)
+                    txtWidth.Text = String.Format("{0:0.00}", width);
+                if (Convert.ToDouble("0" + txtHeight.Text) != height)
+                    txtHeight.Text = String.Format("{0:0.00}", height);
                 UpdateTableDetails(item);
             }
             Globals.showWaitCursor( false);
@@ -1464,7 +1468,7 @@ namespace BriraFen
                         e.Handled = true;
                         txtWidth.Text = String.Format("{0:0.00}", LayoutGrid.Width - xpoint);
                     }
-                    else
+                    else if (nearestElement != null)
                     {
                         txtWidth.Text = String.Format("{0:0.00}", width);
                     }
@@ -1511,7 +1515,7 @@ namespace BriraFen
                         e.Handled = true;
                         txtHeight.Text = String.Format("{0:0.00}", LayoutGrid.Height - ypoint);
                     }
-                    else
+                    else if (nearestElement != null)
                     {
                         txtHeight.Text = String.Format("{0:0.00}", height);
                     }
@@ -1562,17 +1566,14 @@ namespace BriraFen
                     currentTransform = item.TransformToVisual(LayoutGrid);
                 }
                 Point location = currentTransform.Transform(new Point(0, 0));
+                // Only a position put back is written into the box; typed text keeps its caret.
                 if (nearestElement != null || _isOutfromContainer)
                 {
                     if (isXAxisPoint)
-                        xpoint = location.X;
+                        txtclientX.Text = String.Format("{0:0.00}", location.X + 0.00000001);
                     else
-                        ypoint = location.Y;
+                        txtclientY.Text = String.Format("{0:0.00}", location.Y + 0.00000001);
                 }
-                if (isXAxisPoint)
-                    txtclientX.Text = String.Format("{0:0.00}", xpoint + 0.00000001);
-                else
-                    txtclientY.Text = String.Format("{0:0.00}", ypoint + 0.00000001);
                 // The true flag makes SetItemPosition store the new place as the drag-start
                 // position, so a later invalid move reverts to it.
                 SetItemPosition(true);
