@@ -301,10 +301,9 @@ namespace BriraFen
                 txtWidth.Text = String.Format("{0:0.00}", item.Width);
                 txtHeight.Text = String.Format("{0:0.00}", item.Height);
                 chkRactangle.IsChecked = (((TableControl)item).IsRactangle);
-                // The position at mouse down is kept as the fallback for any move or resize that
-                // turns out to be invalid.
-                _dragInitTransform =item.TransformToVisual(LayoutGrid);
-
+                // _dragInitTransform, the position at mouse down, is taken on the preview event
+                // before the grip's handler moves the table. It is kept as the fallback for any move
+                // or resize that turns out to be invalid.
                 Point transformeddata2 = _dragInitTransform.Transform(new Point(0, 0));
                 txtclientY.Text = String.Format("{0:0.00}", transformeddata2.Y);
                 txtclientX.Text = String.Format("{0:0.00}", transformeddata2.X);
@@ -670,6 +669,7 @@ namespace BriraFen
                     item.BorderBrush = new SolidColorBrush(Colors.Blue);
                     txtclientY.Text = String.Format("{0:0.00}", centerPT.Y);
                     txtclientX.Text = String.Format("{0:0.00}", centerPT.X);
+                    item.PreviewMouseLeftButtonDown += (s, a) => _dragInitTransform = item.TransformToVisual(LayoutGrid);
                     item.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
                     // Handle_MouseDown captures the mouse; the capture is let go on release.
                     item.MouseLeftButtonUp += (s, a) => item.ReleaseMouseCapture();
@@ -744,6 +744,7 @@ namespace BriraFen
                 controlCanvas.Foreground = new SolidColorBrush(Colors.Blue);
                 controlCanvas.BorderBrush = new SolidColorBrush(Colors.Blue);
                 controlCanvas.Content = canvasName;
+                controlCanvas.PreviewMouseLeftButtonDown += (s, a) => _dragInitTransform = controlCanvas.TransformToVisual(LayoutGrid);
                 controlCanvas.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
                 // Handle_MouseDown captures the mouse; the capture is let go on release.
                 controlCanvas.MouseLeftButtonUp += (s, a) => controlCanvas.ReleaseMouseCapture();
@@ -1395,10 +1396,11 @@ namespace BriraFen
             if (itemR != null)
             {
                 // The && binds before the ||, so new tables always take the RenderTransform
-                // branch. Selected tables take it except during key-driven position updates. That
+                // branch. Tables in LayoutGrid (dropped there) take it except during key-driven
+                // position updates; Canvas coordinates place only tables in LayoutContainer. That
                 // transform is built around the table's centre: position (100,40) with a size of
                 // 60 by 60 gives a centre of (130,70).
-                if (_selectedTable != -1 && !isDragPositionUpdate  || ((TableControl)itemR).IsNew)
+                if (itemR.Parent == LayoutGrid && !isDragPositionUpdate  || ((TableControl)itemR).IsNew)
                 {
                     Debug.WriteLine("RenderTransform");
                     Transform transform = ((TableControl)itemR).FloorDesigner.CombineTransformations(new Point(xpoint + (itemR.Width / 2), ypoint + (itemR.Height / 2)), null, 1, 1);
