@@ -129,6 +129,8 @@ namespace BriraFen
                 LayoutGrid.Children.Remove(droppedObject);
                 return;
             }
+            // The drop has just moved the table into LayoutGrid; a layout pass lets its place be read.
+            droppedObject.UpdateLayout();
             Globals.showWaitCursor(true);
             TableControl control = (TableControl)droppedObject;
             if (control != null)
@@ -299,10 +301,9 @@ namespace BriraFen
                 txtWidth.Text = String.Format("{0:0.00}", item.Width);
                 txtHeight.Text = String.Format("{0:0.00}", item.Height);
                 chkRactangle.IsChecked = (((TableControl)item).IsRactangle);
-                // The position at mouse down is kept as the fallback for any move or resize that
-                // turns out to be invalid.
-                _dragInitTransform =item.TransformToVisual(LayoutGrid);
-
+                // _dragInitTransform, the position at mouse down, is taken on the preview event
+                // before the grip's handler moves the table. It is kept as the fallback for any move
+                // or resize that turns out to be invalid.
                 Point transformeddata2 = _dragInitTransform.Transform(new Point(0, 0));
                 txtclientY.Text = String.Format("{0:0.00}", transformeddata2.Y);
                 txtclientX.Text = String.Format("{0:0.00}", transformeddata2.X);
@@ -398,9 +399,10 @@ namespace BriraFen
                     }
                     ClearControls();
                     _istableClicked = true;
-                    // Setting _selectedTable before filling the text boxes matters. It makes the
-                    // TextChanged handlers call SetItemPosition, which applies a RenderTransform
-                    // instead of setting Canvas coordinates.
+                    // Selecting the table before filling the text boxes matters. With the Tag set,
+                    // the TextChanged handlers move it through SetItemPosition, and UpdateTableDetails
+                    // saves the record.
+                    txtTableNumber.Tag = item.Tag;
                     _selectedTable = System.Convert.ToInt32(item.Tag);
                     txtclientY.Text = String.Format("{0:0.00}", location.Y+0.00000001);
                     txtclientX.Text = String.Format("{0:0.00}", location.X + 0.00000001);
@@ -479,8 +481,12 @@ namespace BriraFen
                     width = LayoutGrid.Width - location.X;
                 }
                 
-                txtWidth.Text = String.Format("{0:0.00}", width);
-                txtHeight.Text = String.Format("{0:0.00}", height);
+                // A box is rewritten only when it does not hold the size already, so typing in it
+                // keeps its caret ("0" + the text reads an empty box or a lone "." as 0).
+                if (Convert.ToDouble("0" + txtWidth.Text) != width)
+                    txtWidth.Text = String.Format("{0:0.00}", width);
+                if (Convert.ToDouble("0" + txtHeight.Text) != height)
+                    txtHeight.Text = String.Format("{0:0.00}", height);
                 UpdateTableDetails(item);
             }
             Globals.showWaitCursor( false);
@@ -663,6 +669,7 @@ namespace BriraFen
                     item.BorderBrush = new SolidColorBrush(Colors.Blue);
                     txtclientY.Text = String.Format("{0:0.00}", centerPT.Y);
                     txtclientX.Text = String.Format("{0:0.00}", centerPT.X);
+                    item.PreviewMouseLeftButtonDown += (s, a) => _dragInitTransform = item.TransformToVisual(LayoutGrid);
                     item.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
                     // Handle_MouseDown captures the mouse; the capture is let go on release.
                     item.MouseLeftButtonUp += (s, a) => item.ReleaseMouseCapture();
@@ -737,6 +744,7 @@ namespace BriraFen
                 controlCanvas.Foreground = new SolidColorBrush(Colors.Blue);
                 controlCanvas.BorderBrush = new SolidColorBrush(Colors.Blue);
                 controlCanvas.Content = canvasName;
+                controlCanvas.PreviewMouseLeftButtonDown += (s, a) => _dragInitTransform = controlCanvas.TransformToVisual(LayoutGrid);
                 controlCanvas.MouseLeftButtonDown += new MouseButtonEventHandler(Handle_MouseDown);
                 // Handle_MouseDown captures the mouse; the capture is let go on release.
                 controlCanvas.MouseLeftButtonUp += (s, a) => controlCanvas.ReleaseMouseCapture();
@@ -1388,10 +1396,11 @@ namespace BriraFen
             if (itemR != null)
             {
                 // The && binds before the ||, so new tables always take the RenderTransform
-                // branch. Selected tables take it except during key-driven position updates. That
+                // branch. Tables in LayoutGrid (dropped there) take it except during key-driven
+                // position updates; Canvas coordinates place only tables in LayoutContainer. That
                 // transform is built around the table's centre: position (100,40) with a size of
                 // 60 by 60 gives a centre of (130,70).
-                if (_selectedTable != -1 && !isDragPositionUpdate  || ((TableControl)itemR).IsNew)
+                if (itemR.Parent == LayoutGrid && !isDragPositionUpdate  || ((TableControl)itemR).IsNew)
                 {
                     Debug.WriteLine("RenderTransform");
                     Transform transform = ((TableControl)itemR).FloorDesigner.CombineTransformations(new Point(xpoint + (itemR.Width / 2), ypoint + (itemR.Height / 2)), null, 1, 1);
@@ -1461,7 +1470,7 @@ namespace BriraFen
                         e.Handled = true;
                         txtWidth.Text = String.Format("{0:0.00}", LayoutGrid.Width - xpoint);
                     }
-                    else
+                    else if (nearestElement != null)
                     {
                         txtWidth.Text = String.Format("{0:0.00}", width);
                     }
@@ -1508,7 +1517,7 @@ namespace BriraFen
                         e.Handled = true;
                         txtHeight.Text = String.Format("{0:0.00}", LayoutGrid.Height - ypoint);
                     }
-                    else
+                    else if (nearestElement != null)
                     {
                         txtHeight.Text = String.Format("{0:0.00}", height);
                     }
@@ -1559,17 +1568,14 @@ namespace BriraFen
                     currentTransform = item.TransformToVisual(LayoutGrid);
                 }
                 Point location = currentTransform.Transform(new Point(0, 0));
+                // Only a position put back is written into the box; typed text keeps its caret.
                 if (nearestElement != null || _isOutfromContainer)
                 {
                     if (isXAxisPoint)
-                        xpoint = location.X;
+                        txtclientX.Text = String.Format("{0:0.00}", location.X + 0.00000001);
                     else
-                        ypoint = location.Y;
+                        txtclientY.Text = String.Format("{0:0.00}", location.Y + 0.00000001);
                 }
-                if (isXAxisPoint)
-                    txtclientX.Text = String.Format("{0:0.00}", xpoint + 0.00000001);
-                else
-                    txtclientY.Text = String.Format("{0:0.00}", ypoint + 0.00000001);
                 // The true flag makes SetItemPosition store the new place as the drag-start
                 // position, so a later invalid move reverts to it.
                 SetItemPosition(true);
