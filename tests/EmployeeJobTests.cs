@@ -149,7 +149,7 @@ namespace BriraFen.Tests
             Assert.Equal(new[] { "Chef" }, (await Roles(token, "Active=0 order by Title")).Select(r => r.col_Title));
 
             // RestoreRoleDialog.btnOK_Click: the role by title, Active=1, then AddRoleDialog.loadRoles lists it.
-            Role restore = (await Roles(token, "Title='" + "Chef".Replace("'", "''") + "'"))[0];
+            Role restore = (await Roles(token, "Title='Chef'"))[0];
             restore.bFilterActive = true;
             restore.col_Active = true;
             await Call<UpdateRoleObjectCompletedEventArgs>(h => client.UpdateRoleObjectCompleted += h, () => client.UpdateRoleObjectAsync(token, restore));

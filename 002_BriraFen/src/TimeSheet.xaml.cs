@@ -46,7 +46,7 @@ namespace BriraFen
         {
         }
 
-        // Follows the user's latest punch, whatever week the grid shows; the grid's TimeSheetRecords stay as they are
+        // Follows the user's latest punch, whatever week the grid shows; the grid's TimeSheetRecords stay as they are.
         private async System.Threading.Tasks.Task updatePunchStatus()
         {
             var query =
