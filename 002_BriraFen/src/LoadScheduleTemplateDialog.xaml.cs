@@ -45,14 +45,16 @@ namespace BriraFen
                 foreach (var s in Globals.db.ScheduleRecords)
                 {
                     // Offset from the week's start day to the template shift's weekday. Example:
-                    // start on Wednesday (3), template shift on Monday (1) gives -2, so the shift
-                    // lands before startDate, outside the cleared range.
+                    // start on Wednesday (3), template shift on Monday (1) gives -2, which wraps to
+                    // 5 so the shift stays within the target week.
                     int shift = (int)s.col_Start.DayOfWeek - (int)startDate.DayOfWeek;
+                    if (shift < 0) shift += 7;
 
                     // Keeps only the template's time of day and moves it onto the target date; a
-                    // Stop past midnight in the template is not shifted to the next day here.
+                    // Stop past midnight in the template is moved to the next day here.
                     s.col_Start = startDate.AddDays(shift).Date + s.col_Start.TimeOfDay;
                     s.col_Stop = startDate.AddDays(shift).Date + s.col_Stop.TimeOfDay;
+                    if (s.col_Stop < s.col_Start) s.col_Stop = s.col_Stop.AddDays(1);
                     s.col_ScheduleTemplateID = 0;
                     s.col_EmployeeID = currentEmployeeID;
                     s.col_RecurrenceType = 0;
