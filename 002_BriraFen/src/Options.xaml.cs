@@ -27,8 +27,8 @@ namespace BriraFen
             lbOptionGroups.Items.Clear();
             foreach (MenuItemOptionGroup miog in Globals.db.MenuItemOptionGroupRecords) {
                 try {
-                    // Single throws when zero or several groups match. The catch then skips that
-                    // row.
+                    // Single throws when zero or several groups match. The catch then still adds a
+                    // row, so list positions keep matching record indices.
                     OptionGroup og = Globals.db.OptionGroupRecords.Single(i => i.col_ID == miog.col_OptionGroupID);
                     lbOptionGroups.Items.Add(og.col_Name);
                     // The query is ordered by Precedence, so this ends holding the last record's
@@ -36,6 +36,9 @@ namespace BriraFen
                     max_precedence = miog.col_Precedence;
                 }
                 catch (Exception ex) {
+                    OptionGroup og = Globals.db.OptionGroupRecords.FirstOrDefault(i => i.col_ID == miog.col_OptionGroupID);
+                    lbOptionGroups.Items.Add(og != null ? og.col_Name : miog.col_OptionGroupID.ToString());
+                    max_precedence = miog.col_Precedence;
                 }
             }
             // Keeps the saved selection only while it is within the list. A value of -1 clears the
