@@ -26,8 +26,7 @@ namespace BriraFen
                         cmbRole.Items.Add(role.col_Title);
                 }
             }
-            // With no roles, nothing is selected, and OK would then fail when it looks up the
-            // role.
+            // With no roles, nothing is selected, and OK then records no punch.
             if (cmbRole.Items.Count > 0)
                 cmbRole.SelectedIndex = 0;
         }
@@ -43,7 +42,10 @@ namespace BriraFen
             newPunch.col_PunchDateTime = DateTime.Now;
             newPunch.bFilterRoleID = true;
             // Looks up the role by its title. If two roles share a title, the first match is used.
-            newPunch.col_RoleID = Globals.db.RoleRecords.Where(x => x.col_Title == (String)cmbRole.SelectedValue).First().col_ID;
+            var role = Globals.db.RoleRecords.Where(x => x.col_Title == (String)cmbRole.SelectedValue).FirstOrDefault();
+            if (role == null)
+                return;
+            newPunch.col_RoleID = role.col_ID;
 
             await Globals.db.AddTimeSheetObject(newPunch);
 
