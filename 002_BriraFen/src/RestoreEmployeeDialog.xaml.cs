@@ -16,6 +16,10 @@ namespace BriraFen
         private async void btnOK_Click(object sender, RoutedEventArgs e)
         {
             int iResult = 0;
+            if (cmbNames.SelectedIndex < 0)
+            {
+                return;
+            }
             // The combo items were added in the same order as EmployeeRecords, so the selected
             // index also indexes the matching record.
             Globals.db.EmployeeRecords[cmbNames.SelectedIndex].col_Active = true;
