@@ -30,6 +30,8 @@ namespace BriraFen
  
         private async void btnOK_Click(object sender, RoutedEventArgs e)
         {
+            if (cmbRoleTitle.SelectedValue == null)
+                return;
             this.IsEnabled = false;
             // Reloads the role by title, doubling single quotes so a title containing an
             // apostrophe stays inside the SQL string literal.
