@@ -130,10 +130,11 @@ namespace BriraFen
                         if (r.col_ID == sch.col_RoleID) str = str + r.col_Title + rType + "\n";
 
                     // Adjust the recurring schedule to match the week being viewed
-                    if (sch.col_RecurrenceType == 1)
+                    if (sch.col_RecurrenceType == 1 && sch.col_Start.Date != scheduleDate.Date)
                     {
-                        Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Start = Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Start.AddDays((scheduleDate.Date > sch.col_Start.Date) ? 7 : -7);
-                        Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Stop = Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Stop.AddDays((scheduleDate.Date > sch.col_Stop.Date) ? 7 : -7);
+                        int shiftDays = (scheduleDate.Date - sch.col_Start.Date).Days;
+                        Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Start = Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Start.AddDays(shiftDays);
+                        Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Stop = Globals.db.ScheduleRecords[Globals.db.ScheduleRecords.IndexOf(sch)].col_Stop.AddDays(shiftDays);
                     }
                 }
             }
