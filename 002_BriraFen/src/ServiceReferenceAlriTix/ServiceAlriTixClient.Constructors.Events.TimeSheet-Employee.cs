@@ -96,49 +96,49 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<AddTimeSheetObjectCompletedEventArgs> AddTimeSheetObjectCompleted {
             add {
-                EventHandler<AddTimeSheetObjectCompletedEventArgs> h;
+                EventHandler<AddTimeSheetObjectCompletedEventArgs> current;
                 // This first read only seeds the loop. After each failed exchange the loop reuses
                 // the value CompareExchange returned, so the field is not read a second time.
-                h = this.qd;
-                EventHandler<AddTimeSheetObjectCompletedEventArgs> h2;
+                current = this.addTimeSheetObjectCompletedHandler;
+                EventHandler<AddTimeSheetObjectCompletedEventArgs> previous;
                 // Each pass works on a local snapshot, so the field is read once per attempt.
                 // Without the retry, two threads adding handlers at the same moment could each
                 // combine onto the same old list, and one handler would be lost.
                 do {
-                    h2 = h;
-                    EventHandler<AddTimeSheetObjectCompletedEventArgs> h3;
+                    previous = current;
+                    EventHandler<AddTimeSheetObjectCompletedEventArgs> combined;
                     // Delegate.Combine never changes the existing list; it builds a new one. The
                     // shared field is therefore only ever replaced as a whole, and a raise that
                     // already read the old list keeps invoking that list unchanged. A null
                     // snapshot is fine: Combine with null yields just the value.
-                    h3 = ((EventHandler<AddTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
+                    combined = ((EventHandler<AddTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                     // CompareExchange stores the new list only if the field still holds the
                     // snapshot taken in this pass, and it returns whatever the field held. If
                     // another thread subscribed or unsubscribed in between, the returned value
                     // differs from the snapshot, so the loop retries with the fresh value instead
                     // of overwriting that thread's change.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qd, h3, h2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTimeSheetObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<AddTimeSheetObjectCompletedEventArgs> h;
-                h = this.qd;
-                EventHandler<AddTimeSheetObjectCompletedEventArgs> h2;
+                EventHandler<AddTimeSheetObjectCompletedEventArgs> current;
+                current = this.addTimeSheetObjectCompletedHandler;
+                EventHandler<AddTimeSheetObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddTimeSheetObjectCompletedEventArgs> h3;
+                    previous = current;
+                    EventHandler<AddTimeSheetObjectCompletedEventArgs> reduced;
                     // Delegate.Remove takes out the last occurrence of the value, so a handler
                     // added twice stays subscribed once. If the value is not in the list, Remove
                     // returns the same list, the exchange succeeds trivially and nothing changes.
                     // Removing the only handler leaves the field null.
-                    h3 = ((EventHandler<AddTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
+                    reduced = ((EventHandler<AddTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // This uses the same retry rule as the add accessor. Without it, a removal
                     // racing with an add could publish a list built from a stale snapshot, and the
                     // other thread's handler would be lost.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qd, h3, h2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTimeSheetObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -148,28 +148,28 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<UpdateTimeSheetObjectCompletedEventArgs> UpdateTimeSheetObjectCompleted {
             add {
-                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h;
-                h = this.qe;
-                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h2;
+                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> current;
+                current = this.updateTimeSheetObjectCompletedHandler;
+                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qe, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateTimeSheetObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<UpdateTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTimeSheetObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h;
-                h = this.qe;
-                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h2;
+                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> current;
+                current = this.updateTimeSheetObjectCompletedHandler;
+                EventHandler<UpdateTimeSheetObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateTimeSheetObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qe, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateTimeSheetObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<UpdateTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTimeSheetObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -179,28 +179,28 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<DeleteTimeSheetObjectCompletedEventArgs> DeleteTimeSheetObjectCompleted {
             add {
-                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h;
-                h = this.qf;
-                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h2;
+                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> current;
+                current = this.deleteTimeSheetObjectCompletedHandler;
+                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qf, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteTimeSheetObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<DeleteTimeSheetObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTimeSheetObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h;
-                h = this.qf;
-                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h2;
+                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> current;
+                current = this.deleteTimeSheetObjectCompletedHandler;
+                EventHandler<DeleteTimeSheetObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteTimeSheetObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qf, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteTimeSheetObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<DeleteTimeSheetObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTimeSheetObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -210,82 +210,82 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<GetUnitObjectsCompletedEventArgs> GetUnitObjectsCompleted {
             add {
-                EventHandler<GetUnitObjectsCompletedEventArgs> h;
-                h = this.qg;
-                EventHandler<GetUnitObjectsCompletedEventArgs> h2;
+                EventHandler<GetUnitObjectsCompletedEventArgs> current;
+                current = this.getUnitObjectsCompletedHandler;
+                EventHandler<GetUnitObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetUnitObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetUnitObjectsCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qg, h3, h2);
+                    previous = current;
+                    EventHandler<GetUnitObjectsCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetUnitObjectsCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUnitObjectsCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetUnitObjectsCompletedEventArgs> h;
-                h = this.qg;
-                EventHandler<GetUnitObjectsCompletedEventArgs> h2;
+                EventHandler<GetUnitObjectsCompletedEventArgs> current;
+                current = this.getUnitObjectsCompletedHandler;
+                EventHandler<GetUnitObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetUnitObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetUnitObjectsCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qg, h3, h2);
+                    previous = current;
+                    EventHandler<GetUnitObjectsCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetUnitObjectsCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUnitObjectsCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<AddUnitObjectCompletedEventArgs> AddUnitObjectCompleted {
             add {
-                EventHandler<AddUnitObjectCompletedEventArgs> h;
-                h = this.qh;
-                EventHandler<AddUnitObjectCompletedEventArgs> h2;
+                EventHandler<AddUnitObjectCompletedEventArgs> current;
+                current = this.addUnitObjectCompletedHandler;
+                EventHandler<AddUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddUnitObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qh, h3, h2);
+                    previous = current;
+                    EventHandler<AddUnitObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<AddUnitObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addUnitObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<AddUnitObjectCompletedEventArgs> h;
-                h = this.qh;
-                EventHandler<AddUnitObjectCompletedEventArgs> h2;
+                EventHandler<AddUnitObjectCompletedEventArgs> current;
+                current = this.addUnitObjectCompletedHandler;
+                EventHandler<AddUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddUnitObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qh, h3, h2);
+                    previous = current;
+                    EventHandler<AddUnitObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<AddUnitObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addUnitObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<UpdateUnitObjectCompletedEventArgs> UpdateUnitObjectCompleted {
             add {
-                EventHandler<UpdateUnitObjectCompletedEventArgs> h;
-                h = this.qi;
-                EventHandler<UpdateUnitObjectCompletedEventArgs> h2;
+                EventHandler<UpdateUnitObjectCompletedEventArgs> current;
+                current = this.updateUnitObjectCompletedHandler;
+                EventHandler<UpdateUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateUnitObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qi, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateUnitObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<UpdateUnitObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateUnitObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<UpdateUnitObjectCompletedEventArgs> h;
-                h = this.qi;
-                EventHandler<UpdateUnitObjectCompletedEventArgs> h2;
+                EventHandler<UpdateUnitObjectCompletedEventArgs> current;
+                current = this.updateUnitObjectCompletedHandler;
+                EventHandler<UpdateUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateUnitObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qi, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateUnitObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<UpdateUnitObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateUnitObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -295,136 +295,136 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<DeleteUnitObjectCompletedEventArgs> DeleteUnitObjectCompleted {
             add {
-                EventHandler<DeleteUnitObjectCompletedEventArgs> h;
-                h = this.qj;
-                EventHandler<DeleteUnitObjectCompletedEventArgs> h2;
+                EventHandler<DeleteUnitObjectCompletedEventArgs> current;
+                current = this.deleteUnitObjectCompletedHandler;
+                EventHandler<DeleteUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteUnitObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qj, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteUnitObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<DeleteUnitObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUnitObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<DeleteUnitObjectCompletedEventArgs> h;
-                h = this.qj;
-                EventHandler<DeleteUnitObjectCompletedEventArgs> h2;
+                EventHandler<DeleteUnitObjectCompletedEventArgs> current;
+                current = this.deleteUnitObjectCompletedHandler;
+                EventHandler<DeleteUnitObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteUnitObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteUnitObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qj, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteUnitObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<DeleteUnitObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUnitObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<GetVoidObjectsCompletedEventArgs> GetVoidObjectsCompleted {
             add {
-                EventHandler<GetVoidObjectsCompletedEventArgs> h;
-                h = this.qk;
-                EventHandler<GetVoidObjectsCompletedEventArgs> h2;
+                EventHandler<GetVoidObjectsCompletedEventArgs> current;
+                current = this.getVoidObjectsCompletedHandler;
+                EventHandler<GetVoidObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetVoidObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetVoidObjectsCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qk, h3, h2);
+                    previous = current;
+                    EventHandler<GetVoidObjectsCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetVoidObjectsCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getVoidObjectsCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetVoidObjectsCompletedEventArgs> h;
-                h = this.qk;
-                EventHandler<GetVoidObjectsCompletedEventArgs> h2;
+                EventHandler<GetVoidObjectsCompletedEventArgs> current;
+                current = this.getVoidObjectsCompletedHandler;
+                EventHandler<GetVoidObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetVoidObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetVoidObjectsCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qk, h3, h2);
+                    previous = current;
+                    EventHandler<GetVoidObjectsCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetVoidObjectsCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getVoidObjectsCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<AddVoidObjectCompletedEventArgs> AddVoidObjectCompleted {
             add {
-                EventHandler<AddVoidObjectCompletedEventArgs> h;
-                h = this.ql;
-                EventHandler<AddVoidObjectCompletedEventArgs> h2;
+                EventHandler<AddVoidObjectCompletedEventArgs> current;
+                current = this.addVoidObjectCompletedHandler;
+                EventHandler<AddVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddVoidObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ql, h3, h2);
+                    previous = current;
+                    EventHandler<AddVoidObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<AddVoidObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addVoidObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<AddVoidObjectCompletedEventArgs> h;
-                h = this.ql;
-                EventHandler<AddVoidObjectCompletedEventArgs> h2;
+                EventHandler<AddVoidObjectCompletedEventArgs> current;
+                current = this.addVoidObjectCompletedHandler;
+                EventHandler<AddVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddVoidObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ql, h3, h2);
+                    previous = current;
+                    EventHandler<AddVoidObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<AddVoidObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addVoidObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<UpdateVoidObjectCompletedEventArgs> UpdateVoidObjectCompleted {
             add {
-                EventHandler<UpdateVoidObjectCompletedEventArgs> h;
-                h = this.qm;
-                EventHandler<UpdateVoidObjectCompletedEventArgs> h2;
+                EventHandler<UpdateVoidObjectCompletedEventArgs> current;
+                current = this.updateVoidObjectCompletedHandler;
+                EventHandler<UpdateVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateVoidObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qm, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateVoidObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<UpdateVoidObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateVoidObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<UpdateVoidObjectCompletedEventArgs> h;
-                h = this.qm;
-                EventHandler<UpdateVoidObjectCompletedEventArgs> h2;
+                EventHandler<UpdateVoidObjectCompletedEventArgs> current;
+                current = this.updateVoidObjectCompletedHandler;
+                EventHandler<UpdateVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateVoidObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qm, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateVoidObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<UpdateVoidObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateVoidObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<DeleteVoidObjectCompletedEventArgs> DeleteVoidObjectCompleted {
             add {
-                EventHandler<DeleteVoidObjectCompletedEventArgs> h;
-                h = this.qn;
-                EventHandler<DeleteVoidObjectCompletedEventArgs> h2;
+                EventHandler<DeleteVoidObjectCompletedEventArgs> current;
+                current = this.deleteVoidObjectCompletedHandler;
+                EventHandler<DeleteVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteVoidObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qn, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteVoidObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<DeleteVoidObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteVoidObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<DeleteVoidObjectCompletedEventArgs> h;
-                h = this.qn;
-                EventHandler<DeleteVoidObjectCompletedEventArgs> h2;
+                EventHandler<DeleteVoidObjectCompletedEventArgs> current;
+                current = this.deleteVoidObjectCompletedHandler;
+                EventHandler<DeleteVoidObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteVoidObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteVoidObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qn, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteVoidObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<DeleteVoidObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteVoidObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -434,82 +434,82 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<LoginCompletedEventArgs> LoginCompleted {
             add {
-                EventHandler<LoginCompletedEventArgs> h;
-                h = this.qo;
-                EventHandler<LoginCompletedEventArgs> h2;
+                EventHandler<LoginCompletedEventArgs> current;
+                current = this.loginCompletedHandler;
+                EventHandler<LoginCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<LoginCompletedEventArgs> h3;
-                    h3 = ((EventHandler<LoginCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qo, h3, h2);
+                    previous = current;
+                    EventHandler<LoginCompletedEventArgs> combined;
+                    combined = ((EventHandler<LoginCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loginCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<LoginCompletedEventArgs> h;
-                h = this.qo;
-                EventHandler<LoginCompletedEventArgs> h2;
+                EventHandler<LoginCompletedEventArgs> current;
+                current = this.loginCompletedHandler;
+                EventHandler<LoginCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<LoginCompletedEventArgs> h3;
-                    h3 = ((EventHandler<LoginCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qo, h3, h2);
+                    previous = current;
+                    EventHandler<LoginCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<LoginCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loginCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<GetHashValueCompletedEventArgs> GetHashValueCompleted {
             add {
-                EventHandler<GetHashValueCompletedEventArgs> h;
-                h = this.qp;
-                EventHandler<GetHashValueCompletedEventArgs> h2;
+                EventHandler<GetHashValueCompletedEventArgs> current;
+                current = this.getHashValueCompletedHandler;
+                EventHandler<GetHashValueCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetHashValueCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetHashValueCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qp, h3, h2);
+                    previous = current;
+                    EventHandler<GetHashValueCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetHashValueCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getHashValueCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetHashValueCompletedEventArgs> h;
-                h = this.qp;
-                EventHandler<GetHashValueCompletedEventArgs> h2;
+                EventHandler<GetHashValueCompletedEventArgs> current;
+                current = this.getHashValueCompletedHandler;
+                EventHandler<GetHashValueCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetHashValueCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetHashValueCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qp, h3, h2);
+                    previous = current;
+                    EventHandler<GetHashValueCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetHashValueCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getHashValueCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<GetLoginIDCompletedEventArgs> GetLoginIDCompleted {
             add {
-                EventHandler<GetLoginIDCompletedEventArgs> h;
-                h = this.qq;
-                EventHandler<GetLoginIDCompletedEventArgs> h2;
+                EventHandler<GetLoginIDCompletedEventArgs> current;
+                current = this.getLoginIDCompletedHandler;
+                EventHandler<GetLoginIDCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetLoginIDCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetLoginIDCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qq, h3, h2);
+                    previous = current;
+                    EventHandler<GetLoginIDCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetLoginIDCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLoginIDCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetLoginIDCompletedEventArgs> h;
-                h = this.qq;
-                EventHandler<GetLoginIDCompletedEventArgs> h2;
+                EventHandler<GetLoginIDCompletedEventArgs> current;
+                current = this.getLoginIDCompletedHandler;
+                EventHandler<GetLoginIDCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetLoginIDCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetLoginIDCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qq, h3, h2);
+                    previous = current;
+                    EventHandler<GetLoginIDCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetLoginIDCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLoginIDCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -518,28 +518,28 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<ReportsGeneratingCompletedEventArgs> ReportsGeneratingCompleted {
             add {
-                EventHandler<ReportsGeneratingCompletedEventArgs> h;
-                h = this.qr;
-                EventHandler<ReportsGeneratingCompletedEventArgs> h2;
+                EventHandler<ReportsGeneratingCompletedEventArgs> current;
+                current = this.reportsGeneratingCompletedHandler;
+                EventHandler<ReportsGeneratingCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<ReportsGeneratingCompletedEventArgs> h3;
-                    h3 = ((EventHandler<ReportsGeneratingCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qr, h3, h2);
+                    previous = current;
+                    EventHandler<ReportsGeneratingCompletedEventArgs> combined;
+                    combined = ((EventHandler<ReportsGeneratingCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.reportsGeneratingCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<ReportsGeneratingCompletedEventArgs> h;
-                h = this.qr;
-                EventHandler<ReportsGeneratingCompletedEventArgs> h2;
+                EventHandler<ReportsGeneratingCompletedEventArgs> current;
+                current = this.reportsGeneratingCompletedHandler;
+                EventHandler<ReportsGeneratingCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<ReportsGeneratingCompletedEventArgs> h3;
-                    h3 = ((EventHandler<ReportsGeneratingCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qr, h3, h2);
+                    previous = current;
+                    EventHandler<ReportsGeneratingCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<ReportsGeneratingCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.reportsGeneratingCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -549,163 +549,163 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CancelReportGenerationCompleted {
             add {
-                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h;
-                h = this.qs;
-                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2;
+                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current;
+                current = this.cancelReportGenerationCompletedHandler;
+                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h3;
-                    h3 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qs, h3, h2);
+                    previous = current;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> combined;
+                    combined = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.cancelReportGenerationCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h;
-                h = this.qs;
-                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2;
+                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current;
+                current = this.cancelReportGenerationCompletedHandler;
+                EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h3;
-                    h3 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qs, h3, h2);
+                    previous = current;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.cancelReportGenerationCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<AddLoginObjectCompletedEventArgs> AddLoginObjectCompleted {
             add {
-                EventHandler<AddLoginObjectCompletedEventArgs> h;
-                h = this.qt;
-                EventHandler<AddLoginObjectCompletedEventArgs> h2;
+                EventHandler<AddLoginObjectCompletedEventArgs> current;
+                current = this.addLoginObjectCompletedHandler;
+                EventHandler<AddLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddLoginObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qt, h3, h2);
+                    previous = current;
+                    EventHandler<AddLoginObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<AddLoginObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addLoginObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<AddLoginObjectCompletedEventArgs> h;
-                h = this.qt;
-                EventHandler<AddLoginObjectCompletedEventArgs> h2;
+                EventHandler<AddLoginObjectCompletedEventArgs> current;
+                current = this.addLoginObjectCompletedHandler;
+                EventHandler<AddLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddLoginObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qt, h3, h2);
+                    previous = current;
+                    EventHandler<AddLoginObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<AddLoginObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addLoginObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<GetLoginObjectsCompletedEventArgs> GetLoginObjectsCompleted {
             add {
-                EventHandler<GetLoginObjectsCompletedEventArgs> h;
-                h = this.qu;
-                EventHandler<GetLoginObjectsCompletedEventArgs> h2;
+                EventHandler<GetLoginObjectsCompletedEventArgs> current;
+                current = this.getLoginObjectsCompletedHandler;
+                EventHandler<GetLoginObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetLoginObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetLoginObjectsCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qu, h3, h2);
+                    previous = current;
+                    EventHandler<GetLoginObjectsCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetLoginObjectsCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLoginObjectsCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetLoginObjectsCompletedEventArgs> h;
-                h = this.qu;
-                EventHandler<GetLoginObjectsCompletedEventArgs> h2;
+                EventHandler<GetLoginObjectsCompletedEventArgs> current;
+                current = this.getLoginObjectsCompletedHandler;
+                EventHandler<GetLoginObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetLoginObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetLoginObjectsCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qu, h3, h2);
+                    previous = current;
+                    EventHandler<GetLoginObjectsCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetLoginObjectsCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLoginObjectsCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<UpdateLoginObjectCompletedEventArgs> UpdateLoginObjectCompleted {
             add {
-                EventHandler<UpdateLoginObjectCompletedEventArgs> h;
-                h = this.qv;
-                EventHandler<UpdateLoginObjectCompletedEventArgs> h2;
+                EventHandler<UpdateLoginObjectCompletedEventArgs> current;
+                current = this.updateLoginObjectCompletedHandler;
+                EventHandler<UpdateLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateLoginObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qv, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateLoginObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<UpdateLoginObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateLoginObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<UpdateLoginObjectCompletedEventArgs> h;
-                h = this.qv;
-                EventHandler<UpdateLoginObjectCompletedEventArgs> h2;
+                EventHandler<UpdateLoginObjectCompletedEventArgs> current;
+                current = this.updateLoginObjectCompletedHandler;
+                EventHandler<UpdateLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<UpdateLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<UpdateLoginObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qv, h3, h2);
+                    previous = current;
+                    EventHandler<UpdateLoginObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<UpdateLoginObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateLoginObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<DeleteLoginObjectCompletedEventArgs> DeleteLoginObjectCompleted {
             add {
-                EventHandler<DeleteLoginObjectCompletedEventArgs> h;
-                h = this.qw;
-                EventHandler<DeleteLoginObjectCompletedEventArgs> h2;
+                EventHandler<DeleteLoginObjectCompletedEventArgs> current;
+                current = this.deleteLoginObjectCompletedHandler;
+                EventHandler<DeleteLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteLoginObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qw, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteLoginObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<DeleteLoginObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteLoginObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<DeleteLoginObjectCompletedEventArgs> h;
-                h = this.qw;
-                EventHandler<DeleteLoginObjectCompletedEventArgs> h2;
+                EventHandler<DeleteLoginObjectCompletedEventArgs> current;
+                current = this.deleteLoginObjectCompletedHandler;
+                EventHandler<DeleteLoginObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<DeleteLoginObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<DeleteLoginObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qw, h3, h2);
+                    previous = current;
+                    EventHandler<DeleteLoginObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<DeleteLoginObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteLoginObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
         public event EventHandler<GetEmployeeObjectsCompletedEventArgs> GetEmployeeObjectsCompleted {
             add {
-                EventHandler<GetEmployeeObjectsCompletedEventArgs> h;
-                h = this.qx;
-                EventHandler<GetEmployeeObjectsCompletedEventArgs> h2;
+                EventHandler<GetEmployeeObjectsCompletedEventArgs> current;
+                current = this.getEmployeeObjectsCompletedHandler;
+                EventHandler<GetEmployeeObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetEmployeeObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetEmployeeObjectsCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qx, h3, h2);
+                    previous = current;
+                    EventHandler<GetEmployeeObjectsCompletedEventArgs> combined;
+                    combined = ((EventHandler<GetEmployeeObjectsCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getEmployeeObjectsCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<GetEmployeeObjectsCompletedEventArgs> h;
-                h = this.qx;
-                EventHandler<GetEmployeeObjectsCompletedEventArgs> h2;
+                EventHandler<GetEmployeeObjectsCompletedEventArgs> current;
+                current = this.getEmployeeObjectsCompletedHandler;
+                EventHandler<GetEmployeeObjectsCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<GetEmployeeObjectsCompletedEventArgs> h3;
-                    h3 = ((EventHandler<GetEmployeeObjectsCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qx, h3, h2);
+                    previous = current;
+                    EventHandler<GetEmployeeObjectsCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<GetEmployeeObjectsCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getEmployeeObjectsCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -716,28 +716,28 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// </summary>
         public event EventHandler<AddEmployeeObjectCompletedEventArgs> AddEmployeeObjectCompleted {
             add {
-                EventHandler<AddEmployeeObjectCompletedEventArgs> h;
-                h = this.qy;
-                EventHandler<AddEmployeeObjectCompletedEventArgs> h2;
+                EventHandler<AddEmployeeObjectCompletedEventArgs> current;
+                current = this.addEmployeeObjectCompletedHandler;
+                EventHandler<AddEmployeeObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddEmployeeObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddEmployeeObjectCompletedEventArgs>)(System.Delegate.Combine(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qy, h3, h2);
+                    previous = current;
+                    EventHandler<AddEmployeeObjectCompletedEventArgs> combined;
+                    combined = ((EventHandler<AddEmployeeObjectCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addEmployeeObjectCompletedHandler, combined, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
             remove {
-                EventHandler<AddEmployeeObjectCompletedEventArgs> h;
-                h = this.qy;
-                EventHandler<AddEmployeeObjectCompletedEventArgs> h2;
+                EventHandler<AddEmployeeObjectCompletedEventArgs> current;
+                current = this.addEmployeeObjectCompletedHandler;
+                EventHandler<AddEmployeeObjectCompletedEventArgs> previous;
                 do {
-                    h2 = h;
-                    EventHandler<AddEmployeeObjectCompletedEventArgs> h3;
-                    h3 = ((EventHandler<AddEmployeeObjectCompletedEventArgs>)(System.Delegate.Remove(h2, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.qy, h3, h2);
+                    previous = current;
+                    EventHandler<AddEmployeeObjectCompletedEventArgs> reduced;
+                    reduced = ((EventHandler<AddEmployeeObjectCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addEmployeeObjectCompletedHandler, reduced, previous);
                 }
-                while ((object)h != (object)h2);
+                while ((object)current != (object)previous);
             }
         }
     }

@@ -102,12 +102,12 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnAddTimeSheetObjectCompleted(object state) {
             // If nobody has subscribed, the result is dropped without notice. That includes any
             // error, so a failed add cannot be observed by callers that only use the Async method.
-            if ((this.qd != null)) {
+            if ((this.addTimeSheetObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The error and cancelled flags are copied as they are. Handlers should check
                 // Error before reading the result, because a failed call has no valid return
                 // value.
-                this.qd(this, new AddTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addTimeSheetObjectCompletedHandler(this, new AddTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnUpdateTimeSheetObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.qe != null)) {
+            if ((this.updateTimeSheetObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qe(this, new UpdateTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateTimeSheetObjectCompletedHandler(this, new UpdateTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnDeleteTimeSheetObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.qf != null)) {
+            if ((this.deleteTimeSheetObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qf(this, new DeleteTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteTimeSheetObjectCompletedHandler(this, new DeleteTimeSheetObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnGetUnitObjectsCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.qg != null)) {
+            if ((this.getUnitObjectsCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qg(this, new GetUnitObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getUnitObjectsCompletedHandler(this, new GetUnitObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private void OnAddUnitObjectCompleted(object state) {
             // With no subscriber, the result and any error are discarded silently.
-            if ((this.qh != null)) {
+            if ((this.addUnitObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qh(this, new AddUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addUnitObjectCompletedHandler(this, new AddUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

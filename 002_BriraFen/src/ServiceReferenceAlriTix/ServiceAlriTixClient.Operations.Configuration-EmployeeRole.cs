@@ -17,9 +17,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetConfigurationObjectsCompleted(object state) {
-            if ((this.re != null)) {
+            if ((this.getConfigurationObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.re(this, new GetConfigurationObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getConfigurationObjectsCompletedHandler(this, new GetConfigurationObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddConfigurationObjectCompleted(object state) {
-            if ((this.rf != null)) {
+            if ((this.addConfigurationObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rf(this, new AddConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addConfigurationObjectCompletedHandler(this, new AddConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateConfigurationObjectCompleted(object state) {
-            if ((this.rg != null)) {
+            if ((this.updateConfigurationObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rg(this, new UpdateConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateConfigurationObjectCompletedHandler(this, new UpdateConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteConfigurationObjectCompleted(object state) {
-            if ((this.rh != null)) {
+            if ((this.deleteConfigurationObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rh(this, new DeleteConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteConfigurationObjectCompletedHandler(this, new DeleteConfigurationObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetDiscountObjectsCompleted(object state) {
-            if ((this.ri != null)) {
+            if ((this.getDiscountObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ri(this, new GetDiscountObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDiscountObjectsCompletedHandler(this, new GetDiscountObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddDiscountObjectCompleted(object state) {
-            if ((this.rj != null)) {
+            if ((this.addDiscountObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rj(this, new AddDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addDiscountObjectCompletedHandler(this, new AddDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateDiscountObjectCompleted(object state) {
-            if ((this.rk != null)) {
+            if ((this.updateDiscountObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rk(this, new UpdateDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateDiscountObjectCompletedHandler(this, new UpdateDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteDiscountObjectCompleted(object state) {
-            if ((this.rl != null)) {
+            if ((this.deleteDiscountObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rl(this, new DeleteDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteDiscountObjectCompletedHandler(this, new DeleteDiscountObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetEmployeeRoleObjectsCompleted(object state) {
-            if ((this.rm != null)) {
+            if ((this.getEmployeeRoleObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rm(this, new GetEmployeeRoleObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEmployeeRoleObjectsCompletedHandler(this, new GetEmployeeRoleObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddEmployeeRoleObjectCompleted(object state) {
-            if ((this.rn != null)) {
+            if ((this.addEmployeeRoleObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rn(this, new AddEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addEmployeeRoleObjectCompletedHandler(this, new AddEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

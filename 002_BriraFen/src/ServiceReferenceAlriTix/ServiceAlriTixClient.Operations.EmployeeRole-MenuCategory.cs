@@ -33,11 +33,11 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// the call.
         /// </summary>
         private void OnUpdateEmployeeRoleObjectCompleted(object state) {
-            if ((this.ro != null)) {
+            if ((this.updateEmployeeRoleObjectCompletedHandler != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // built for this call, so the cast is fixed by the InvokeAsync pattern.
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ro(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateEmployeeRoleObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// silently lost.
         /// </summary>
         private void OnDeleteEmployeeRoleObjectCompleted(object state) {
-            if ((this.rp != null)) {
+            if ((this.deleteEmployeeRoleObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rp(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteEmployeeRoleObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeRoleObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the list is discarded.
         /// </summary>
         private void OnGetIngredientObjectsCompleted(object state) {
-            if ((this.rq != null)) {
+            if ((this.getIngredientObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rq(this, new BriraFen.ServiceReferenceAlriTix.GetIngredientObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIngredientObjectsCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.GetIngredientObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// whether the row was created.
         /// </summary>
         private void OnAddIngredientObjectCompleted(object state) {
-            if ((this.rr != null)) {
+            if ((this.addIngredientObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rr(this, new BriraFen.ServiceReferenceAlriTix.AddIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addIngredientObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.AddIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Skipped entirely when no handler is attached.
         /// </summary>
         private void OnUpdateIngredientObjectCompleted(object state) {
-            if ((this.rt != null)) {
+            if ((this.updateIngredientObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rt(this, new BriraFen.ServiceReferenceAlriTix.UpdateIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIngredientObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.UpdateIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// With no subscriber, a failed delete goes unnoticed.
         /// </summary>
         private void OnDeleteIngredientObjectCompleted(object state) {
-            if ((this.ru != null)) {
+            if ((this.deleteIngredientObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ru(this, new BriraFen.ServiceReferenceAlriTix.DeleteIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIngredientObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.DeleteIngredientObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Raised on the captured context, so bound collections may be updated in the handler.
         /// </summary>
         private void OnGetMenuCategoryObjectsCompleted(object state) {
-            if ((this.rv != null)) {
+            if ((this.getMenuCategoryObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rv(this, new BriraFen.ServiceReferenceAlriTix.GetMenuCategoryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMenuCategoryObjectsCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.GetMenuCategoryObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddMenuCategoryObjectCompleted(object state) {
-            if ((this.rw != null)) {
+            if ((this.addMenuCategoryObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rw(this, new BriraFen.ServiceReferenceAlriTix.AddMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addMenuCategoryObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.AddMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateMenuCategoryObjectCompleted(object state) {
-            if ((this.ry != null)) {
+            if ((this.updateMenuCategoryObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ry(this, new BriraFen.ServiceReferenceAlriTix.UpdateMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateMenuCategoryObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.UpdateMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -633,9 +633,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber, the result of the delete and any error are dropped.
         /// </summary>
         private void OnDeleteMenuCategoryObjectCompleted(object state) {
-            if ((this.rz != null)) {
+            if ((this.deleteMenuCategoryObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rz(this, new BriraFen.ServiceReferenceAlriTix.DeleteMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteMenuCategoryObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.DeleteMenuCategoryObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

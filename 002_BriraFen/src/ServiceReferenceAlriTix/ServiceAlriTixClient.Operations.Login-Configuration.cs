@@ -47,12 +47,12 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnAddLoginObjectCompleted(object state) {
             // If no handler is attached, the result and any error are discarded without notice. A
             // failed call then goes unnoticed.
-            if ((this.qt != null)) {
+            if ((this.addLoginObjectCompletedHandler != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase builds for
                 // this operation, so this cast holds for any completion routed through
                 // InvokeAsync.
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qt(this, new BriraFen.ServiceReferenceAlriTix.AddLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addLoginObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.AddLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// GetLoginObjectsCompleted before calling GetLoginObjectsAsync.
         /// </summary>
         private void OnGetLoginObjectsCompleted(object state) {
-            if ((this.qu != null)) {
+            if ((this.getLoginObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qu(this, new BriraFen.ServiceReferenceAlriTix.GetLoginObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLoginObjectsCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.GetLoginObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateLoginObjectCompleted(object state) {
-            if ((this.qv != null)) {
+            if ((this.updateLoginObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qv(this, new BriraFen.ServiceReferenceAlriTix.UpdateLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateLoginObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.UpdateLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteLoginObjectCompleted(object state) {
-            if ((this.qw != null)) {
+            if ((this.deleteLoginObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qw(this, new BriraFen.ServiceReferenceAlriTix.DeleteLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteLoginObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.DeleteLoginObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetEmployeeObjectsCompleted(object state) {
-            if ((this.qx != null)) {
+            if ((this.getEmployeeObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qx(this, new BriraFen.ServiceReferenceAlriTix.GetEmployeeObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEmployeeObjectsCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.GetEmployeeObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddEmployeeObjectCompleted(object state) {
-            if ((this.qy != null)) {
+            if ((this.addEmployeeObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qy(this, new BriraFen.ServiceReferenceAlriTix.AddEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addEmployeeObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.AddEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateEmployeeObjectCompleted(object state) {
-            if ((this.qz != null)) {
+            if ((this.updateEmployeeObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.qz(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateEmployeeObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.UpdateEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteEmployeeObjectCompleted(object state) {
-            if ((this.ra != null)) {
+            if ((this.deleteEmployeeObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ra(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteEmployeeObjectCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.DeleteEmployeeObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// them before this event fires can race with serialization of the outgoing message.
         /// </summary>
         private void OnSendOrderCompleted(object state) {
-            if ((this.rb != null)) {
+            if ((this.sendOrderCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rb(this, new BriraFen.ServiceReferenceAlriTix.SendOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sendOrderCompletedHandler(this, new BriraFen.ServiceReferenceAlriTix.SendOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -585,9 +585,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Cancelled and UserState are passed on.
         /// </summary>
         private void OnAppendToLogCompleted(object state) {
-            if ((this.rc != null)) {
+            if ((this.appendToLogCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BriraFen.ServiceReferenceAlriTix.IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.rc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.appendToLogCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -34,7 +34,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnGetMenuItemObjectsCompleted(object state) {
             // With no subscriber the outcome is dropped, including any exception captured from the
             // End call, so a failed call then goes unnoticed.
-            if ((this.sa != null)) {
+            if ((this.getMenuItemObjectsCompletedHandler != null)) {
                 // ClientBase passes InvokeAsyncCompletedEventArgs as the state of the posted
                 // callback, so this cast holds for every completion of this operation, both
                 // success and failure.
@@ -42,7 +42,7 @@ namespace BriraFen.ServiceReferenceAlriTix {
                 // Error, Cancelled and UserState are passed through as received; when Error is
                 // set, the Results value is not a usable answer and handlers must check Error
                 // first.
-                this.sa(this, new GetMenuItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMenuItemObjectsCompletedHandler(this, new GetMenuItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -104,9 +104,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnAddMenuItemObjectCompleted(object state) {
             // Without a subscriber the returned int and any error are discarded.
-            if ((this.sb != null)) {
+            if ((this.addMenuItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sb(this, new AddMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addMenuItemObjectCompletedHandler(this, new AddMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -155,9 +155,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnUpdateMenuItemObjectCompleted(object state) {
             // Without a subscriber the update's result and any error are discarded.
-            if ((this.sc != null)) {
+            if ((this.updateMenuItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sc(this, new UpdateMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateMenuItemObjectCompletedHandler(this, new UpdateMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -206,9 +206,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnDeleteMenuItemObjectCompleted(object state) {
             // Without a subscriber the delete's result and any error are discarded.
-            if ((this.sd != null)) {
+            if ((this.deleteMenuItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sd(this, new DeleteMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteMenuItemObjectCompletedHandler(this, new DeleteMenuItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnGetMenuItemOptionGroupObjectsCompleted(object state) {
             // Without a subscriber the option groups and any error are discarded.
-            if ((this.se != null)) {
+            if ((this.getMenuItemOptionGroupObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.se(this, new GetMenuItemOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMenuItemOptionGroupObjectsCompletedHandler(this, new GetMenuItemOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -307,9 +307,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnAddMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.sf != null)) {
+            if ((this.addMenuItemOptionGroupObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sf(this, new AddMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addMenuItemOptionGroupObjectCompletedHandler(this, new AddMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -358,9 +358,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnUpdateMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.sg != null)) {
+            if ((this.updateMenuItemOptionGroupObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sg(this, new UpdateMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateMenuItemOptionGroupObjectCompletedHandler(this, new UpdateMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -409,9 +409,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnDeleteMenuItemOptionGroupObjectCompleted(object state) {
             // Without a subscriber the result and any error are discarded.
-            if ((this.sh != null)) {
+            if ((this.deleteMenuItemOptionGroupObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sh(this, new DeleteMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteMenuItemOptionGroupObjectCompletedHandler(this, new DeleteMenuItemOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -460,9 +460,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         private void OnGetMenuOptionObjectsCompleted(object state) {
             // Without a subscriber the options and any error are discarded.
-            if ((this.si != null)) {
+            if ((this.getMenuOptionObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.si(this, new GetMenuOptionObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMenuOptionObjectsCompletedHandler(this, new GetMenuOptionObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

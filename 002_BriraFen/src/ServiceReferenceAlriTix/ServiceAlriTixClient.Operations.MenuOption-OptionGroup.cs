@@ -3,9 +3,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
     public partial class ServiceAlriTixClient : System.ServiceModel.ClientBase<IServiceAlriTix>, IServiceAlriTix {
         
         private void OnAddMenuOptionObjectCompleted(object state) {
-            if ((this.sj != null)) {
+            if ((this.addMenuOptionObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sj(this, new AddMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addMenuOptionObjectCompletedHandler(this, new AddMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -53,9 +53,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateMenuOptionObjectCompleted(object state) {
-            if ((this.sk != null)) {
+            if ((this.updateMenuOptionObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sk(this, new UpdateMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateMenuOptionObjectCompletedHandler(this, new UpdateMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteMenuOptionObjectCompleted(object state) {
-            if ((this.sl != null)) {
+            if ((this.deleteMenuOptionObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sl(this, new DeleteMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteMenuOptionObjectCompletedHandler(this, new DeleteMenuOptionObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetOpenItemObjectsCompleted(object state) {
-            if ((this.sm != null)) {
+            if ((this.getOpenItemObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sm(this, new GetOpenItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getOpenItemObjectsCompletedHandler(this, new GetOpenItemObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddOpenItemObjectCompleted(object state) {
-            if ((this.sn != null)) {
+            if ((this.addOpenItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sn(this, new AddOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addOpenItemObjectCompletedHandler(this, new AddOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateOpenItemObjectCompleted(object state) {
-            if ((this.so != null)) {
+            if ((this.updateOpenItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.so(this, new UpdateOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOpenItemObjectCompletedHandler(this, new UpdateOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnDeleteOpenItemObjectCompleted(object state) {
-            if ((this.sp != null)) {
+            if ((this.deleteOpenItemObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sp(this, new DeleteOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOpenItemObjectCompletedHandler(this, new DeleteOpenItemObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnGetOptionGroupObjectsCompleted(object state) {
-            if ((this.sq != null)) {
+            if ((this.getOptionGroupObjectsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sq(this, new GetOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getOptionGroupObjectsCompletedHandler(this, new GetOptionGroupObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnAddOptionGroupObjectCompleted(object state) {
-            if ((this.sr != null)) {
+            if ((this.addOptionGroupObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.sr(this, new AddOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addOptionGroupObjectCompletedHandler(this, new AddOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         }
         
         private void OnUpdateOptionGroupObjectCompleted(object state) {
-            if ((this.ss != null)) {
+            if ((this.updateOptionGroupObjectCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceAlriTix>.InvokeAsyncCompletedEventArgs)(state));
-                this.ss(this, new UpdateOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOptionGroupObjectCompletedHandler(this, new UpdateOptionGroupObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

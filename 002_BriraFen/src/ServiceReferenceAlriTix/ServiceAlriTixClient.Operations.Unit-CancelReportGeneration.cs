@@ -51,11 +51,11 @@ namespace BriraFen.ServiceReferenceAlriTix {
         private void OnUpdateUnitObjectCompleted(object state) {
             // If nothing is subscribed, the result and any error are dropped without notice.
             // Subscribe before calling the Async method.
-            if ((this.qi != null)) {
+            if ((this.updateUnitObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied across unchanged. Check Error before
                 // reading the result.
-                this.qi(this, new UpdateUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateUnitObjectCompletedHandler(this, new UpdateUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber, the completion, including any error, is silently discarded.
         /// </summary>
         private void OnDeleteUnitObjectCompleted(object state) {
-            if ((this.qj != null)) {
+            if ((this.deleteUnitObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qj(this, new DeleteUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteUnitObjectCompletedHandler(this, new DeleteUnitObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// results array.
         /// </summary>
         private void OnGetVoidObjectsCompleted(object state) {
-            if ((this.qk != null)) {
+            if ((this.getVoidObjectsCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qk(this, new GetVoidObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVoidObjectsCompletedHandler(this, new GetVoidObjectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// The completed handler is raised only when a subscriber exists.
         /// </summary>
         private void OnAddVoidObjectCompleted(object state) {
-            if ((this.ql != null)) {
+            if ((this.addVoidObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ql(this, new AddVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addVoidObjectCompletedHandler(this, new AddVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the outcome is discarded.
         /// </summary>
         private void OnUpdateVoidObjectCompleted(object state) {
-            if ((this.qm != null)) {
+            if ((this.updateVoidObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qm(this, new UpdateVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateVoidObjectCompletedHandler(this, new UpdateVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the outcome is discarded.
         /// </summary>
         private void OnDeleteVoidObjectCompleted(object state) {
-            if ((this.qn != null)) {
+            if ((this.deleteVoidObjectCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qn(this, new DeleteVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteVoidObjectCompletedHandler(this, new DeleteVoidObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the login result is lost.
         /// </summary>
         private void OnLoginCompleted(object state) {
-            if ((this.qo != null)) {
+            if ((this.loginCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qo(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loginCompletedHandler(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnGetHashValueCompleted(object state) {
-            if ((this.qp != null)) {
+            if ((this.getHashValueCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qp(this, new GetHashValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getHashValueCompletedHandler(this, new GetHashValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -578,9 +578,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnGetLoginIDCompleted(object state) {
-            if ((this.qq != null)) {
+            if ((this.getLoginIDCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qq(this, new GetLoginIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLoginIDCompletedHandler(this, new GetLoginIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Without a subscriber the result is discarded.
         /// </summary>
         private void OnReportsGeneratingCompleted(object state) {
-            if ((this.qr != null)) {
+            if ((this.reportsGeneratingCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qr(this, new ReportsGeneratingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.reportsGeneratingCompletedHandler(this, new ReportsGeneratingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -706,9 +706,9 @@ namespace BriraFen.ServiceReferenceAlriTix {
         /// Cancelled and UserState reach the subscriber.
         /// </summary>
         private void OnCancelReportGenerationCompleted(object state) {
-            if ((this.qs != null)) {
+            if ((this.cancelReportGenerationCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cancelReportGenerationCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

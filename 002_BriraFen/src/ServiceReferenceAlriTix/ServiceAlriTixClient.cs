@@ -850,135 +850,135 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        private System.EventHandler<AddTimeSheetObjectCompletedEventArgs> qd;
+        private System.EventHandler<AddTimeSheetObjectCompletedEventArgs> addTimeSheetObjectCompletedHandler;
 
-        private System.EventHandler<UpdateTimeSheetObjectCompletedEventArgs> qe;
+        private System.EventHandler<UpdateTimeSheetObjectCompletedEventArgs> updateTimeSheetObjectCompletedHandler;
 
-        private System.EventHandler<DeleteTimeSheetObjectCompletedEventArgs> qf;
+        private System.EventHandler<DeleteTimeSheetObjectCompletedEventArgs> deleteTimeSheetObjectCompletedHandler;
 
-        private System.EventHandler<GetUnitObjectsCompletedEventArgs> qg;
+        private System.EventHandler<GetUnitObjectsCompletedEventArgs> getUnitObjectsCompletedHandler;
 
-        private System.EventHandler<AddUnitObjectCompletedEventArgs> qh;
+        private System.EventHandler<AddUnitObjectCompletedEventArgs> addUnitObjectCompletedHandler;
 
-        private System.EventHandler<UpdateUnitObjectCompletedEventArgs> qi;
+        private System.EventHandler<UpdateUnitObjectCompletedEventArgs> updateUnitObjectCompletedHandler;
 
-        private System.EventHandler<DeleteUnitObjectCompletedEventArgs> qj;
+        private System.EventHandler<DeleteUnitObjectCompletedEventArgs> deleteUnitObjectCompletedHandler;
 
-        private System.EventHandler<GetVoidObjectsCompletedEventArgs> qk;
+        private System.EventHandler<GetVoidObjectsCompletedEventArgs> getVoidObjectsCompletedHandler;
 
-        private System.EventHandler<AddVoidObjectCompletedEventArgs> ql;
+        private System.EventHandler<AddVoidObjectCompletedEventArgs> addVoidObjectCompletedHandler;
 
-        private System.EventHandler<UpdateVoidObjectCompletedEventArgs> qm;
+        private System.EventHandler<UpdateVoidObjectCompletedEventArgs> updateVoidObjectCompletedHandler;
 
-        private System.EventHandler<DeleteVoidObjectCompletedEventArgs> qn;
+        private System.EventHandler<DeleteVoidObjectCompletedEventArgs> deleteVoidObjectCompletedHandler;
 
-        private System.EventHandler<LoginCompletedEventArgs> qo;
+        private System.EventHandler<LoginCompletedEventArgs> loginCompletedHandler;
 
-        private System.EventHandler<GetHashValueCompletedEventArgs> qp;
+        private System.EventHandler<GetHashValueCompletedEventArgs> getHashValueCompletedHandler;
 
-        private System.EventHandler<GetLoginIDCompletedEventArgs> qq;
+        private System.EventHandler<GetLoginIDCompletedEventArgs> getLoginIDCompletedHandler;
 
-        private System.EventHandler<ReportsGeneratingCompletedEventArgs> qr;
+        private System.EventHandler<ReportsGeneratingCompletedEventArgs> reportsGeneratingCompletedHandler;
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> qs;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cancelReportGenerationCompletedHandler;
 
-        private System.EventHandler<AddLoginObjectCompletedEventArgs> qt;
+        private System.EventHandler<AddLoginObjectCompletedEventArgs> addLoginObjectCompletedHandler;
 
-        private System.EventHandler<GetLoginObjectsCompletedEventArgs> qu;
+        private System.EventHandler<GetLoginObjectsCompletedEventArgs> getLoginObjectsCompletedHandler;
 
-        private System.EventHandler<UpdateLoginObjectCompletedEventArgs> qv;
+        private System.EventHandler<UpdateLoginObjectCompletedEventArgs> updateLoginObjectCompletedHandler;
 
-        private System.EventHandler<DeleteLoginObjectCompletedEventArgs> qw;
+        private System.EventHandler<DeleteLoginObjectCompletedEventArgs> deleteLoginObjectCompletedHandler;
 
-        private System.EventHandler<GetEmployeeObjectsCompletedEventArgs> qx;
+        private System.EventHandler<GetEmployeeObjectsCompletedEventArgs> getEmployeeObjectsCompletedHandler;
 
-        private System.EventHandler<AddEmployeeObjectCompletedEventArgs> qy;
+        private System.EventHandler<AddEmployeeObjectCompletedEventArgs> addEmployeeObjectCompletedHandler;
 
-        private System.EventHandler<UpdateEmployeeObjectCompletedEventArgs> qz;
+        private System.EventHandler<UpdateEmployeeObjectCompletedEventArgs> updateEmployeeObjectCompletedHandler;
 
-        private System.EventHandler<DeleteEmployeeObjectCompletedEventArgs> ra;
+        private System.EventHandler<DeleteEmployeeObjectCompletedEventArgs> deleteEmployeeObjectCompletedHandler;
 
-        private System.EventHandler<SendOrderCompletedEventArgs> rb;
+        private System.EventHandler<SendOrderCompletedEventArgs> sendOrderCompletedHandler;
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> rc;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> appendToLogCompletedHandler;
 
-        private System.EventHandler<GetConfigurationObjectsCompletedEventArgs> re;
+        private System.EventHandler<GetConfigurationObjectsCompletedEventArgs> getConfigurationObjectsCompletedHandler;
 
-        private System.EventHandler<AddConfigurationObjectCompletedEventArgs> rf;
+        private System.EventHandler<AddConfigurationObjectCompletedEventArgs> addConfigurationObjectCompletedHandler;
 
-        private System.EventHandler<UpdateConfigurationObjectCompletedEventArgs> rg;
+        private System.EventHandler<UpdateConfigurationObjectCompletedEventArgs> updateConfigurationObjectCompletedHandler;
 
-        private System.EventHandler<DeleteConfigurationObjectCompletedEventArgs> rh;
+        private System.EventHandler<DeleteConfigurationObjectCompletedEventArgs> deleteConfigurationObjectCompletedHandler;
 
-        private System.EventHandler<GetDiscountObjectsCompletedEventArgs> ri;
+        private System.EventHandler<GetDiscountObjectsCompletedEventArgs> getDiscountObjectsCompletedHandler;
 
-        private System.EventHandler<AddDiscountObjectCompletedEventArgs> rj;
+        private System.EventHandler<AddDiscountObjectCompletedEventArgs> addDiscountObjectCompletedHandler;
 
-        private System.EventHandler<UpdateDiscountObjectCompletedEventArgs> rk;
+        private System.EventHandler<UpdateDiscountObjectCompletedEventArgs> updateDiscountObjectCompletedHandler;
 
-        private System.EventHandler<DeleteDiscountObjectCompletedEventArgs> rl;
+        private System.EventHandler<DeleteDiscountObjectCompletedEventArgs> deleteDiscountObjectCompletedHandler;
 
-        private System.EventHandler<GetEmployeeRoleObjectsCompletedEventArgs> rm;
+        private System.EventHandler<GetEmployeeRoleObjectsCompletedEventArgs> getEmployeeRoleObjectsCompletedHandler;
 
-        private System.EventHandler<AddEmployeeRoleObjectCompletedEventArgs> rn;
+        private System.EventHandler<AddEmployeeRoleObjectCompletedEventArgs> addEmployeeRoleObjectCompletedHandler;
 
-        private System.EventHandler<UpdateEmployeeRoleObjectCompletedEventArgs> ro;
+        private System.EventHandler<UpdateEmployeeRoleObjectCompletedEventArgs> updateEmployeeRoleObjectCompletedHandler;
 
-        private System.EventHandler<DeleteEmployeeRoleObjectCompletedEventArgs> rp;
+        private System.EventHandler<DeleteEmployeeRoleObjectCompletedEventArgs> deleteEmployeeRoleObjectCompletedHandler;
 
-        private System.EventHandler<GetIngredientObjectsCompletedEventArgs> rq;
+        private System.EventHandler<GetIngredientObjectsCompletedEventArgs> getIngredientObjectsCompletedHandler;
 
-        private System.EventHandler<AddIngredientObjectCompletedEventArgs> rr;
+        private System.EventHandler<AddIngredientObjectCompletedEventArgs> addIngredientObjectCompletedHandler;
 
-        private System.EventHandler<UpdateIngredientObjectCompletedEventArgs> rt;
+        private System.EventHandler<UpdateIngredientObjectCompletedEventArgs> updateIngredientObjectCompletedHandler;
 
-        private System.EventHandler<DeleteIngredientObjectCompletedEventArgs> ru;
+        private System.EventHandler<DeleteIngredientObjectCompletedEventArgs> deleteIngredientObjectCompletedHandler;
 
-        private System.EventHandler<GetMenuCategoryObjectsCompletedEventArgs> rv;
+        private System.EventHandler<GetMenuCategoryObjectsCompletedEventArgs> getMenuCategoryObjectsCompletedHandler;
 
-        private System.EventHandler<AddMenuCategoryObjectCompletedEventArgs> rw;
+        private System.EventHandler<AddMenuCategoryObjectCompletedEventArgs> addMenuCategoryObjectCompletedHandler;
 
-        private System.EventHandler<UpdateMenuCategoryObjectCompletedEventArgs> ry;
+        private System.EventHandler<UpdateMenuCategoryObjectCompletedEventArgs> updateMenuCategoryObjectCompletedHandler;
 
-        private System.EventHandler<DeleteMenuCategoryObjectCompletedEventArgs> rz;
+        private System.EventHandler<DeleteMenuCategoryObjectCompletedEventArgs> deleteMenuCategoryObjectCompletedHandler;
 
-        private System.EventHandler<GetMenuItemObjectsCompletedEventArgs> sa;
+        private System.EventHandler<GetMenuItemObjectsCompletedEventArgs> getMenuItemObjectsCompletedHandler;
 
-        private System.EventHandler<AddMenuItemObjectCompletedEventArgs> sb;
+        private System.EventHandler<AddMenuItemObjectCompletedEventArgs> addMenuItemObjectCompletedHandler;
 
-        private System.EventHandler<UpdateMenuItemObjectCompletedEventArgs> sc;
+        private System.EventHandler<UpdateMenuItemObjectCompletedEventArgs> updateMenuItemObjectCompletedHandler;
 
-        private System.EventHandler<DeleteMenuItemObjectCompletedEventArgs> sd;
+        private System.EventHandler<DeleteMenuItemObjectCompletedEventArgs> deleteMenuItemObjectCompletedHandler;
 
-        private System.EventHandler<GetMenuItemOptionGroupObjectsCompletedEventArgs> se;
+        private System.EventHandler<GetMenuItemOptionGroupObjectsCompletedEventArgs> getMenuItemOptionGroupObjectsCompletedHandler;
 
-        private System.EventHandler<AddMenuItemOptionGroupObjectCompletedEventArgs> sf;
+        private System.EventHandler<AddMenuItemOptionGroupObjectCompletedEventArgs> addMenuItemOptionGroupObjectCompletedHandler;
 
-        private System.EventHandler<UpdateMenuItemOptionGroupObjectCompletedEventArgs> sg;
+        private System.EventHandler<UpdateMenuItemOptionGroupObjectCompletedEventArgs> updateMenuItemOptionGroupObjectCompletedHandler;
 
-        private System.EventHandler<DeleteMenuItemOptionGroupObjectCompletedEventArgs> sh;
+        private System.EventHandler<DeleteMenuItemOptionGroupObjectCompletedEventArgs> deleteMenuItemOptionGroupObjectCompletedHandler;
 
-        private System.EventHandler<GetMenuOptionObjectsCompletedEventArgs> si;
+        private System.EventHandler<GetMenuOptionObjectsCompletedEventArgs> getMenuOptionObjectsCompletedHandler;
 
-        private System.EventHandler<AddMenuOptionObjectCompletedEventArgs> sj;
+        private System.EventHandler<AddMenuOptionObjectCompletedEventArgs> addMenuOptionObjectCompletedHandler;
 
-        private System.EventHandler<UpdateMenuOptionObjectCompletedEventArgs> sk;
+        private System.EventHandler<UpdateMenuOptionObjectCompletedEventArgs> updateMenuOptionObjectCompletedHandler;
 
-        private System.EventHandler<DeleteMenuOptionObjectCompletedEventArgs> sl;
+        private System.EventHandler<DeleteMenuOptionObjectCompletedEventArgs> deleteMenuOptionObjectCompletedHandler;
 
-        private System.EventHandler<GetOpenItemObjectsCompletedEventArgs> sm;
+        private System.EventHandler<GetOpenItemObjectsCompletedEventArgs> getOpenItemObjectsCompletedHandler;
 
-        private System.EventHandler<AddOpenItemObjectCompletedEventArgs> sn;
+        private System.EventHandler<AddOpenItemObjectCompletedEventArgs> addOpenItemObjectCompletedHandler;
 
-        private System.EventHandler<UpdateOpenItemObjectCompletedEventArgs> so;
+        private System.EventHandler<UpdateOpenItemObjectCompletedEventArgs> updateOpenItemObjectCompletedHandler;
 
-        private System.EventHandler<DeleteOpenItemObjectCompletedEventArgs> sp;
+        private System.EventHandler<DeleteOpenItemObjectCompletedEventArgs> deleteOpenItemObjectCompletedHandler;
 
-        private System.EventHandler<GetOptionGroupObjectsCompletedEventArgs> sq;
+        private System.EventHandler<GetOptionGroupObjectsCompletedEventArgs> getOptionGroupObjectsCompletedHandler;
 
-        private System.EventHandler<AddOptionGroupObjectCompletedEventArgs> sr;
+        private System.EventHandler<AddOptionGroupObjectCompletedEventArgs> addOptionGroupObjectCompletedHandler;
 
-        private System.EventHandler<UpdateOptionGroupObjectCompletedEventArgs> ss;
+        private System.EventHandler<UpdateOptionGroupObjectCompletedEventArgs> updateOptionGroupObjectCompletedHandler;
 
         private System.EventHandler<DeleteOptionGroupObjectCompletedEventArgs> deleteOptionGroupObjectCompletedHandler;
 

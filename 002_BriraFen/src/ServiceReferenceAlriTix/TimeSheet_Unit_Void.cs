@@ -293,24 +293,24 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, combined, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, reduced, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
         }
         
@@ -406,24 +406,24 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, combined, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, reduced, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
         }
         
@@ -549,24 +549,24 @@ namespace BriraFen.ServiceReferenceAlriTix {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, combined, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previous;
                 do {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, value2, propertyChangedEventHandler2);
+                    previous = current;
+                    System.ComponentModel.PropertyChangedEventHandler reduced = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, reduced, previous);
                 }
-                while ((propertyChangedEventHandler != propertyChangedEventHandler2));
+                while ((current != previous));
             }
         }
         
