@@ -1,423 +1,634 @@
 using System;
-using System.Linq;
-using System.Collections.ObjectModel;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Media;
 
 namespace FloorDesigner
 {
-    // Event raised when a table drag operation is in progress.
-    public class DraggingEventArgs : EventArgs
+    public class LayoutManager
     {
-        public FrameworkElement TableElement { get; set; }
-        public bool TargetIsValid { get; set; }
-        public Panel Container { get; set; }
+        public event EventHandler<CopiedEventArgs<FrameworkElement>> CopiedElement;
 
-        public DraggingEventArgs
-        (
-            FrameworkElement draggedElement,
-            bool overAllowedArea,
-            Panel overDropTarget
-        )
-        {
-            this.TableElement = draggedElement;
-            this.TargetIsValid = overAllowedArea;
-            this.Container = overDropTarget;
-        }
-    }
+        public event EventHandler<DroppedEventArgs> Dropped;
 
+        public event EventHandler<DragStartedEventArgs> DragStarted;
 
-    // Event raised when a table drag operation has been initiated.
-    public class DragStartedEventArgs : EventArgs
-    {
-        public FrameworkElement TableElement { get; set; }
-
-        public DragStartedEventArgs
-        (
-            FrameworkElement draggedElement
-        )
-        {
-            this.TableElement = draggedElement;
-        }
-    }
-
-    
-    // Event raised when a table has been dropped.
-    public class DroppedEventArgs : EventArgs
-    {
-        public FrameworkElement TableElement { get; set; }
-        public bool DropSuccessful { get; set; }
-        public Panel Container { get; set; }
-
-        public DroppedEventArgs
-        (
-            FrameworkElement droppedElement,
-            bool dropSuccessful,
-            Panel dropTarget
-        )
-        {
-            this.TableElement = droppedElement;
-            this.DropSuccessful = dropSuccessful;
-            this.Container = dropTarget;
-        }
-    }
-
-
-    public class ContainerEventArgs<T> : EventArgs
-    {
-        public T TableElement { get; set; }
-        public Panel Container { get; set; }
-
-        public ContainerEventArgs
-        (
-            T containerElement,
-            Panel target
-        )
-        {
-            this.TableElement = containerElement;
-            this.Container = target;
-        }
-    }
-
-
-    // Event raised when a table has been copied with a simulated mouse drag via LayoutManager
-    public class CopiedEventArgs<T> : EventArgs
-    {
-        public T ShapeTool { get; set; }
-
-        public T TableElement { get; set; }
-
-        public CopiedEventArgs
-        (
-            T orignigalElement,
-            T copiedElement
-        )
-        {
-            ShapeTool = orignigalElement;
-            TableElement = copiedElement;
-        }
-    }
-
-
-    public static class LayoutBuilder
-    {
-        public static LayoutManager Create
-        (
-            FrameworkElement tableElement,
-            IEnumerable<Panel> allowedDropContainers,
-            DesignMode mode,
-            bool startDraggingOnMouseClick
-        )
-        {            
-            // Moving and any mode not listed keep both flags false. Only DesignNew enables
-            // container selection and copying.
-            bool canSelectContainersLocal = false; //default: Moving
-            bool copyDraggedElementLocal = false;
-
-            // Many times its easier to simulate simple behavior's from the start mechanism
-            // than to create many overloaded methods that solve the same behavior.
-            switch (mode)
-            {
-                case DesignMode.Moving:
-                    break;
-                case DesignMode.DesignNew:
-                    canSelectContainersLocal = true;
-                    copyDraggedElementLocal = true;
-                    break;
-            }
-
-            // Create 
-            LayoutManager layoutManager = new LayoutManager(tableElement, allowedDropContainers, canSelectContainersLocal, copyDraggedElementLocal);
-
-            if (startDraggingOnMouseClick)
-            {
-                tableElement.MouseLeftButtonDown += layoutManager.StartDragging;
-
-                // A copy made in DesignNew gets the same StartDragging handler, so the new table
-                // can be dragged by this manager too. This only applies when dragging starts on
-                // mouse click.
-                if (mode == DesignMode.DesignNew)
-                    layoutManager.CopiedElement += new EventHandler<CopiedEventArgs<FrameworkElement>>(layoutManager_CopiedElement);
-            }
-
-            return layoutManager;
-        }
-
-        private static void layoutManager_CopiedElement(object sender, CopiedEventArgs<FrameworkElement> e)
-        {
-            e.TableElement.MouseLeftButtonDown += ((LayoutManager)sender).StartDragging;
-        }
-
-
-        // Workaround, because inherit advantages in combination with instancing generic method/class seems to be not possible
-        public static LayoutManager Create
-        (
-            Control tableElement,
-            IEnumerable<Panel> allowedDropContainers,
-            DesignMode mode,
-            bool startDraggingOnMouseClick
-        )
-        {
-            // The cast selects the FrameworkElement overload. Without it, the call would resolve
-            // to this method and recurse.
-            return Create((FrameworkElement)tableElement, allowedDropContainers, mode, startDraggingOnMouseClick);
-        }
-
-    }
-
-    public static class TypeExtensions
-    {
         /// <summary>
-        /// The list runs from the nearest base type up to Object. The type itself and its
-        /// interfaces are never included, and Object gives an empty list.
+        /// Element is beim Verschieben
         /// </summary>
-        public static IList<Type> GetAllBaseTypes(this Type type)
-        {
-            Type currentType = type.BaseType;
-            List<Type> typeList = new List<Type>();
-            while (currentType != null)
-            {
-                typeList.Add(currentType);
-                currentType = currentType.BaseType;
-            }
+        public event EventHandler<DraggingEventArgs> Dragging;
 
-            return typeList;
+        /// <summary>
+        /// Element ist unter Maus ins Ziel hineingetreten.
+        /// </summary>
+        public event EventHandler<ContainerEventArgs<FrameworkElement>> ContainerEnter;
+
+        /// <summary>
+        /// Element ist unter Maus aus Ziel hinausgetreten.
+        /// </summary>
+        public event EventHandler<ContainerEventArgs<FrameworkElement>> ContainerExit;
+
+        private FrameworkElement TableElement { get; set; }
+
+        private Collection<Panel> previousDropContainer = new Collection<Panel>();
+        private bool mouseCaptured;
+        private Panel dragStartPanel;
+        private int initialZIndex;
+        private bool clearIfNotDropped;
+
+        private Point dragInitPos;
+        private Thickness dragInitMargin;
+        private HorizontalAlignment dragInitHorizontalAlignment;
+        private VerticalAlignment dragInitVerticalAlignment;
+        private Transform dragInitRenderTransform;
+        private Transform dragInitTransformExcludeTranslate;
+        private Point dragInitRenderTransformOrigin;
+
+        public bool IsInDesignMode
+        {
+            get
+            {
+                return mouseCaptured;
+            }
         }
 
-        public static bool InheritsType(this Type type, Type baseTypeToCheck)
+        public IEnumerable<Panel> AllowedDropContainers { get; set; }
+
+        public bool AllowCopy { get; set; }
+
+        public bool OnceCopy { get; set; }
+
+        #region Constructor
+        public LayoutManager(FrameworkElement tableElement, IEnumerable<Panel> allowedDropContainers, bool _allowCopy, bool _copy)
         {
-            if (type.GetAllBaseTypes().Contains(baseTypeToCheck))
-                return true;
+            this.TableElement = tableElement;
+            this.AllowedDropContainers = allowedDropContainers;
+            this.AllowCopy = _allowCopy;
+            this.OnceCopy = _copy;
+            this.BindEvents();
+        }
+
+        private void BindEvents()
+        {
+            this.TableElement.MouseLeftButtonUp += this.TableElement_MouseLeftButtonUp;
+            this.TableElement.KeyUp += TableElement_KeyUp;
+            this.TableElement.MouseMove += this.TableElement_MouseMove_Drag;
+        }
+        #endregion
+
+        /// <summary>
+        /// Start Verschieben vom Element
+        /// </summary>
+        /// <param name="e"></param>
+        public void StartDragging(object sender, MouseButtonEventArgs e)
+        {
+            // Thrown only when a drag is already in progress; the bool overload below reports the
+            // same case by returning false.
+            if (!this.StartDragging(e)) throw new InvalidOperationException("Dragging not possible.");
+        }
+
+        public bool StartDragging(MouseButtonEventArgs e)
+        {
+            // A second start while captured would overwrite the stored start layout, and the shape
+            // could then no longer be put back.
+            if (this.mouseCaptured) return false;
+            
+            this.InitDraggingMode(e);
+            return true;
+        }
+
+        private void InitDraggingMode(MouseButtonEventArgs e)
+        {
+            // Order matters: the copy is made first so it keeps the original layout, and the start
+            // layout is stored before the element is reparented, because restore and the
+            // drag-start notification both need the original parent in dragStartPanel.
+            this.DesignDraggedShape();
+            this.SetDragDropElementLayoutToDefaultAndStore();
+            this.CallIDropContainerEvent_OnDragStart();
+            this.InitTableElementLayout(e);
+
+            this.InitMouseForDragging();
+            // Keeps the element drawn on top while it is dragged; CleanAfterDragDropEnded restores
+            // this value.
+            this.initialZIndex = this.TableElement.GetZIndexAndSetMaxZIndex();
+
+            this.FocusTableElement();
+            this.CallEvent_DragStarted();
+        }
+        
+        private void DesignDraggedShape()
+        {
+            if (this.AllowCopy)
+            {
+                // The copy stays at the original place, and the original element is the one that
+                // gets dragged. With OnceCopy set, copying is switched off after the first copy,
+                // and the dragged element is marked to be removed if it is not dropped.
+                var objDraggedShape = DependencyPropertyCopier.Copy(this.TableElement);
+                this.CallEvent_DesignTable(objDraggedShape);
+
+                ((Panel)this.TableElement.Parent).Children.Add(objDraggedShape);
+
+                if (this.OnceCopy)
+                {
+                    this.AllowCopy = false;
+                    this.clearIfNotDropped = true;
+                }
+            }
+        }
+        
+        private void SetDragDropElementLayoutToDefaultAndStore()
+        {
+            // Saves every layout value that gets reset below, so that CancelDragOperation can
+            // restore the exact start state.
+            this.dragInitPos = new Point(Canvas.GetLeft(this.TableElement), Canvas.GetTop(this.TableElement));
+            this.dragInitMargin = this.TableElement.Margin;
+            this.dragInitHorizontalAlignment = this.TableElement.HorizontalAlignment;
+            this.dragInitVerticalAlignment = this.TableElement.VerticalAlignment;
+            this.dragInitRenderTransform = this.TableElement.RenderTransform;
+            this.dragInitRenderTransformOrigin = this.TableElement.RenderTransformOrigin;
+
+            Canvas.SetLeft(this.TableElement, 0);
+            Canvas.SetTop(this.TableElement, 0);
+            this.TableElement.Margin = new Thickness(0);
+            this.TableElement.HorizontalAlignment = HorizontalAlignment.Left;
+            this.TableElement.VerticalAlignment = VerticalAlignment.Top;
+            // Centred origin so that scaling during the drag happens around the middle of the
+            // shape.
+            this.TableElement.RenderTransformOrigin = new Point(.5, .5);
+
+            this.dragStartPanel = (Panel)this.TableElement.Parent;
+            // Keeps only the rotation and scale parts of the start transform.
+            // CombineTransformations puts them first in each new group, and the translation is
+            // rebuilt from the mouse position each time.
+            this.dragInitTransformExcludeTranslate = this.TableElement.RenderTransform.ExcludeTransform(typeof(TranslateTransform));
+        }
+        private void InitTableElementLayout(MouseButtonEventArgs e)
+        {
+            Panel highestPanel = this.TableElement.GetFirstParentPanel();
+            this.MoveDragDropElementToPanel(highestPanel);
+
+            // A scale of 1,1 means the shape's centre is placed under the mouse with no zoom
+            // correction.
+            Transform newTransforms = this.CombineTransformations(e.GetPosition(highestPanel), null, 1, 1);
+
+            this.TableElement.RenderTransform = newTransforms;
+        }
+
+        private void MoveDragDropElementToPanel(Panel highestPanel)
+        {
+            this.TableElement.RemoveElementFromParentPanel();
+            if (highestPanel != null)
+                highestPanel.Children.Add(this.TableElement);
+        }
+        private void InitMouseForDragging()
+        {
+            this.mouseCaptured = true;
+            // mouseCaptured is set even when capture fails. The next mouse move then calls
+            // CaptureMouse again and cancels the drag if it fails once more.
+            if (!this.TableElement.CaptureMouse()) return;
+            this.TableElement.Cursor = Cursors.Hand;
+        }
+        private void FocusTableElement()
+        {
+            if (this.TableElement.GetType().GetAllBaseTypes().Contains(typeof(Control)))
+                ((Control)this.TableElement).Focus();
+        }
+        private void TableElement_MouseMove_Drag(object sender, MouseEventArgs e)
+        {
+            if (!mouseCaptured) return;
+
+            this.DraggingModeStatus(e);
+        }
+        private void TableElement_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (!mouseCaptured) return;
+            // Escape cancels the drag and puts the shape back.
+            if (e.Key == Key.Escape)
+            {
+                this.ClearDragDropOperation();
+            }
+        }
+
+        private void DraggingModeStatus(MouseEventArgs e)
+        {
+            // Only direct ContentControl subclasses are dimmed, because the check uses BaseType
+            // and not the full inheritance chain. CleanAfterDragDropEnded sets the opacity back to
+            // 1.
+            if (this.TableElement.GetType().BaseType == typeof(System.Windows.Controls.ContentControl))
+            {
+                var content = ((System.Windows.Controls.ContentControl)this.TableElement).Content as FrameworkElement;
+                if (content != null) content.Opacity = 0.5;
+            }
+
+            // Capture is requested again on every move; losing it ends the drag as if it had been
+            // cancelled.
+            if (!this.TableElement.CaptureMouse())
+            {
+                this.ClearDragDropOperation();
+                return;
+            }
+            this.KeepFocusWhileDragging();
+
+            // The containers are sorted by the absolute mouse position, and the highest one is the
+            // target. It can be null when the mouse is outside all allowed areas.
+            var dropTargets = e.GetPosition(null).GetSortedContainersByAbsoluteMousePos(this.AllowedDropContainers);
+            Panel dropTarget = dropTargets.GetHighestContainerTarget();
+
+            this.CallIDropContainer_OnDragMouseOver(dropTarget);
+            this.CallEvent_Dragging(dropTarget);
+
+            var transform = this.TransformWhileDragging(e, dropTarget);
+            this.TableElement.RenderTransform = transform;
+
+            // Runs last so that hover and transform handling for this move are done before
+            // enter/exit notifications.
+            this.CallTargetLeaveAndEnterEvents(dropTargets);
+        }
+
+        private void KeepFocusWhileDragging()
+        {
+            //eigene Control ist nicht im Focus (ein anderes Control wird irrtümlicherweise gerade verschoben)
+            if (Keyboard.FocusedElement != this)
+            {
+                if (this.TableElement.GetType().GetAllBaseTypes().Contains(typeof(Control)))
+                    ((Control)this.TableElement).Focus();
+            }
+        }
+
+        private void CallTargetLeaveAndEnterEvents(IEnumerable<Panel> dropTargets)
+        {
+            if (dropTargets == null) return;
+
+            // This is a set difference against the last move, so each container gets one enter
+            // when first hit and one exit when left, not one per mouse move.
+            IEnumerable<Panel> newList = dropTargets.Where(t => !this.previousDropContainer.Contains(t));
+            IEnumerable<Panel> oldList = this.previousDropContainer.Where(t => !dropTargets.Contains(t));
+
+            foreach (Panel t in newList)
+            {
+                this.CallEvent_ContainerEnter(t);
+                this.CallIDropContainer_OnElementContainerEnter(t);
+            }
+            foreach (Panel t in oldList)
+            {
+                this.CallEvent_ContainerExit(t);
+                this.CallIDropContainer_OnElementContainerExit(t);
+            }
+
+            // Copied into a new collection because dropTargets may be lazily evaluated, and it is
+            // compared again on the next move.
+            this.previousDropContainer = new Collection<Panel>();
+            foreach (Panel t in dropTargets)
+            {
+                this.previousDropContainer.Add(t);
+            }
+        }
+
+        private Transform TransformWhileDragging(MouseEventArgs e, Panel dropTarget)
+        {
+            var relMousePos = e.GetPosition((UIElement)this.TableElement.Parent);
+            var diffX = 1d;
+            var diffY = 1d;
+            ScaleTransform additionalTransform = null;
+
+            this.CalculateScalingWhileDragging(dropTarget, ref diffX, ref diffY, ref additionalTransform);
+
+            Transform newTransforms = this.CombineTransformations(relMousePos, additionalTransform, diffX, diffY);
+            return newTransforms;
+        }
+
+        private void CalculateScalingWhileDragging(Panel dropTarget, ref double dropTargetScaleX, ref double dropTargetScaleY, ref ScaleTransform scaleTransform)
+        {
+            IZoomAbleContainer zoomAbleContainer;
+            // A zoomable target gets the zoom ratio between it and the current container. Other
+            // targets get their own render-transform scales, starting from 1,1. With no target,
+            // both scales stay 1 and no extra transform is added.
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IZoomAbleContainer), out zoomAbleContainer))
+            {
+                var diff = (this.CurrentContainerParent as IZoomAbleContainer).GetDiffZoomFactorBy2Panels(zoomAbleContainer);
+                scaleTransform = this.ZoomableScalingTransform(diff, diff);
+                dropTargetScaleX = diff;
+                dropTargetScaleY = diff;
+            }
             else
-                return false;
-        }
-    }
-
-    struct Vector2D
-    {
-        internal Vector2D(double x, double y)
-            : this()
-        {
-            this.X = x;
-            this.Y = y;
-        }
-
-        internal double X { get; set; }
-        internal double Y { get; set; }
-    }
-
-    internal static class SilverlightExtensions
-    {
-        // Either Scale X or Y property of the given Transform is most likely not representing the TOTAL Scale property.
-        // e.g. when 2 ScaleTransforms X 0.5 and Y 0.5 are applied.
-        // here we calculate the total scaling of X and Y, by going through all the TransformGroup children Transforms and finding 
-        // all ScaleTransforms to summarize the factors. We start with a startScale. 
-        // e.g. this is useful when the first Transform UIElemen.Transform is a ScaleTransform class and we need to have the correct
-        // scaling totals.
-        internal static Vector2D GetTotalScales(this Transform source, Vector2D scale)
-        {
-            double scaleX = scale.X;
-            double scaleY = scale.Y;
-
-            // Types are compared exactly, so only a Transform whose runtime type is ScaleTransform
-            // or TransformGroup adds to the factors; any other Transform returns the start scale
-            // unchanged.
-            if (source.GetType() == typeof(ScaleTransform))
             {
-                ScaleTransform st = (ScaleTransform)source;
-                scaleX *= st.ScaleX;
-                scaleY *= st.ScaleY;
-            }
-            else if (source.GetType() == typeof(TransformGroup))
-            {
-                // Only direct ScaleTransform children are multiplied in. A TransformGroup nested
-                // inside this group is skipped. For example, a start of (1, 1) and two children of
-                // 0.5 give (0.25, 0.25).
-                foreach (Transform t in ((TransformGroup)source).Children)
+                if (dropTarget != null)
                 {
-                    if (t.GetType() == typeof(ScaleTransform))
-                    {
-                        // The child always starts at (1, 1), so the outer start scale is applied
-                        // only once, through scaleX and scaleY.
-                        Vector2D innerScale = GetTotalScales(t, new Vector2D(1, 1));
-                        scaleX *= innerScale.X;
-                        scaleY *= innerScale.Y;
-                    }
+                    var scales = dropTarget.RenderTransform.GetTotalScales(
+                        new Vector2D(dropTargetScaleX, dropTargetScaleY));
+                    scaleTransform = this.ZoomableScalingTransform(scales.X, scales.Y);
+
+                    dropTargetScaleX = scales.X;
+                    dropTargetScaleY = scales.Y;
                 }
             }
-
-            return new Vector2D(scaleX, scaleY);
         }
 
-        internal static Transform ExcludeTransform(this Transform source, Type transformType)
+        /// <summary>
+        /// This is the allowed container that directly holds the dragged element, or null if the
+        /// element sits in another panel.
+        /// </summary>
+        private Panel CurrentContainerParent
         {
-            Transform result = null;
-
-            // When TransformGroup has to be used
-            if (source.GetType() == typeof(TransformGroup))
+            get
             {
-                // The new group holds the same child Transform objects as the source. This code
-                // makes no copies of them.
-                result = new TransformGroup();
-
-                // Remove unwanted Transform
-                IEnumerable<Transform> clonedTransoformGroups = ((TransformGroup)source).Children.Where(c => c.GetType() != transformType);
-                foreach (Transform t in clonedTransoformGroups)
-                    ((TransformGroup)result).Children.Add(t);
-            }
-            // other case.. just remove the ScaleTransform if exist
-            else if (source.GetType() != transformType)
-                result = source;
-
-            return result;
-        }
-
-        // check if our Object to check contains any visual tree elements that implemented the needed interface
-        internal static bool SelfOrParentVisualsImplementInterface<T>(this DependencyObject objectToCheck, Type typeOfInterface, out T implementedInterface) where T : class
-        {
-            // The object itself is checked before its visual ancestors, and the first match wins.
-            for (DependencyObject objectLoop = objectToCheck; objectLoop != null; objectLoop = VisualTreeHelper.GetParent(objectLoop))
-            {
-                // Look through all interfaces that the type object implements
-                if (objectLoop.GetType().GetInterfaces().Contains(typeOfInterface))
+                foreach (Panel container in this.AllowedDropContainers)
                 {
-                    // Return the object if it actually supports our interface...
-                    implementedInterface = objectLoop as T;
-                    return true;
+                    if (container != null && container.Children.Contains(this.TableElement))
+                        return container;
                 }
-            }
-
-            // nothing found... no visual tree parents implement the needed interface type.
-            implementedInterface = default(T);
-            return false;
-        }
-
-        // get the most upper drop target or null if no target is given
-        internal static Panel GetHighestContainerTarget(this Collection<Panel> dropTargets)
-        {
-            Panel highestContainer = null;
-
-            if (dropTargets != null)
-            {
-                // This relies on the collection being sorted with the highest ZIndex first, as
-                // GetSortedContainersByAbsoluteMousePos returns it.
-                if (dropTargets.Count > 0)
-                    highestContainer = dropTargets[0];
-            }
-
-            return highestContainer;
-        }
-
-        // Get all drop target by relative mouse pos, HitTest with the complete visual tree.
-        // e.g.:
-        // Canvas1
-        //  |--Table
-        // Canvas2
-        //  |--Floor1
-        // Table can be dragged over floor, but also over canvas1, even if no panels (Canvas, Panel..) are overlapping
-        internal static Collection<Panel> GetSortedContainersByAbsoluteMousePos(this Point absolutePosition, IEnumerable<Panel> allContainers)
-        {
-            // A null input gives null. No panel under the pointer gives an empty collection.
-            if (allContainers == null)
                 return null;
+            }
+        }
 
-            var relPos = absolutePosition;
-
-            // Create collection of all stacked visual tree: every element hit at the point, with its ancestors, topmost first
-            List<UIElement> visualTreeElements = new List<UIElement>();
-            VisualTreeHelper.HitTest(Application.Current.MainWindow, null, hit =>
+        /// <summary>
+        /// The scale centre is divided by the factor so that it lands at the shape's middle after
+        /// scaling. Example: width 100 and factor 2 give CenterX 25.
+        /// </summary>
+        private ScaleTransform ZoomableScalingTransform(double diffZoomFactorX, double diffZoomFactorY)
+        {
+            var scaleTransform = new ScaleTransform()
             {
-                for (DependencyObject d = hit.VisualHit; d != null; d = VisualTreeHelper.GetParent(d))
-                    if (d is UIElement u && !visualTreeElements.Contains(u)) visualTreeElements.Add(u);
-                return HitTestResultBehavior.Continue;
-            }, new PointHitTestParameters(relPos));
-
-            // Filter and get the elements that is our search pattern Container
-            // Sort by ZIndex 
-            // Project to Panel
-            IEnumerable<Panel> sortedCollectionByZIndex =
-                visualTreeElements.
-                Where(t => allContainers.Contains(t as Panel)).
-                OrderByDescending(t => t.GetValue(Canvas.ZIndexProperty)).
-                Select(t => t as Panel);
-
-            return new Collection<Panel>(sortedCollectionByZIndex.ToList());
+                ScaleX = diffZoomFactorX,
+                ScaleY = diffZoomFactorY,
+                CenterX = this.TableElement.Width / 2 / diffZoomFactorX, CenterY = this.TableElement.Height / 2 / diffZoomFactorY
+            };
+            return scaleTransform;
         }
-
-        // Walk up the visual tree of the given element and return the parent panel found.
-        internal static Panel GetFirstParentPanel(this DependencyObject child)
+        /// <summary>
+        /// Order in the group: original rotation/scale, then zoom scale, then translation. The
+        /// translation subtracts half the scaled size so the shape is centred under the point.
+        /// Example: point X 300, width 100, factor 2 gives X 250.
+        /// </summary>
+        public Transform CombineTransformations(Point newPositionRelativeToTarget, ScaleTransform additionalScaleTransform, double diffZoomFactorX, double diffZoomFactorY)
         {
-            DependencyObject parent = child;
-            Panel firstParentPanel = null;
+            TransformGroup newTransforms = new TransformGroup();
 
-            // The loop does not stop at the first match. Each Panel found overwrites the previous
-            // one, so the outermost ancestor Panel is returned, and null if there is none. The
-            // child itself is never checked.
-            do
+            var translateTransform = new TranslateTransform()
             {
-                // check next visual tree parent branch
-                parent = VisualTreeHelper.GetParent(parent);
+                X = newPositionRelativeToTarget.X - this.TableElement.Width / 2 / diffZoomFactorX,
+                Y = newPositionRelativeToTarget.Y - this.TableElement.Height / 2 / diffZoomFactorY,
+            };
 
-                // if not null and a direct Panel child
-                if (parent != null && TypeExtensions.InheritsType(parent.GetType(), typeof(Panel)))
-                    firstParentPanel = (Panel)parent;
+            if (this.dragInitTransformExcludeTranslate != null)
+                newTransforms.Children.Add(this.dragInitTransformExcludeTranslate);
 
-            } while (parent != null);
+            if (additionalScaleTransform != null)
+                newTransforms.Children.Add(additionalScaleTransform);
 
-            return firstParentPanel;
+            newTransforms.Children.Add(translateTransform);
+            return newTransforms;
         }
 
-        // Get ZIndex and move it to highest position in the collection (thats similar to the way WPF seems to handle z-index's)
-        internal static int GetZIndexAndSetMaxZIndex(this UIElement element)
+        /// <summary>
+        /// Used for Escape and lost capture. It always raises Dropped with failure and no target.
+        /// </summary>
+        private void ClearDragDropOperation()
         {
-            // get the canvas attached ZIndex before settings the maximum index to the drag element
-            int zIndex = Convert.ToInt32(element.GetValue(Canvas.ZIndexProperty), System.Globalization.CultureInfo.CurrentCulture);
-
-            // highest... 
-            System.Windows.Controls.Canvas.SetZIndex(element, 32766);
-
-            return zIndex;
+            this.CancelDragOperation();
+            this.CleanAfterDragDropEnded();
+            this.CallEvent_Dropped();
         }
 
-        // Dont know why I need such function, but i do
-        internal static void RemoveElementFromParentPanel(this FrameworkElement removeObject)
+        private void TableElement_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            // The element's Parent must be a Panel. A null parent, or a parent that is not a
-            // Panel, throws here.
-            Panel pp = (Panel)removeObject.Parent;
-            pp.Children.Remove(removeObject);
+            this.Drop(e);
         }
-    }
 
-    internal static class ZoomAbleContainerExtensions
-    {
-        internal static double GetDiffZoomFactorBy2Panels(this Panel parentPanel, Panel targetPanel)
+        private void Drop(MouseButtonEventArgs e)
         {
-            // The as casts turn a panel without IZoomAbleContainer into null, which the other
-            // overload treats as zoom 1.
-            return GetDiffZoomFactorBy2Panels(parentPanel as IZoomAbleContainer, targetPanel as IZoomAbleContainer);
+            // Ignores button-up events that arrive when no drag is active.
+            if (!mouseCaptured) return;
+
+            bool dropSuccessful = false;
+            Panel dropTarget = null;
+            try
+            {
+                var dropTargets = e.GetPosition(null).GetSortedContainersByAbsoluteMousePos(this.AllowedDropContainers);
+                dropTarget = dropTargets.GetHighestContainerTarget();
+
+                if (dropTarget != null)
+                {
+                    this.CallIDropContainer_OnDropping(dropTarget);
+
+                    // The element is detached before it is added to the target; adding a child
+                    // that already has a parent panel throws.
+                    this.TableElement.RemoveElementFromParentPanel();
+
+                    // A StackPanel arranges its children itself, so any drag transform is removed
+                    // and no position transform is applied.
+                    bool containerIsStackPanel = dropTarget.GetType().InheritsType(typeof(StackPanel));
+                    if (containerIsStackPanel)
+                        this.TableElement.RenderTransform = null;
+
+                    dropTarget.Children.Add(TableElement);
+
+                    if (!containerIsStackPanel)
+                    {
+                        Transform newTransforms = this.TransformWhileDrop(e, dropTarget);
+                        this.TableElement.RenderTransform = newTransforms;
+                    }
+
+                    // A successful drop keeps a once-only copy, so it must not be removed later.
+                    this.clearIfNotDropped = false;
+                    dropSuccessful = true;
+                }
+                else
+                {
+                    this.CancelDragOperation();
+                    dropSuccessful = false;
+                }
+            }
+            catch
+            {
+                this.CancelDragOperation();
+                dropSuccessful = false;
+            }
+            finally
+            {
+                // Always runs, so capture, cursor and z-index are reset and listeners are notified
+                // even after a failure. OnDropped is also called when dropTarget is null.
+                this.CleanAfterDragDropEnded();
+                
+                this.CallIDropContainer_OnDropped(dropTarget);
+                this.CallEvent_Dropped(dropSuccessful, dropTarget);
+            }
         }
 
-        internal static double GetDiffZoomFactorBy2Panels(this IZoomAbleContainer parentPanel, IZoomAbleContainer targetPanel)
+        private Transform TransformWhileDrop(MouseButtonEventArgs e, Panel dropTarget)
         {
-            // default
-            double parentZoom = 1;
-            double targetZoom = 1;
+            // Turns the zoom difference between the current container and the target into a scale
+            // that is applied when centring the element at the drop point.
+            var diff = this.CurrentContainerParent.GetDiffZoomFactorBy2Panels(dropTarget);
 
-            // A panel that is not an IZoomAbleContainer counts as zoom 1.
-            if (parentPanel != null)
-                parentZoom = parentPanel.ZoomFactor;
+            var relMousePos = e.GetPosition(dropTarget);
 
-            if (targetPanel != null)
-                targetZoom = targetPanel.ZoomFactor;
-
-            // ::IMPORTANT:: IZoomAbleContainer STACK ORDERS DESCENDING FROM HIGHEST TO LOWEST ZINDEX !!
-            // get the dif of the panel above the drag element and the uppermost panel layer
-            double zoom = targetZoom / parentZoom;
-
-            return zoom;
+            Transform newTransforms = this.CombineTransformations(relMousePos, null, diff, diff);
+            return newTransforms;
         }
+
+        private void CleanAfterDragDropEnded()
+        {
+            this.TableElement.RenderTransformOrigin = this.dragInitRenderTransformOrigin;
+            this.TableElement.ReleaseMouseCapture();
+            this.mouseCaptured = false;
+            this.TableElement.Cursor = Cursors.Arrow;
+            if (this.TableElement.GetType().BaseType == typeof(System.Windows.Controls.ContentControl))
+            {
+                var content = ((System.Windows.Controls.ContentControl)this.TableElement).Content as FrameworkElement;
+                if (content != null) content.Opacity = 1;
+            }
+
+            // Restores the z-index saved at drag start.
+            TableElement.SetValue(Canvas.ZIndexProperty, this.initialZIndex);
+        }
+
+        private void CancelDragOperation()
+        {
+            // A once-only copy that was not dropped is removed entirely instead of being restored.
+            if (!this.clearIfNotDropped)
+            {
+                if (this.TableElement.Parent != null)
+                {
+                    ((Panel)this.TableElement.Parent).Children.Remove(this.TableElement);
+                    // Returns the element to the panel it was dragged from before its stored
+                    // layout is reapplied.
+                    this.dragStartPanel.Children.Add(this.TableElement);
+                }
+
+                Canvas.SetLeft(this.TableElement, this.dragInitPos.X);
+                Canvas.SetTop(this.TableElement, this.dragInitPos.Y);
+                this.TableElement.Margin = this.dragInitMargin;
+                this.TableElement.HorizontalAlignment = this.dragInitHorizontalAlignment;
+                this.TableElement.VerticalAlignment = this.dragInitVerticalAlignment;
+                this.TableElement.RenderTransform = this.dragInitRenderTransform;
+                this.TableElement.RenderTransformOrigin = this.dragInitRenderTransformOrigin;
+            }
+            else
+            {
+                this.TableElement.RemoveElementFromParentPanel();
+            }
+        }
+
+        private void CallIDropContainer_OnElementContainerExit(Panel dropTarget)
+        {
+            IDropContainer iDropTarget;
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnElementContainerExit(this.TableElement);
+            }
+        }
+
+        private void CallIDropContainer_OnElementContainerEnter(Panel dropTarget)
+        {
+            IDropContainer iDropTarget;
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnElementContainerEnter(this.TableElement);
+            }
+        }
+
+        private void CallIDropContainer_OnDragMouseOver(Panel dropTarget)
+        {
+            IDropContainer iDropTarget;
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnDragMouseOver(this.TableElement);
+            }
+        }
+
+        private void CallIDropContainerEvent_OnDragStart()
+        {
+            IDropContainer iDropTarget;
+            if (dragStartPanel.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnDragStart(this.TableElement);
+            }
+        }
+
+        private void CallIDropContainer_OnDropping(Panel dropTarget)
+        {
+            IDropContainer iDropTarget;
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnDropping(this.TableElement);
+            }
+        }
+
+        private void CallIDropContainer_OnDropped(Panel dropTarget)
+        {
+            IDropContainer iDropTarget;
+            if (dropTarget.SelfOrParentVisualsImplementInterface(typeof(IDropContainer), out iDropTarget))
+            {
+                iDropTarget.OnDropped(this.TableElement);
+            }
+        }
+
+        private void CallEvent_DragStarted()
+        {
+            if (this.DragStarted != null)
+                this.DragStarted(this, new DragStartedEventArgs(
+                        draggedElement: this.TableElement));
+        }
+
+        private void CallEvent_Dropped(bool dropSuccessful, Panel dropTarget)
+        {
+            if (this.Dropped != null)
+                this.Dropped(this, new DroppedEventArgs(
+                        droppedElement: this.TableElement,
+                        dropSuccessful: dropSuccessful,
+                        dropTarget: dropTarget));
+        }
+
+        private void CallEvent_Dragging(Panel dropTarget)
+        {
+            if (this.Dragging != null)
+                this.Dragging(this, new DraggingEventArgs(
+                        draggedElement: this.TableElement,
+                        overAllowedArea: dropTarget != null,
+                        overDropTarget: dropTarget));
+        }
+
+        private void CallEvent_DesignTable(FrameworkElement objDraggedShape)
+        {
+            if (this.CopiedElement != null)
+                this.CopiedElement(this, new CopiedEventArgs<FrameworkElement>(
+                        orignigalElement: this.TableElement,
+                        copiedElement: objDraggedShape));
+        }
+
+        private void CallEvent_Dropped()
+        {
+            if (this.Dropped != null)
+                this.Dropped(this, new DroppedEventArgs(
+                        droppedElement: this.TableElement,
+                        dropSuccessful: false,
+                        dropTarget: null));
+        }
+
+        private void CallEvent_ContainerEnter(Panel t)
+        {
+            if (this.ContainerEnter != null)
+                this.ContainerEnter(
+                    this,
+                    new ContainerEventArgs<FrameworkElement>(
+                        containerElement: this.TableElement,
+                        target: t));
+        }
+
+        private void CallEvent_ContainerExit(Panel t)
+        {
+            if (this.ContainerExit != null)
+                this.ContainerExit(
+                    this,
+                    new ContainerEventArgs<FrameworkElement>(
+                        containerElement: this.TableElement,
+                        target: t));
+        }
+
     }
 }
