@@ -65,7 +65,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdateOrderOptionObject(OrderOption OrderOptionObject)
         {
             int retvalue = 0;
@@ -123,7 +123,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdateOrderSummaryObject(OrderSummary OrderSummaryObject)
         {
             int retvalue = 0;
@@ -172,7 +172,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdatePrintQueueObject(PrintQueue PrintQueueObject)
         {
             int retvalue = 0;

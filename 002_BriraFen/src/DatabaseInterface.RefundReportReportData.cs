@@ -30,7 +30,7 @@ namespace BriraFen
 			}
 			return num;
 		}
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
 	/// <summary>
 	/// Returns the proxy's count unchanged; this method adds no check that a record was actually
 	/// deleted.
