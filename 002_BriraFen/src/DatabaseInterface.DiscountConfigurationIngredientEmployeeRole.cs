@@ -18,11 +18,9 @@ namespace BriraFen
         {
             try
             {
-                var db = this;
-
                 // The shared collection is assigned only after the await completes, so a failed
                 // call leaves the previous records in place.
-                db.DiscountRecords = await DiscountProxy.GetDiscountObjects(filter);
+                this.DiscountRecords = await DiscountProxy.GetDiscountObjects(filter);
 
                 // True here means only that the call finished. An empty result set also returns
                 // true.
@@ -38,11 +36,9 @@ namespace BriraFen
         {
             try
             {
-                var db = this;
-
                 // Same rule as DiscountRecords: ConfigurationRecords is replaced only once the
                 // remote call has finished without throwing.
-                db.ConfigurationRecords = await ConfigurationProxy.GetConfigurationObjects(filter);
+                this.ConfigurationRecords = await ConfigurationProxy.GetConfigurationObjects(filter);
 
                 return true;
             }
@@ -146,10 +142,8 @@ namespace BriraFen
         {
             try
             {
-                var db = this;
-
                 // Callers awaiting this see EmployeeRoleRecords updated before the task completes.
-                db.EmployeeRoleRecords = await EmployeeRoleProxy.GetEmployeeRoleObjects(filter);
+                this.EmployeeRoleRecords = await EmployeeRoleProxy.GetEmployeeRoleObjects(filter);
 
                 return true;
             }

@@ -19,10 +19,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // The list is replaced only after the await completes, so a failed request leaves
                 // the previous OrderDetailRecords in place for the screens.
-                db.OrderDetailRecords = await OrderDetailProxy.GetOrderDetailObjects(filter);
+                this.OrderDetailRecords = await OrderDetailProxy.GetOrderDetailObjects(filter);
                 return true;
             }
             catch (Exception ex)
@@ -38,10 +37,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // Same rule as order details: OrderOptionRecords changes only on a successful
                 // fetch.
-                db.OrderOptionRecords = await OrderOptionProxy.GetOrderOptionObjects(filter);
+                this.OrderOptionRecords = await OrderOptionProxy.GetOrderOptionObjects(filter);
                 return true;
             }
             catch (Exception ex)
@@ -99,10 +97,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // OrderSummaryRecords is overwritten whole, not merged, so rows missing from a
                 // filtered result disappear from the list.
-                db.OrderSummaryRecords = await OrderSummaryProxy.GetOrderSummaryObjects(filter);
+                this.OrderSummaryRecords = await OrderSummaryProxy.GetOrderSummaryObjects(filter);
                 return true;
             }
             catch (Exception ex)

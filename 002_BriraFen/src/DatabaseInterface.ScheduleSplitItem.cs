@@ -19,8 +19,7 @@ namespace BriraFen
             bool result = false;
             try
             {
-                DatabaseInterface db = this;
-                db.ScheduleRecords = await ScheduleProxy.GetScheduleObjects(filter);
+                this.ScheduleRecords = await ScheduleProxy.GetScheduleObjects(filter);
                 result = true;
             }
             catch (Exception er)
@@ -39,8 +38,7 @@ namespace BriraFen
             {
                 // The int is passed through unchanged from the service; 0 comes back only if the
                 // service itself returns 0, since any failure propagates as an exception.
-                int r = await ScheduleNoteProxy.AddScheduleNoteObject(ScheduleNoteObject);
-                result = r;
+                result = await ScheduleNoteProxy.AddScheduleNoteObject(ScheduleNoteObject);
             }
             catch (Exception er)
             {
@@ -53,8 +51,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await ScheduleNoteProxy.UpdateScheduleNoteObject(ScheduleNoteObject);
-                result = r;
+                result = await ScheduleNoteProxy.UpdateScheduleNoteObject(ScheduleNoteObject);
             }
             catch (Exception er)
             {
@@ -67,8 +64,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await ScheduleNoteProxy.DeleteScheduleNoteObject(ScheduleNoteObject);
-                result = r;
+                result = await ScheduleNoteProxy.DeleteScheduleNoteObject(ScheduleNoteObject);
             }
             catch (Exception er)
             {
@@ -85,10 +81,9 @@ namespace BriraFen
             bool result = false;
             try
             {
-                DatabaseInterface db = this;
                 // The collection is swapped whole, so anything holding the previous
                 // ScheduleNoteRecords reference keeps seeing the old data.
-                db.ScheduleNoteRecords = await ScheduleNoteProxy.GetScheduleNoteObjects(filter);
+                this.ScheduleNoteRecords = await ScheduleNoteProxy.GetScheduleNoteObjects(filter);
                 result = true;
             }
             catch (Exception er)
@@ -102,8 +97,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await ScheduleTemplateProxy.AddScheduleTemplateObject(ScheduleTemplateObject);
-                result = r;
+                result = await ScheduleTemplateProxy.AddScheduleTemplateObject(ScheduleTemplateObject);
             }
             catch (Exception er)
             {
@@ -116,8 +110,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await ScheduleTemplateProxy.UpdateScheduleTemplateObject(ScheduleTemplateObject);
-                result = r;
+                result = await ScheduleTemplateProxy.UpdateScheduleTemplateObject(ScheduleTemplateObject);
             }
             catch (Exception er)
             {
@@ -130,8 +123,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await ScheduleTemplateProxy.DeleteScheduleTemplateObject(ScheduleTemplateObject);
-                result = r;
+                result = await ScheduleTemplateProxy.DeleteScheduleTemplateObject(ScheduleTemplateObject);
             }
             catch (Exception er)
             {
@@ -148,8 +140,7 @@ namespace BriraFen
             bool result = false;
             try
             {
-                DatabaseInterface db = this;
-                db.ScheduleTemplateRecords = await ScheduleTemplateProxy.GetScheduleTemplateObjects(filter);
+                this.ScheduleTemplateRecords = await ScheduleTemplateProxy.GetScheduleTemplateObjects(filter);
                 result = true;
             }
             catch (Exception er)
@@ -167,8 +158,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await SplitItemProxy.AddSplitItemObject(SplitItemObject);
-                result = r;
+                result = await SplitItemProxy.AddSplitItemObject(SplitItemObject);
             }
             catch (Exception er)
             {
@@ -181,8 +171,7 @@ namespace BriraFen
             int result = 0;
             try
             {
-                int r = await SplitItemProxy.UpdateSplitItemObject(SplitItemObject);
-                result = r;
+                result = await SplitItemProxy.UpdateSplitItemObject(SplitItemObject);
             }
             catch (Exception er)
             {
