@@ -76,14 +76,14 @@ namespace BriraFen
             // Starts false, but the only path that skips the assignment below ends in a rethrow,
             // so a caller that gets a result always sees true; failures arrive as exceptions
             // instead.
-            bool b = false;
+            bool result = false;
             try
             {
                 // The list is replaced only after the service call completes, so if the call
                 // throws, the screens keep showing the previous list rather than an empty or
                 // partial one.
                 this.LoginRecords = await Proxies.LoginProxy.GetLoginObjects(filter);
-                b = true;
+                result = true;
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace BriraFen
             }
             // Reached only after a successful fetch, which means the method either returns true or
             // throws.
-            return b;
+            return result;
         }
 
         /// <summary>
@@ -151,20 +151,20 @@ namespace BriraFen
         public async System.Threading.Tasks.Task<bool> UpdateEmployeeRecords(string filter)
         {
             // As with logins, this returns true or throws, so false never reaches a caller.
-            bool b = false;
+            bool result = false;
             try
             {
                 // Assigning the property hands the screens a new list; the await resumes on the
                 // calling context, so a call made from the UI thread assigns the list on that
                 // thread.
                 this.EmployeeRecords = await Proxies.EmployeeProxy.GetEmployeeObjects(filter);
-                b = true;
+                result = true;
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return b;
+            return result;
         }
 
         /// <summary>
@@ -226,19 +226,19 @@ namespace BriraFen
         public async System.Threading.Tasks.Task<bool> UpdateConfigurationRecords(string filter)
         {
             // Returns true or throws; an unchanged list plus an exception marks a failed refresh.
-            bool b = false;
+            bool result = false;
             try
             {
                 // A null or empty filter is passed through unchanged; what it selects is decided
                 // by the service.
                 this.ConfigurationRecords = await Proxies.ConfigurationProxy.GetConfigurationObjects(filter);
-                b = true;
+                result = true;
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return b;
+            return result;
         }
     }
 }

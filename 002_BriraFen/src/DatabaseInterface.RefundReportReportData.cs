@@ -19,16 +19,16 @@ namespace BriraFen
 	/// </summary>
 	public async Task<int> ReferunObject(Refund RefundObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await RefundProxy.UpdateRefundObject(RefundObject);
+				result = await RefundProxy.UpdateRefundObject(RefundObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 #if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
 	/// <summary>
@@ -37,16 +37,16 @@ namespace BriraFen
 	/// </summary>
 	public async Task<int> DeleteRefundObject(Refund RefundObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await RefundProxy.DeleteRefundObject(RefundObject);
+				result = await RefundProxy.DeleteRefundObject(RefundObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 #endif
 	/// <summary>
@@ -55,131 +55,131 @@ namespace BriraFen
 	/// </summary>
 	public async Task<bool> GetRefundObjects(string filter)
 		{
-			bool flag;
+			bool result;
 			try
 			{
 				// RefundRecords is replaced only once the await finishes; if the proxy throws, the
 				// previous records stay in place.
 				this.RefundRecords = await RefundProxy.GetRefundObjects(filter);
-				flag = true;
+				result = true;
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 	public async Task<int> AddReport(Report ReportObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportProxy.AddReportObject(ReportObject);
+				result = await ReportProxy.AddReportObject(ReportObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	public async Task<int> UpdateReport(Report ReportObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportProxy.UpdateReportObject(ReportObject);
+				result = await ReportProxy.UpdateReportObject(ReportObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	public async Task<int> DeleteReport(Report ReportObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportProxy.DeleteReportObject(ReportObject);
+				result = await ReportProxy.DeleteReportObject(ReportObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	/// <summary>
 	/// Like GetRefundObjects, this yields true or throws, and never returns false.
 	/// </summary>
 	public async Task<bool> GetReports(string filter)
 		{
-			bool flag;
+			bool result;
 			try
 			{
 				// ReportRecords keeps its old contents when the proxy call throws.
 				this.ReportRecords = await ReportProxy.GetReportObjects(filter);
-				flag = true;
+				result = true;
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 	public async Task<int> AddReportDataReport(ReportData ReportDataObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportDataProxy.AddReportDataObject(ReportDataObject);
+				result = await ReportDataProxy.AddReportDataObject(ReportDataObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	public async Task<int> UpdateReportDataReport(ReportData ReportDataObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportDataProxy.UpdateReportDataObject(ReportDataObject);
+				result = await ReportDataProxy.UpdateReportDataObject(ReportDataObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	public async Task<int> DeleteReportDataReport(ReportData ReportDataObject)
 		{
-			int num;
+			int result;
 			try
 			{
-				num = await ReportDataProxy.DeleteReportDataObject(ReportDataObject);
+				result = await ReportDataProxy.DeleteReportDataObject(ReportDataObject);
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return num;
+			return result;
 		}
 	public async Task<bool> GetReportDataReports(string filter)
 		{
-			bool flag;
+			bool result;
 			try
 			{
 				// ReportDataRecords is assigned only on success, so a failed load leaves the
 				// earlier data visible.
 				this.ReportDataRecords = await ReportDataProxy.GetReportDataObjects(filter);
-				flag = true;
+				result = true;
 			}
 			catch(Exception exception)
 			{
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 	}
 }
