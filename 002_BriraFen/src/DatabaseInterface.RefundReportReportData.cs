@@ -17,7 +17,7 @@ namespace BriraFen
 	/// Sends the refund to the service and returns the count the proxy reports; any proxy exception
 	/// reaches the caller.
 	/// </summary>
-	public async Task<int> ReferunObject(Refund RefundObject)
+	public async Task<int> UpdateRefund(Refund RefundObject)
 		{
 			int result;
 			try
