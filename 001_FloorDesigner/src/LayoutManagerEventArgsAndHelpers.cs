@@ -263,8 +263,8 @@ namespace FloorDesigner
                 result = new TransformGroup();
 
                 // Remove unwanted Transform
-                IEnumerable<Transform> clonedTransoformGroups = ((TransformGroup)source).Children.Where(c => c.GetType() != transformType);
-                foreach (Transform t in clonedTransoformGroups)
+                IEnumerable<Transform> keptTransforms = ((TransformGroup)source).Children.Where(c => c.GetType() != transformType);
+                foreach (Transform t in keptTransforms)
                     ((TransformGroup)result).Children.Add(t);
             }
             // other case.. just remove the ScaleTransform if exist
@@ -386,8 +386,8 @@ namespace FloorDesigner
         {
             // The element's Parent must be a Panel. A null parent, or a parent that is not a
             // Panel, throws here.
-            Panel pp = (Panel)removeObject.Parent;
-            pp.Children.Remove(removeObject);
+            Panel parentPanel = (Panel)removeObject.Parent;
+            parentPanel.Children.Remove(removeObject);
         }
     }
 
