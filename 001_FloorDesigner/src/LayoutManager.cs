@@ -63,12 +63,12 @@ namespace FloorDesigner
         public bool OnceCopy { get; set; }
 
         #region Constructor
-        public LayoutManager(FrameworkElement tableElement, IEnumerable<Panel> allowedDropContainers, bool _allowCopy, bool _copy)
+        public LayoutManager(FrameworkElement tableElement, IEnumerable<Panel> allowedDropContainers, bool allowCopy, bool onceCopy)
         {
             this.TableElement = tableElement;
             this.AllowedDropContainers = allowedDropContainers;
-            this.AllowCopy = _allowCopy;
-            this.OnceCopy = _copy;
+            this.AllowCopy = allowCopy;
+            this.OnceCopy = onceCopy;
             this.BindEvents();
         }
 
@@ -127,10 +127,10 @@ namespace FloorDesigner
                 // The copy stays at the original place, and the original element is the one that
                 // gets dragged. With OnceCopy set, copying is switched off after the first copy,
                 // and the dragged element is marked to be removed if it is not dropped.
-                var objDraggedShape = DependencyPropertyCopier.Copy(this.TableElement);
-                this.CallEvent_DesignTable(objDraggedShape);
+                var copiedElement = DependencyPropertyCopier.Copy(this.TableElement);
+                this.CallEvent_CopiedElement(copiedElement);
 
-                ((Panel)this.TableElement.Parent).Children.Add(objDraggedShape);
+                ((Panel)this.TableElement.Parent).Children.Add(copiedElement);
 
                 if (this.OnceCopy)
                 {
@@ -593,12 +593,12 @@ namespace FloorDesigner
                         overDropTarget: dropTarget));
         }
 
-        private void CallEvent_DesignTable(FrameworkElement objDraggedShape)
+        private void CallEvent_CopiedElement(FrameworkElement copiedElement)
         {
             if (this.CopiedElement != null)
                 this.CopiedElement(this, new CopiedEventArgs<FrameworkElement>(
-                        orignigalElement: this.TableElement,
-                        copiedElement: objDraggedShape));
+                        originalElement: this.TableElement,
+                        copiedElement: copiedElement));
         }
 
         private void CallEvent_Dropped()
@@ -616,7 +616,7 @@ namespace FloorDesigner
                 this.ContainerEnter(
                     this,
                     new ContainerEventArgs<FrameworkElement>(
-                        containerElement: this.TableElement,
+                        tableElement: this.TableElement,
                         target: t));
         }
 
@@ -626,7 +626,7 @@ namespace FloorDesigner
                 this.ContainerExit(
                     this,
                     new ContainerEventArgs<FrameworkElement>(
-                        containerElement: this.TableElement,
+                        tableElement: this.TableElement,
                         target: t));
         }
 

@@ -72,11 +72,11 @@ namespace FloorDesigner
 
         public ContainerEventArgs
         (
-            T containerElement,
+            T tableElement,
             Panel target
         )
         {
-            this.TableElement = containerElement;
+            this.TableElement = tableElement;
             this.Container = target;
         }
     }
@@ -91,11 +91,11 @@ namespace FloorDesigner
 
         public CopiedEventArgs
         (
-            T orignigalElement,
+            T originalElement,
             T copiedElement
         )
         {
-            ShapeTool = orignigalElement;
+            ShapeTool = originalElement;
             TableElement = copiedElement;
         }
     }
