@@ -19,10 +19,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // The list is replaced only after the await completes, so a failed request leaves
                 // the previous OrderDetailRecords in place for the screens.
-                db.OrderDetailRecords = await OrderDetailProxy.GetOrderDetailObjects(filter);
+                this.OrderDetailRecords = await OrderDetailProxy.GetOrderDetailObjects(filter);
                 return true;
             }
             catch (Exception ex)
@@ -38,10 +37,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // Same rule as order details: OrderOptionRecords changes only on a successful
                 // fetch.
-                db.OrderOptionRecords = await OrderOptionProxy.GetOrderOptionObjects(filter);
+                this.OrderOptionRecords = await OrderOptionProxy.GetOrderOptionObjects(filter);
                 return true;
             }
             catch (Exception ex)
@@ -65,7 +63,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdateOrderOptionObject(OrderOption OrderOptionObject)
         {
             int retvalue = 0;
@@ -99,10 +97,9 @@ namespace BriraFen
         {
             try
             {
-                DatabaseInterface db = this;
                 // OrderSummaryRecords is overwritten whole, not merged, so rows missing from a
                 // filtered result disappear from the list.
-                db.OrderSummaryRecords = await OrderSummaryProxy.GetOrderSummaryObjects(filter);
+                this.OrderSummaryRecords = await OrderSummaryProxy.GetOrderSummaryObjects(filter);
                 return true;
             }
             catch (Exception ex)
@@ -123,7 +120,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdateOrderSummaryObject(OrderSummary OrderSummaryObject)
         {
             int retvalue = 0;
@@ -172,7 +169,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.2.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
         public async Task<int> UpdatePrintQueueObject(PrintQueue PrintQueueObject)
         {
             int retvalue = 0;
