@@ -23,13 +23,13 @@ namespace BriraFen
         bool? isChecked = this.cbClearSchedule.IsChecked;
         if (isChecked.GetValueOrDefault() && isChecked.HasValue)
         {
-          await Globals.db.GetScheduleObjects("EmployeeID=" + (object) this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
+          await Globals.db.GetScheduleObjects("EmployeeID=" + this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
           foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
           {
             int num = await Globals.db.DeleteScheduleObject(schedule);
           }
         }
-        await Globals.db.GetScheduleObjects("EmployeeID=" + (object) Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
+        await Globals.db.GetScheduleObjects("EmployeeID=" + Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
         foreach (ServiceReferenceAlriTix.Schedule current in Globals.db.ScheduleRecords)
         {
           current.col_EmployeeID = this.currentEmployeeID;
@@ -65,7 +65,7 @@ namespace BriraFen
       this.startDate = selectedDate;
       this.cmbEmployeeSchedule.Items.Clear();
       foreach (Employee current in Globals.db.EmployeeRecords)
-        this.cmbEmployeeSchedule.Items.Add((object) (current.col_LastName + "," + current.col_FirstName + " " + current.col_MiddleInitial));
+        this.cmbEmployeeSchedule.Items.Add(current.col_LastName + "," + current.col_FirstName + " " + current.col_MiddleInitial);
       if (this.cmbEmployeeSchedule.Items.Count > 0)
         this.cmbEmployeeSchedule.SelectedIndex = 0;
       this.IsEnabled = true;

@@ -29,7 +29,7 @@ namespace BriraFen
         Globals.selectedEmployee.bFilterMiddleInitial = true;
         Globals.selectedEmployee.bFilterLastName = true;
         int index = Globals.employees.cmbEmployeeName.SelectedIndex;
-        Globals.employees.cmbEmployeeName.Items[index] = (object) (this.tbLastName.Text + ", " + this.tbFirstName.Text + " " + this.tbMiddleInitial.Text);
+        Globals.employees.cmbEmployeeName.Items[index] = this.tbLastName.Text + ", " + this.tbFirstName.Text + " " + this.tbMiddleInitial.Text;
         // Replacing the item drops its selection; selecting it again shows the renamed employee.
         Globals.employees.cmbEmployeeName.SelectedIndex = index;
         this.DialogResult = new bool?(true);

@@ -73,7 +73,7 @@ namespace BriraFen
             // Restore is enabled only if at least one inactive employee exists.
             btnRestore.IsEnabled = Globals.db.EmployeeRecords.Count > 0;
             cmbEmployeeName.Items.Clear();
-            if((bool)await Globals.db.GetEmployeeObjects("Active=1 order by LastName, FirstName, MiddleInitial"))
+            if(await Globals.db.GetEmployeeObjects("Active=1 order by LastName, FirstName, MiddleInitial"))
             {
                 foreach (ServiceReferenceAlriTix.Employee emp in Globals.db.EmployeeRecords)
                 {

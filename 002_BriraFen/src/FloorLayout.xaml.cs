@@ -815,8 +815,8 @@ namespace BriraFen
         private void SetFocusOnTable(TableControl controlCanvas)
         {
             SetPropertyControlEnableDisable(true);
-            this.txtTableNumber.Tag =((Control)controlCanvas).Tag ;
-            _selectedTable = System.Convert.ToInt32(((Control)controlCanvas).Tag);
+            this.txtTableNumber.Tag =controlCanvas.Tag ;
+            _selectedTable = System.Convert.ToInt32(controlCanvas.Tag);
             FrameworkElement item = controlCanvas as FrameworkElement;
 
             ResizeHandle.SetAttach(item, true);

@@ -160,7 +160,7 @@ namespace BriraFen
                 }
                 gradientBrush.GradientStops.Add(_gradientStopOne);
                 gradientBrush.GradientStops.Add(_gradientStopTwo);
-                controlCanvas.Background = (Brush)gradientBrush;
+                controlCanvas.Background = gradientBrush;
                 controlCanvas.IsNew = false;
                 controlCanvas.DragImageVisibility = false;
 

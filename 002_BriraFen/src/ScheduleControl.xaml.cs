@@ -64,9 +64,9 @@ namespace BriraFen
         public void clearDisplay()
         {
             tpIn.IsEnabled = false;
-            tpIn.Value = (DateTime?)null;
+            tpIn.Value = null;
             tpOut.IsEnabled = false;
-            tpOut.Value = (DateTime?)null;
+            tpOut.Value = null;
             cmbRole.IsEnabled = false;
             cbRecurrence.IsChecked = false;
             cbRecurrence.IsEnabled = false;
