@@ -75,8 +75,7 @@ namespace BriraFen
                     tbl.col_Width = string.IsNullOrWhiteSpace(txtHeight.Text) ? 0 : Convert.ToDouble(txtHeight.Text);
                     tbl.col_Length = string.IsNullOrWhiteSpace(txtWidth.Text) ? 0 : Convert.ToDouble(txtWidth.Text);
 
-                    int layoutID = -1;
-                    layoutID = await Globals.db.AddTableLayoutObject(tbl);
+                    await Globals.db.AddTableLayoutObject(tbl);
 
                     // Reads the new row back by name to fill _layoutID. The duplicate check above
                     // makes the name unique, so the first match is the new row.

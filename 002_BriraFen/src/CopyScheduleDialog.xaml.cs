@@ -20,13 +20,12 @@ namespace BriraFen
       this.IsEnabled = false;
       if (this.cmbEmployeeSchedule.Items.Count > 0)
       {
-        bool? isChecked = this.cbClearSchedule.IsChecked;
-        if (isChecked.GetValueOrDefault() && isChecked.HasValue)
+        if (this.cbClearSchedule.IsChecked == true)
         {
           await Globals.db.GetScheduleObjects("EmployeeID=" + this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
           foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
           {
-            int num = await Globals.db.DeleteScheduleObject(schedule);
+            await Globals.db.DeleteScheduleObject(schedule);
           }
         }
         await Globals.db.GetScheduleObjects("EmployeeID=" + Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");

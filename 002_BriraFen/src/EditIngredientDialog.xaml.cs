@@ -18,7 +18,7 @@ namespace BriraFen
     {
       this.ingr.col_Name = this.tbIngredientName.Text.Trim();
       this.ingr.bFilterName = true;
-      int num = await Globals.db.UpdateIngredientObject(this.ingr);
+      await Globals.db.UpdateIngredientObject(this.ingr);
       Globals.menuItems.initIngredients(true);
       this.DialogResult = new bool?(true);
     }

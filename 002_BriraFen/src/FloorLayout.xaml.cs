@@ -890,7 +890,7 @@ namespace BriraFen
                             record.col_CenterX = location.X;
                             record.col_CenterY = location.Y;
 
-                            int result = await Globals.db.UpdateTableSpecificationObject(record);
+                            await Globals.db.UpdateTableSpecificationObject(record);
                         }
                     }
                 }
@@ -929,7 +929,7 @@ namespace BriraFen
                             record.col_CenterX = Convert.ToDouble(this.txtclientX.Text.Trim()=="" ? "1.0" :this.txtclientX.Text.Trim());
                             record.col_CenterY = Convert.ToDouble(this.txtclientY.Text.Trim()=="" ? "1.0" :this.txtclientY.Text.Trim());
 
-                           int result = await Globals.db.UpdateTableSpecificationObject(record);
+                           await Globals.db.UpdateTableSpecificationObject(record);
                         }
                     }
                 }
@@ -950,7 +950,7 @@ namespace BriraFen
                 {
                     foreach (var record in Globals.db.TableSpecificationRecords)
                     {
-                        int result = await Globals.db.DeleteTableSpecificationObject(record);
+                        await Globals.db.DeleteTableSpecificationObject(record);
                     }
                 }
             }

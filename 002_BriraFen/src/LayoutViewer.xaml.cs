@@ -33,11 +33,10 @@ namespace BriraFen
             await Globals.db.GetTableLayoutObjects("1=1 order by Name");
             foreach (TableLayout oTableLayout in Globals.db.TableLayoutRecords)
             {
-                var item = ddlLayout.Items;
                 ComboBoxItem comboItem = new ComboBoxItem();
                 comboItem.Tag = oTableLayout.col_ID;
                 comboItem.Content = oTableLayout.col_Name.Trim();
-                item.Add(comboItem);
+                ddlLayout.Items.Add(comboItem);
             }
             if (ddlLayout.Items.Count > 0)
             {

@@ -35,7 +35,7 @@ namespace BriraFen
                     // precedence, which is the largest.
                     max_precedence = miog.col_Precedence;
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                     OptionGroup og = Globals.db.OptionGroupRecords.FirstOrDefault(i => i.col_ID == miog.col_OptionGroupID);
                     lbOptionGroups.Items.Add(og != null ? og.col_Name : miog.col_OptionGroupID.ToString());
                     max_precedence = miog.col_Precedence;
@@ -68,7 +68,7 @@ namespace BriraFen
             {
                 // List positions are used as record indices because the list is filled in record
                 // order.
-                int iResult = await Globals.db.DeleteMenuItemOptionGroupObject(Globals.db.MenuItemOptionGroupRecords[lbOptionGroups.SelectedIndex]);
+                await Globals.db.DeleteMenuItemOptionGroupObject(Globals.db.MenuItemOptionGroupRecords[lbOptionGroups.SelectedIndex]);
                 // Not awaited, so the handler returns before the list is refreshed.
                 this.init();
             }

@@ -15,7 +15,6 @@ namespace BriraFen
 
         private async void btnOK_Click(object sender, RoutedEventArgs e)
         {
-            int iResult = 0;
             if (cmbNames.SelectedIndex < 0)
             {
                 return;
@@ -24,7 +23,7 @@ namespace BriraFen
             // index also indexes the matching record.
             Globals.db.EmployeeRecords[cmbNames.SelectedIndex].col_Active = true;
             Globals.db.EmployeeRecords[cmbNames.SelectedIndex].bFilterActive = true;
-            iResult = await Globals.db.UpdateEmployeeObject(Globals.db.EmployeeRecords[cmbNames.SelectedIndex]);
+            await Globals.db.UpdateEmployeeObject(Globals.db.EmployeeRecords[cmbNames.SelectedIndex]);
             // Set before init so the employee list can reselect the restored name once it reloads.
             Globals.employees.strSelectedName = cmbNames.SelectedValue.ToString();
             Globals.employees.init();

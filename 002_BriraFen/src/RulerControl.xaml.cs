@@ -55,7 +55,6 @@ namespace BriraFen
         /// </summary>
         public void AddLine()
         {
-            int j = 0;
             // Clears first so repeated calls replace the ticks instead of stacking them.
             LayoutRoot.Children.Clear();
 
@@ -86,7 +85,6 @@ namespace BriraFen
                         textBlock.SetValue(Canvas.TopProperty, (Double)(i-15));
                         textBlock.SetValue(Canvas.LeftProperty, 10.5);
                         LayoutRoot.Children.Add(textBlock);                        
-                        j++;
                     }
                     else if (i % 50 == 10)
                     {
@@ -128,8 +126,6 @@ namespace BriraFen
                         // Labels share one fixed top offset below the tick marks.
                         textBlock.SetValue(Canvas.TopProperty, 15.5);
                         LayoutRoot.Children.Add(textBlock);
-
-                        j++;
                     }
                     else if (i % 50 == 10)
                     {

@@ -80,7 +80,6 @@ namespace BriraFen
         // Get the number of hours worked during the period for employeeID
         private string getEmployeeWeekHoursTotal(int employeeID, DateTime scheduleDate, bool showPreference)
         {
-            string str = "";
             TimeSpan total = new TimeSpan();
 
             foreach (BriraFen.ServiceReferenceAlriTix.Schedule sch in Globals.db.ScheduleRecords)
@@ -89,8 +88,7 @@ namespace BriraFen
                     sch.col_Preference == showPreference)
                     total += sch.col_Stop - sch.col_Start;
 
-            str = total.TotalHours.ToString("F02");
-            return str;
+            return total.TotalHours.ToString("F02");
         }
 
         private string getEmployeeScheduleNoteData(int employeeID, DateTime scheduleDate, bool manager)
@@ -218,8 +216,7 @@ namespace BriraFen
                 if (!Globals.currentLogin.col_Manager) b = (emp.col_ID == Globals.currentEmployee.col_ID);
                 if (b)
                 {
-                    ScheduleData d;
-                    scheduleDataSource.Add(d = new ScheduleData
+                    scheduleDataSource.Add(new ScheduleData
                     {
                         Name = emp.col_LastName + ", " + emp.col_FirstName + " " + emp.col_MiddleInitial,
                         EmployeeID = emp.col_ID,
@@ -250,8 +247,7 @@ namespace BriraFen
                     // check if this employee is a manager, and if we have selected to show preferences
                     if ((cbShowPreferences.IsChecked == true && !Globals.lstManagers.Contains(emp.col_ID)) || !Globals.currentLogin.col_Manager)
                     {
-                    ScheduleData d2;
-                    scheduleDataSource.Add(d2 = new ScheduleData
+                    scheduleDataSource.Add(new ScheduleData
                     {
                         Name = emp.col_LastName + ", " + emp.col_FirstName + " " + emp.col_MiddleInitial + " (Preference)",
                         EmployeeID = emp.col_ID,

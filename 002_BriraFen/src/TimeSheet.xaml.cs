@@ -108,7 +108,6 @@ namespace BriraFen
         // Retrieves an employee's total time from the time sheet
         private string getEmployeeWeekHoursTotal(int employeeID, DateTime timeSheetDate, bool showPreference = false)
         {
-            string line = "";
             TimeSpan hours = new TimeSpan();
             DateTime dtIn = DateTime.MaxValue;
 
@@ -134,9 +133,7 @@ namespace BriraFen
                 }
             }
 
-            line = hours.TotalHours.ToString("F02");
-
-            return (line);
+            return hours.TotalHours.ToString("F02");
         }
 
         // Retrieves an employee's specified day time from the time sheet
