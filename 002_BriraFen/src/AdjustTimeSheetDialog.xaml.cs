@@ -37,10 +37,10 @@ namespace BriraFen
                 // Pads hours 1 to 9 so the times line up in the fixed-width font. For example,
                 // 9:05 AM is shown as " IN:  9:05 AM". Noon and midnight give hour%12 of 0, so
                 // they are padded too.
-                String str = ((ts.col_PunchType) ? " IN: " : "OUT: ") +
+                String punchText = ((ts.col_PunchType) ? " IN: " : "OUT: ") +
                     ((ts.col_PunchDateTime.Hour%12)<10 ? " " : "")+ts.col_PunchDateTime.ToShortTimeString() +
                     ((ts.col_Adjustment) ? " (A)" : "");
-                this.lbPunches.Items.Add(str);
+                this.lbPunches.Items.Add(punchText);
             }
             // These fields are set only after the query finishes, so Remove and Adjust read the
             // previous values until then.

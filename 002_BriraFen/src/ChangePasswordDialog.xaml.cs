@@ -23,8 +23,8 @@ namespace BriraFen
       }
       else
       {
-        string str = await Globals.db.GetHashValue(this.pbNew.Password);
-        if (str == sOld)
+        string sNew = await Globals.db.GetHashValue(this.pbNew.Password);
+        if (sNew == sOld)
         {
           MessageBox.Show("Old password is the same as the new password.");
         }
@@ -32,10 +32,10 @@ namespace BriraFen
         {
           Globals.currentLogin.col_Password = this.pbNew.Password;
           Globals.currentLogin.bFilterPassword = true;
-          int num = await Globals.db.UpdateLoginObject(Globals.currentLogin);
+          int updateResult = await Globals.db.UpdateLoginObject(Globals.currentLogin);
           // The service stores the hash of the plain password sent, or keeps the old one on failure; the next change compares with it.
-          Globals.currentLogin.col_Password = num == 1 ? str : sOld;
-          if (num == 1)
+          Globals.currentLogin.col_Password = updateResult == 1 ? sNew : sOld;
+          if (updateResult == 1)
             MessageBox.Show("Password updated.");
           else
             MessageBox.Show("Error updating password.");

@@ -29,20 +29,20 @@ namespace BriraFen
           }
         }
         await Globals.db.GetScheduleObjects("EmployeeID=" + Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
-        foreach (ServiceReferenceAlriTix.Schedule current in Globals.db.ScheduleRecords)
+        foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
         {
-          current.col_EmployeeID = this.currentEmployeeID;
-          current.col_RoleID = this.peParent.sc0.EmployeeRoleRecords.Count > 0 ? this.peParent.sc0.EmployeeRoleRecords[0].col_RoleID : 0;
-          current.col_Preference = false;
-          current.col_ID = 0;
-          current.bFilterEmployeeID = true;
-          current.bFilterPreference = true;
-          current.bFilterRecurrenceType = true;
-          current.bFilterRoleID = true;
-          current.bFilterScheduleTemplateID = true;
-          current.bFilterStart = true;
-          current.bFilterStop = true;
-          current.col_ID = await Globals.db.AddScheduleObject(current);
+          schedule.col_EmployeeID = this.currentEmployeeID;
+          schedule.col_RoleID = this.peParent.sc0.EmployeeRoleRecords.Count > 0 ? this.peParent.sc0.EmployeeRoleRecords[0].col_RoleID : 0;
+          schedule.col_Preference = false;
+          schedule.col_ID = 0;
+          schedule.bFilterEmployeeID = true;
+          schedule.bFilterPreference = true;
+          schedule.bFilterRecurrenceType = true;
+          schedule.bFilterRoleID = true;
+          schedule.bFilterScheduleTemplateID = true;
+          schedule.bFilterStart = true;
+          schedule.bFilterStop = true;
+          schedule.col_ID = await Globals.db.AddScheduleObject(schedule);
         }
       }
       await Globals.schedule.loadScheduleGrid(true);
@@ -63,8 +63,8 @@ namespace BriraFen
       this.currentEmployeeID = employeeID;
       this.startDate = selectedDate;
       this.cmbEmployeeSchedule.Items.Clear();
-      foreach (Employee current in Globals.db.EmployeeRecords)
-        this.cmbEmployeeSchedule.Items.Add(current.col_LastName + "," + current.col_FirstName + " " + current.col_MiddleInitial);
+      foreach (Employee employee in Globals.db.EmployeeRecords)
+        this.cmbEmployeeSchedule.Items.Add(employee.col_LastName + "," + employee.col_FirstName + " " + employee.col_MiddleInitial);
       if (this.cmbEmployeeSchedule.Items.Count > 0)
         this.cmbEmployeeSchedule.SelectedIndex = 0;
       this.IsEnabled = true;

@@ -44,10 +44,10 @@ namespace BriraFen
             await Globals.db.GetTableLayoutObjects("1=1 order by Name");
             foreach (var record in Globals.db.TableLayoutRecords)
             {
-                ComboBoxItem lst = new ComboBoxItem();
-                lst.Tag = record.col_ID;
-                lst.Content = record.col_Name.Trim();
-                ddlLayout.Items.Add(lst);
+                ComboBoxItem comboItem = new ComboBoxItem();
+                comboItem.Tag = record.col_ID;
+                comboItem.Content = record.col_Name.Trim();
+                ddlLayout.Items.Add(comboItem);
             }
             if (ddlLayout.Items.Count > 0)
             {
@@ -200,22 +200,22 @@ namespace BriraFen
             Point location = currentTransform.Transform(new Point(0, 0));
             double x1 = location.X;
             double y1 = location.Y;
-            FrameworkElement label;
+            FrameworkElement element;
             foreach ( UIElement item in items)
             {
-                label = item as FrameworkElement;
+                element = item as FrameworkElement;
                 // This skips the element being tested, matched by Tag, and any child with no Tag,
                 // such as the focus lines, the XYPoint label and the resize popups. A null Tag
                 // converts to 0, so an untagged dropped object is compared against every tagged
                 // table.
-                if (Convert.ToInt32( droppedObject.Tag) == Convert.ToInt32(label.Tag) || label.Tag == null)
+                if (Convert.ToInt32( droppedObject.Tag) == Convert.ToInt32(element.Tag) || element.Tag == null)
                     continue;
-                currentTransform = label.TransformToVisual(LayoutGrid);
+                currentTransform = element.TransformToVisual(LayoutGrid);
                 location = currentTransform.Transform(new Point(0, 0));
                 if (doOverlap(new Point(x1, y1), new Point(x1 + droppedObject.Width, y1 + droppedObject.Height), location,
-                    new Point(location.X + label.Width, location.Y + label.Height)))
+                    new Point(location.X + element.Width, location.Y + element.Height)))
                 {
-                    NearestTable = label;
+                    NearestTable = element;
                     return true;
                 }
             }
@@ -224,15 +224,15 @@ namespace BriraFen
             items = LayoutGrid.Children;
             foreach (UIElement item in items)
             {
-                label = item as FrameworkElement;
-                if (Convert.ToInt32(droppedObject.Tag) == Convert.ToInt32(label.Tag) || label.Tag == null)
+                element = item as FrameworkElement;
+                if (Convert.ToInt32(droppedObject.Tag) == Convert.ToInt32(element.Tag) || element.Tag == null)
                     continue;
-                currentTransform = label.TransformToVisual(LayoutGrid);
+                currentTransform = element.TransformToVisual(LayoutGrid);
                 location = currentTransform.Transform(new Point(0, 0));
                 if (doOverlap(new Point(x1, y1), new Point(x1 + droppedObject.Width, y1 + droppedObject.Height), location,
-                    new Point(location.X + label.Width, location.Y + label.Height)))
+                    new Point(location.X + element.Width, location.Y + element.Height)))
                 {
-                    NearestTable = label;
+                    NearestTable = element;
                     return true;
                 }
             }
@@ -304,12 +304,12 @@ namespace BriraFen
                 // _dragInitTransform, the position at mouse down, is taken on the preview event
                 // before the grip's handler moves the table. It is kept as the fallback for any move
                 // or resize that turns out to be invalid.
-                Point transformeddata2 = _dragInitTransform.Transform(new Point(0, 0));
-                txtclientY.Text = String.Format("{0:0.00}", transformeddata2.Y);
-                txtclientX.Text = String.Format("{0:0.00}", transformeddata2.X);
+                Point dragStart = _dragInitTransform.Transform(new Point(0, 0));
+                txtclientY.Text = String.Format("{0:0.00}", dragStart.Y);
+                txtclientX.Text = String.Format("{0:0.00}", dragStart.X);
 
-                ResizeHandle._popups[item].SetValue(Canvas.TopProperty, Convert.ToDouble(transformeddata2.Y));
-                ResizeHandle._popups[item].SetValue(Canvas.LeftProperty, Convert.ToDouble(transformeddata2.X));
+                ResizeHandle._popups[item].SetValue(Canvas.TopProperty, Convert.ToDouble(dragStart.Y));
+                ResizeHandle._popups[item].SetValue(Canvas.LeftProperty, Convert.ToDouble(dragStart.X));
             }
 
         }
@@ -789,9 +789,9 @@ namespace BriraFen
                 controlCanvas.TableNoVisibility = false;
                 controlCanvas.IsOccupied = isOccupied;
                 // Tables already on the canvas under this ID are not added a second time.
-                var exi = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+                var existing = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(child => Convert.ToString(child.GetValue(NameProperty)) == 
                             "t" + Convert.ToString(controlCanvas.Tag));
-                if (exi == null)
+                if (existing == null)
                 {
                     LayoutContainer.Children.Add(controlCanvas);
                     ResizeHandle.SetAttach(controlCanvas, true);
@@ -984,12 +984,12 @@ namespace BriraFen
                 }
                 lastAddedId = System.Convert.ToInt32(ddlLayout.SelectedValue);
             }
-            AddLayout loginWnd = new AddLayout();
+            AddLayout layoutDialog = new AddLayout();
             if (lastAddedId > 0)
-                loginWnd.Title = "Edit Layout";
-            loginWnd._layoutID = lastAddedId;
-            loginWnd.Closed += new EventHandler(loginWnd_Closed);
-            loginWnd.Show();
+                layoutDialog.Title = "Edit Layout";
+            layoutDialog._layoutID = lastAddedId;
+            layoutDialog.Closed += new EventHandler(layoutDialog_Closed);
+            layoutDialog.Show();
         }
 
         async void btnDeletetableLayout_Click(object sender, RoutedEventArgs e)
@@ -1027,14 +1027,14 @@ namespace BriraFen
 
         }
 
-        void loginWnd_Closed(object sender, EventArgs e)
+        void layoutDialog_Closed(object sender, EventArgs e)
         {
-            AddLayout loginWnd = (AddLayout)sender;
+            AddLayout layoutDialog = (AddLayout)sender;
             // The list is reloaded only when the dialog was confirmed and a name was entered.
-            if ((loginWnd.DialogResult.HasValue && loginWnd.DialogResult.Value) && !string.IsNullOrWhiteSpace(loginWnd.txtLayoutName.Text))
+            if ((layoutDialog.DialogResult.HasValue && layoutDialog.DialogResult.Value) && !string.IsNullOrWhiteSpace(layoutDialog.txtLayoutName.Text))
             {
-                _lastLayout = loginWnd._layoutID;
-                lblHeader.Content = loginWnd.txtLayoutName.Text.Trim() + " (Width : "+loginWnd.txtWidth.Text+", height : "+loginWnd.txtHeight.Text+")" ;
+                _lastLayout = layoutDialog._layoutID;
+                lblHeader.Content = layoutDialog.txtLayoutName.Text.Trim() + " (Width : "+layoutDialog.txtWidth.Text+", height : "+layoutDialog.txtHeight.Text+")" ;
                 init();
             }
 
@@ -1053,10 +1053,10 @@ namespace BriraFen
              // Name holds "t" and the record ID, and this matches it against the selected table's
              // ID. SingleOrDefault throws if two children share the name, and that exception is
              // caught by the calling handlers.
-             item = LayoutGrid.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+             item = LayoutGrid.Children.Cast<UIElement>().SingleOrDefault(child => Convert.ToString(child.GetValue(NameProperty)) == 
                  "t" + Convert.ToString(txtTableNumber.Tag));
              if (item == null)
-                 item = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => Convert.ToString(label.GetValue(NameProperty)) == 
+                 item = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(child => Convert.ToString(child.GetValue(NameProperty)) == 
                      "t" + Convert.ToString(txtTableNumber.Tag));
              return item;
         }
@@ -1117,15 +1117,15 @@ namespace BriraFen
                      _columnCount = (int)(Globals.db.TableLayoutRecords[0].col_Length / 50);
                      for (int rowcount = 0; rowcount < _rowCount; rowcount++)
                      {
-                         var height = new RowDefinition();
-                         height.Height = new GridLength(50);
-                         LayoutGrid.RowDefinitions.Add(height);
+                         var rowDefinition = new RowDefinition();
+                         rowDefinition.Height = new GridLength(50);
+                         LayoutGrid.RowDefinitions.Add(rowDefinition);
                      }
                      for (int colCount = 0; colCount < _columnCount; colCount++)
                      {
-                         var width = new ColumnDefinition();
-                         width.Width = new GridLength(50);
-                         LayoutGrid.ColumnDefinitions.Add(width);
+                         var columnDefinition = new ColumnDefinition();
+                         columnDefinition.Width = new GridLength(50);
+                         LayoutGrid.ColumnDefinitions.Add(columnDefinition);
                      }
 
                      LayoutContainer.Width = Globals.db.TableLayoutRecords[0].col_Length;
@@ -1253,17 +1253,17 @@ namespace BriraFen
                 return;
             }
             FrameworkElement itemR = item as FrameworkElement;
-            double height =Convert.ToDouble( txtWidth.Text == "" ? "0.0" : txtWidth.Text);
+            double width =Convert.ToDouble( txtWidth.Text == "" ? "0.0" : txtWidth.Text);
             double xpoint = Convert.ToDouble(txtclientX.Text == "" ? "0.0" : txtclientX.Text);
             if (itemR != null)
             {
-                if (xpoint + height > LayoutGrid.Width)
+                if (xpoint + width > LayoutGrid.Width)
                 {
                     itemR.Width = Convert.ToDouble(LayoutGrid.Width - xpoint);
                 }
                 else
                 {
-                    itemR.Width = Convert.ToDouble(height);
+                    itemR.Width = Convert.ToDouble(width);
                 }
             }
             }
@@ -1675,10 +1675,10 @@ namespace BriraFen
             {
                 return;
             }
-            FrameworkElement tabControl = item as FrameworkElement;
-            if (tabControl != null)
+            FrameworkElement table = item as FrameworkElement;
+            if (table != null)
             {
-                ((FloorDesigner.TableControl)tabControl).Content=  txtTableNumber.Text;
+                ((FloorDesigner.TableControl)table).Content=  txtTableNumber.Text;
             }
         }
         private void btnPreviewLayout_Click(object sender, RoutedEventArgs e)
@@ -1737,10 +1737,10 @@ namespace BriraFen
             if (itemR != null)
             {
                     double rectAngleleft = Convert.ToDouble(itemR.GetValue(Canvas.LeftProperty));
-                    double rectAngleright = Convert.ToDouble(itemR.GetValue(Canvas.TopProperty));
-                    if (rectAngleleft > 0 && rectAngleright > 0)
+                    double rectAngleTop = Convert.ToDouble(itemR.GetValue(Canvas.TopProperty));
+                    if (rectAngleleft > 0 && rectAngleTop > 0)
                     {
-                        ResizeHandle._popups[itemR].SetValue(Canvas.TopProperty, rectAngleright);
+                        ResizeHandle._popups[itemR].SetValue(Canvas.TopProperty, rectAngleTop);
                         ResizeHandle._popups[itemR].SetValue(Canvas.LeftProperty, rectAngleleft);
                     }
                     ResizeHandle._popups[itemR].Visibility = Visibility.Visible;
@@ -1750,7 +1750,7 @@ namespace BriraFen
                         // scrolled-off edge. For example, a table at left 100 with width 60 is
                         // hidden once the horizontal offset passes 190.
                         if (rectAngleleft + itemR.Width + 30 < e.HorizontalOffset ||
-                            rectAngleright + itemR.Height + 30 < e.VerticalOffset)
+                            rectAngleTop + itemR.Height + 30 < e.VerticalOffset)
                             ResizeHandle._popups[itemR].Visibility = Visibility.Collapsed;
                     }
             }

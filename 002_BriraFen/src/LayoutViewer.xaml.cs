@@ -166,7 +166,7 @@ namespace BriraFen
                 // Each table's Name ("t" and its ID) and Tag (its ID) mark it, so a table that is
                 // already on the canvas is not added again. SingleOrDefault throws if two children
                 // share the ID, and the catch below then skips this table.
-                var element = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => (label.GetValue(FrameworkElement.NameProperty)).ToString() == "t" + Convert.ToString(controlCanvas.Tag));
+                var element = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(child => (child.GetValue(FrameworkElement.NameProperty)).ToString() == "t" + Convert.ToString(controlCanvas.Tag));
 
                 if (element == null)
                 {

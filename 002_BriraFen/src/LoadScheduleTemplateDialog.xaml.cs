@@ -103,9 +103,9 @@ namespace BriraFen
             await Globals.db.GetScheduleTemplateObjects("1=1 order by Name");
             cmbScheduleTemplate.Items.Clear();
 
-            foreach (ScheduleTemplate d in Globals.db.ScheduleTemplateRecords)
+            foreach (ScheduleTemplate template in Globals.db.ScheduleTemplateRecords)
             {
-                cmbScheduleTemplate.Items.Add(d.col_Name);
+                cmbScheduleTemplate.Items.Add(template.col_Name);
             }
             if (cmbScheduleTemplate.Items.Count > 0)
             {

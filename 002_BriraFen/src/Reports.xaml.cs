@@ -25,10 +25,10 @@ namespace BriraFen
 
             // The timer is never stopped here. The check in RefreshData is what keeps the server
             // from being polled while another page is shown.
-            DispatcherTimer dt = new DispatcherTimer();
-            dt.Interval = new TimeSpan(0, 0, 1);
-            dt.Tick += new EventHandler(RefreshData);
-            dt.Start();
+            DispatcherTimer refreshTimer = new DispatcherTimer();
+            refreshTimer.Interval = new TimeSpan(0, 0, 1);
+            refreshTimer.Tick += new EventHandler(RefreshData);
+            refreshTimer.Start();
 
             // Everything starts hidden until the first RefreshData result says whether generation
             // is running. This stops the controls from flashing into view before that check
@@ -179,14 +179,14 @@ namespace BriraFen
 
             foreach (ServiceReferenceAlriTix.ReportData reportdata in Globals.db.ReportDataRecords)
             {
-                ReportDisplayData temp = new ReportDisplayData();
-                temp.Column0 = reportdata.col_Column0;
-                temp.Column1 = reportdata.col_Column1;
-                temp.Column2 = reportdata.col_Column2;
-                temp.Column3 = reportdata.col_Column3;
-                temp.Column4 = reportdata.col_Column4;
-                temp.Column5 = reportdata.col_Column5;
-                reportDisplayDataSource.Add(temp);
+                ReportDisplayData displayRow = new ReportDisplayData();
+                displayRow.Column0 = reportdata.col_Column0;
+                displayRow.Column1 = reportdata.col_Column1;
+                displayRow.Column2 = reportdata.col_Column2;
+                displayRow.Column3 = reportdata.col_Column3;
+                displayRow.Column4 = reportdata.col_Column4;
+                displayRow.Column5 = reportdata.col_Column5;
+                reportDisplayDataSource.Add(displayRow);
             }
             dgReport.ItemsSource = reportDisplayDataSource;
             Globals.showWaitCursor(false);

@@ -93,25 +93,25 @@ namespace BriraFen
 
         private string getEmployeeScheduleNoteData(int employeeID, DateTime scheduleDate, bool manager)
         {
-            string str = "";
+            string noteText = "";
                     
             if (cbShowNotes.IsChecked == true)
             {
                 var note = from x in Globals.db.ScheduleNoteRecords
                            where (x.col_EmployeeID == employeeID && x.col_ScheduleDate.ToShortDateString() == scheduleDate.ToShortDateString() && x.col_Manager == manager)
                            select x;
-                if (note.Count() > 0) str+= "\nNote: " + note.First().col_NoteText;
+                if (note.Count() > 0) noteText+= "\nNote: " + note.First().col_NoteText;
                 // Wrap manually because wrapping the text in a label doesn't seem to be happening for some reason
-                str = StringExtensions.WordWrap(str, 20);
+                noteText = StringExtensions.WordWrap(noteText, 20);
             }
             
-            return str;
+            return noteText;
         }
 
         // Get schedule data for employee based on the time period
         private string getEmployeeScheduleData(int employeeID, DateTime scheduleDate, bool showPreference)
         {
-            string str = "";
+            string scheduleText = "";
             string rType = "";
             TimeSpan total = new TimeSpan();
 
@@ -120,12 +120,12 @@ namespace BriraFen
                 // add either the normal or recurring schedule
                 if (sch.col_EmployeeID == employeeID && ((sch.col_Start.Date == scheduleDate.Date) || (sch.col_RecurrenceType == 1 && sch.col_Start.DayOfWeek == scheduleDate.DayOfWeek)) && sch.col_Preference == showPreference)
                 {
-                    str = str + sch.col_Start.ToShortTimeString() + " - " + sch.col_Stop.ToShortTimeString() + "\n";
+                    scheduleText = scheduleText + sch.col_Start.ToShortTimeString() + " - " + sch.col_Stop.ToShortTimeString() + "\n";
                     total = total + (sch.col_Stop - sch.col_Start);
                     rType = (sch.col_RecurrenceType == 1) ? " (R)" : "";
 
                     foreach (BriraFen.ServiceReferenceAlriTix.Role r in Globals.db.RoleRecords)
-                        if (r.col_ID == sch.col_RoleID) str = str + r.col_Title + rType + "\n";
+                        if (r.col_ID == sch.col_RoleID) scheduleText = scheduleText + r.col_Title + rType + "\n";
 
                     // Adjust the recurring schedule to match the week being viewed
                     if (sch.col_RecurrenceType == 1 && sch.col_Start.Date != scheduleDate.Date)
@@ -136,11 +136,11 @@ namespace BriraFen
                     }
                 }
             }
-            if (str.Length > 0)
+            if (scheduleText.Length > 0)
             {
-                str= str + "Hours: " + total.TotalHours.ToString("F02");
+                scheduleText= scheduleText + "Hours: " + total.TotalHours.ToString("F02");
             }
-            return str;
+            return scheduleText;
         }
 
         // check for overlapping schedules for single employee
@@ -211,10 +211,10 @@ namespace BriraFen
             // Add employees that have schedules for this period and match the currently selected role
             foreach (Employee emp in Globals.db.EmployeeRecords)
             {
-                bool b = (cmbRoles.SelectedIndex == 0) ? Globals.db.EmployeeRoleRecords.Any(x => x.col_EmployeeID == emp.col_ID) : false;
-                if (cmbRoles.SelectedIndex > 0) b = Globals.db.EmployeeRoleRecords.Any(x => x.col_RoleID == Globals.db.RoleRecords[cmbRoles.SelectedIndex - 1].col_ID && x.col_EmployeeID == emp.col_ID);
-                if (!Globals.currentLogin.col_Manager) b = (emp.col_ID == Globals.currentEmployee.col_ID);
-                if (b)
+                bool showEmployee = (cmbRoles.SelectedIndex == 0) ? Globals.db.EmployeeRoleRecords.Any(x => x.col_EmployeeID == emp.col_ID) : false;
+                if (cmbRoles.SelectedIndex > 0) showEmployee = Globals.db.EmployeeRoleRecords.Any(x => x.col_RoleID == Globals.db.RoleRecords[cmbRoles.SelectedIndex - 1].col_ID && x.col_EmployeeID == emp.col_ID);
+                if (!Globals.currentLogin.col_Manager) showEmployee = (emp.col_ID == Globals.currentEmployee.col_ID);
+                if (showEmployee)
                 {
                     scheduleDataSource.Add(new ScheduleData
                     {
@@ -328,10 +328,10 @@ namespace BriraFen
 
         private void dgSchedules_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            DateTime dt = DateTime.Now;
+            DateTime now = DateTime.Now;
             // double-click
-            if (((dt.Ticks) - (dtLastClick.Ticks)) < 3000000) doCellEdit();
-            dtLastClick = dt;
+            if (((now.Ticks) - (dtLastClick.Ticks)) < 3000000) doCellEdit();
+            dtLastClick = now;
         }
 
         // Only allow editing if the user is a manager or the row is a preference and the current user is the preference's user

@@ -37,7 +37,7 @@ namespace BriraFen
             init();
         }
 
-        public void secondTick(object o, EventArgs sender)
+        public void secondTick(object sender, EventArgs e)
         {
             lblCurrentTime.Content = DateTime.Now.ToString("h:mm:ss tt");
         }
