@@ -22,13 +22,13 @@ namespace BriraFen
       {
         if (this.cbClearSchedule.IsChecked == true)
         {
-          await Globals.db.GetScheduleObjects("EmployeeID=" + this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
+          await Globals.db.GetScheduleObjects("EmployeeID=" + this.currentEmployeeID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(Globals.k_int_days_in_week).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
           foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
           {
             await Globals.db.DeleteScheduleObject(schedule);
           }
         }
-        await Globals.db.GetScheduleObjects("EmployeeID=" + Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(7.0).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
+        await Globals.db.GetScheduleObjects("EmployeeID=" + Globals.db.EmployeeRecords[this.cmbEmployeeSchedule.SelectedIndex].col_ID + " and Start between '" + this.startDate.ToShortDateString() + "' and '" + this.startDate.AddDays(Globals.k_int_days_in_week).ToShortDateString() + "' and RecurrenceType=0 and Preference=0");
         foreach (ServiceReferenceAlriTix.Schedule schedule in Globals.db.ScheduleRecords)
         {
           schedule.col_EmployeeID = this.currentEmployeeID;

@@ -30,7 +30,7 @@ namespace BriraFen
                     // Clears only ordinary shifts (RecurrenceType=0, Preference=0) from startDate
                     // to startDate+7 days, so recurring and preference entries stay.
                     await Globals.db.GetScheduleObjects("EmployeeID=" + currentEmployeeID +
-                        " and Start between '" + startDate.ToShortDateString() + "' and '" + startDate.AddDays(7).ToShortDateString() +
+                        " and Start between '" + startDate.ToShortDateString() + "' and '" + startDate.AddDays(Globals.k_int_days_in_week).ToShortDateString() +
                         "' and RecurrenceType=0 and Preference=0");
                     foreach (var s in Globals.db.ScheduleRecords)
                     {
@@ -48,7 +48,7 @@ namespace BriraFen
                     // start on Wednesday (3), template shift on Monday (1) gives -2, which wraps to
                     // 5 so the shift stays within the target week.
                     int shift = (int)s.col_Start.DayOfWeek - (int)startDate.DayOfWeek;
-                    if (shift < 0) shift += 7;
+                    if (shift < 0) shift += Globals.k_int_days_in_week;
 
                     // Keeps only the template's time of day and moves it onto the target date; a
                     // Stop past midnight in the template is moved to the next day here.

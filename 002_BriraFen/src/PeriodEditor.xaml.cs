@@ -77,7 +77,7 @@ namespace BriraFen
             cbClearSchedule.IsChecked = true;
 
             this.IsEnabled = true;
-            this.Height = 560;
+            this.Height = Globals.k_int_period_editor_height;
         }
 
         private void btnLoadPreferences_Click(object sender, RoutedEventArgs e)

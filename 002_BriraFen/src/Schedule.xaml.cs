@@ -84,7 +84,7 @@ namespace BriraFen
 
             foreach (BriraFen.ServiceReferenceAlriTix.Schedule sch in Globals.db.ScheduleRecords)
                 if (sch.col_EmployeeID == employeeID &&
-                    ((sch.col_Start.Date >= scheduleDate.Date && sch.col_Start.Date < scheduleDate.Date.AddDays(7)) || sch.col_RecurrenceType == 1) &&
+                    ((sch.col_Start.Date >= scheduleDate.Date && sch.col_Start.Date < scheduleDate.Date.AddDays(Globals.k_int_days_in_week)) || sch.col_RecurrenceType == 1) &&
                     sch.col_Preference == showPreference)
                     total += sch.col_Stop - sch.col_Start;
 
@@ -102,7 +102,7 @@ namespace BriraFen
                            select x;
                 if (note.Count() > 0) noteText+= "\nNote: " + note.First().col_NoteText;
                 // Wrap manually because wrapping the text in a label doesn't seem to be happening for some reason
-                noteText = StringExtensions.WordWrap(noteText, 20);
+                noteText = StringExtensions.WordWrap(noteText, Globals.k_int_schedule_wrap_chars);
             }
             
             return noteText;
@@ -182,7 +182,7 @@ namespace BriraFen
 
             // Populate the grid, only if the date has changed
             if (!Globals.dtScheduleStart.Equals(dtLoaded) || reload)
-                await Globals.db.GetScheduleObjects("((Start between '" + Globals.dtScheduleStart.ToShortDateString() + "' and '" + Globals.dtScheduleStart.AddDays(7).ToShortDateString() + "') or RecurrenceType=1) and ScheduleTemplateID=0 order by Start");
+                await Globals.db.GetScheduleObjects("((Start between '" + Globals.dtScheduleStart.ToShortDateString() + "' and '" + Globals.dtScheduleStart.AddDays(Globals.k_int_days_in_week).ToShortDateString() + "') or RecurrenceType=1) and ScheduleTemplateID=0 order by Start");
 
             dtLoaded = Globals.dtScheduleStart;
 
@@ -298,7 +298,7 @@ namespace BriraFen
         public void resizeGrid()
         {
             double width = Globals.root.ActualWidth;
-            double height = Globals.root.ActualHeight - 155;
+            double height = Globals.root.ActualHeight - Globals.k_int_schedule_edit_height_offset;
 
             // Resize the rounded rectangle with respect to the browser window that hosts the application
             if (dgSchedules.Width != width || dgSchedules.Height != height)
@@ -310,12 +310,12 @@ namespace BriraFen
 
         private void btnNextPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(7);
+            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(Globals.k_int_days_in_week);
         }
 
         private void btnPrevPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(-7);
+            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(-Globals.k_int_days_in_week);
         }
 
         private void dgSchedules_KeyDown(object sender, KeyEventArgs e)
@@ -330,7 +330,7 @@ namespace BriraFen
         {
             DateTime now = DateTime.Now;
             // double-click
-            if (((now.Ticks) - (dtLastClick.Ticks)) < 3000000) doCellEdit();
+            if (((now.Ticks) - (dtLastClick.Ticks)) < Globals.k_long_max_ticks_between_clicks) doCellEdit();
             dtLastClick = now;
         }
 

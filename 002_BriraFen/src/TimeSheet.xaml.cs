@@ -115,7 +115,7 @@ namespace BriraFen
                 from x in Globals.db.TimeSheetRecords
                 where (x.col_EmployeeID == employeeID) &&
                         (x.col_PunchDateTime.Date >= timeSheetDate.Date) &&
-                        x.col_PunchDateTime.Date < timeSheetDate.Date.AddDays(7) &&
+                        x.col_PunchDateTime.Date < timeSheetDate.Date.AddDays(Globals.k_int_days_in_week) &&
                         x.col_Adjusted == false
                 select x;
 
@@ -191,7 +191,7 @@ namespace BriraFen
             // Get timesheet records from the server, only if we have changed the week
             if (!dtStart.Equals(dtLoaded) || reload)
             {
-                await Globals.db.GetTimeSheetObjects("PunchDateTime between '" + dtStart.ToShortDateString() + "' and '" + dtStart.AddDays(7).ToShortDateString() + "' order by PunchDateTime");
+                await Globals.db.GetTimeSheetObjects("PunchDateTime between '" + dtStart.ToShortDateString() + "' and '" + dtStart.AddDays(Globals.k_int_days_in_week).ToShortDateString() + "' order by PunchDateTime");
             }
 
             dtLoaded = dtStart;
@@ -246,13 +246,13 @@ namespace BriraFen
         // Navigates to the next week
         private void btnNextPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = dtStart.AddDays(7);
+            dpPeriodStart.SelectedDate = dtStart.AddDays(Globals.k_int_days_in_week);
         }
 
         // Navigates to prev week        
         private void btnPrevPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = dtStart.AddDays(-7);
+            dpPeriodStart.SelectedDate = dtStart.AddDays(-Globals.k_int_days_in_week);
         }
 
         // Date changed handler
@@ -330,7 +330,7 @@ namespace BriraFen
         private void dgTimeSheet_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             DateTime now = DateTime.Now;
-            if (now.Ticks - dtLastClick.Ticks < 3000000)
+            if (now.Ticks - dtLastClick.Ticks < Globals.k_long_max_ticks_between_clicks)
                 doCellEdit();
             dtLastClick = now;
         }
