@@ -33,11 +33,10 @@ namespace BriraFen
             await Globals.db.GetTableLayoutObjects("1=1 order by Name");
             foreach (TableLayout oTableLayout in Globals.db.TableLayoutRecords)
             {
-                var item = ddlLayout.Items;
                 ComboBoxItem comboItem = new ComboBoxItem();
                 comboItem.Tag = oTableLayout.col_ID;
                 comboItem.Content = oTableLayout.col_Name.Trim();
-                item.Add(comboItem);
+                ddlLayout.Items.Add(comboItem);
             }
             if (ddlLayout.Items.Count > 0)
             {
@@ -160,14 +159,14 @@ namespace BriraFen
                 }
                 gradientBrush.GradientStops.Add(_gradientStopOne);
                 gradientBrush.GradientStops.Add(_gradientStopTwo);
-                controlCanvas.Background = (Brush)gradientBrush;
+                controlCanvas.Background = gradientBrush;
                 controlCanvas.IsNew = false;
                 controlCanvas.DragImageVisibility = false;
 
                 // Each table's Name ("t" and its ID) and Tag (its ID) mark it, so a table that is
                 // already on the canvas is not added again. SingleOrDefault throws if two children
                 // share the ID, and the catch below then skips this table.
-                var element = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(label => (label.GetValue(FrameworkElement.NameProperty)).ToString() == "t" + Convert.ToString(controlCanvas.Tag));
+                var element = LayoutContainer.Children.Cast<UIElement>().SingleOrDefault(child => (child.GetValue(FrameworkElement.NameProperty)).ToString() == "t" + Convert.ToString(controlCanvas.Tag));
 
                 if (element == null)
                 {

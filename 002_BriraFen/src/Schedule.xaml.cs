@@ -80,40 +80,38 @@ namespace BriraFen
         // Get the number of hours worked during the period for employeeID
         private string getEmployeeWeekHoursTotal(int employeeID, DateTime scheduleDate, bool showPreference)
         {
-            string str = "";
             TimeSpan total = new TimeSpan();
 
             foreach (BriraFen.ServiceReferenceAlriTix.Schedule sch in Globals.db.ScheduleRecords)
                 if (sch.col_EmployeeID == employeeID &&
-                    ((sch.col_Start.Date >= scheduleDate.Date && sch.col_Start.Date < scheduleDate.Date.AddDays(7)) || sch.col_RecurrenceType == 1) &&
+                    ((sch.col_Start.Date >= scheduleDate.Date && sch.col_Start.Date < scheduleDate.Date.AddDays(Globals.k_int_days_in_week)) || sch.col_RecurrenceType == 1) &&
                     sch.col_Preference == showPreference)
                     total += sch.col_Stop - sch.col_Start;
 
-            str = total.TotalHours.ToString("F02");
-            return str;
+            return total.TotalHours.ToString("F02");
         }
 
         private string getEmployeeScheduleNoteData(int employeeID, DateTime scheduleDate, bool manager)
         {
-            string str = "";
+            string noteText = "";
                     
             if (cbShowNotes.IsChecked == true)
             {
                 var note = from x in Globals.db.ScheduleNoteRecords
                            where (x.col_EmployeeID == employeeID && x.col_ScheduleDate.ToShortDateString() == scheduleDate.ToShortDateString() && x.col_Manager == manager)
                            select x;
-                if (note.Count() > 0) str+= "\nNote: " + note.First().col_NoteText;
+                if (note.Count() > 0) noteText+= "\nNote: " + note.First().col_NoteText;
                 // Wrap manually because wrapping the text in a label doesn't seem to be happening for some reason
-                str = StringExtensions.WordWrap(str, 20);
+                noteText = StringExtensions.WordWrap(noteText, Globals.k_int_schedule_wrap_chars);
             }
             
-            return str;
+            return noteText;
         }
 
         // Get schedule data for employee based on the time period
         private string getEmployeeScheduleData(int employeeID, DateTime scheduleDate, bool showPreference)
         {
-            string str = "";
+            string scheduleText = "";
             string rType = "";
             TimeSpan total = new TimeSpan();
 
@@ -122,12 +120,12 @@ namespace BriraFen
                 // add either the normal or recurring schedule
                 if (sch.col_EmployeeID == employeeID && ((sch.col_Start.Date == scheduleDate.Date) || (sch.col_RecurrenceType == 1 && sch.col_Start.DayOfWeek == scheduleDate.DayOfWeek)) && sch.col_Preference == showPreference)
                 {
-                    str = str + sch.col_Start.ToShortTimeString() + " - " + sch.col_Stop.ToShortTimeString() + "\n";
+                    scheduleText = scheduleText + sch.col_Start.ToShortTimeString() + " - " + sch.col_Stop.ToShortTimeString() + "\n";
                     total = total + (sch.col_Stop - sch.col_Start);
                     rType = (sch.col_RecurrenceType == 1) ? " (R)" : "";
 
                     foreach (BriraFen.ServiceReferenceAlriTix.Role r in Globals.db.RoleRecords)
-                        if (r.col_ID == sch.col_RoleID) str = str + r.col_Title + rType + "\n";
+                        if (r.col_ID == sch.col_RoleID) scheduleText = scheduleText + r.col_Title + rType + "\n";
 
                     // Adjust the recurring schedule to match the week being viewed
                     if (sch.col_RecurrenceType == 1 && sch.col_Start.Date != scheduleDate.Date)
@@ -138,11 +136,11 @@ namespace BriraFen
                     }
                 }
             }
-            if (str.Length > 0)
+            if (scheduleText.Length > 0)
             {
-                str= str + "Hours: " + total.TotalHours.ToString("F02");
+                scheduleText= scheduleText + "Hours: " + total.TotalHours.ToString("F02");
             }
-            return str;
+            return scheduleText;
         }
 
         // check for overlapping schedules for single employee
@@ -184,7 +182,7 @@ namespace BriraFen
 
             // Populate the grid, only if the date has changed
             if (!Globals.dtScheduleStart.Equals(dtLoaded) || reload)
-                await Globals.db.GetScheduleObjects("((Start between '" + Globals.dtScheduleStart.ToShortDateString() + "' and '" + Globals.dtScheduleStart.AddDays(7).ToShortDateString() + "') or RecurrenceType=1) and ScheduleTemplateID=0 order by Start");
+                await Globals.db.GetScheduleObjects("((Start between '" + Globals.dtScheduleStart.ToShortDateString() + "' and '" + Globals.dtScheduleStart.AddDays(Globals.k_int_days_in_week).ToShortDateString() + "') or RecurrenceType=1) and ScheduleTemplateID=0 order by Start");
 
             dtLoaded = Globals.dtScheduleStart;
 
@@ -213,13 +211,12 @@ namespace BriraFen
             // Add employees that have schedules for this period and match the currently selected role
             foreach (Employee emp in Globals.db.EmployeeRecords)
             {
-                bool b = (cmbRoles.SelectedIndex == 0) ? Globals.db.EmployeeRoleRecords.Any(x => x.col_EmployeeID == emp.col_ID) : false;
-                if (cmbRoles.SelectedIndex > 0) b = Globals.db.EmployeeRoleRecords.Any(x => x.col_RoleID == Globals.db.RoleRecords[cmbRoles.SelectedIndex - 1].col_ID && x.col_EmployeeID == emp.col_ID);
-                if (!Globals.currentLogin.col_Manager) b = (emp.col_ID == Globals.currentEmployee.col_ID);
-                if (b)
+                bool showEmployee = (cmbRoles.SelectedIndex == 0) ? Globals.db.EmployeeRoleRecords.Any(x => x.col_EmployeeID == emp.col_ID) : false;
+                if (cmbRoles.SelectedIndex > 0) showEmployee = Globals.db.EmployeeRoleRecords.Any(x => x.col_RoleID == Globals.db.RoleRecords[cmbRoles.SelectedIndex - 1].col_ID && x.col_EmployeeID == emp.col_ID);
+                if (!Globals.currentLogin.col_Manager) showEmployee = (emp.col_ID == Globals.currentEmployee.col_ID);
+                if (showEmployee)
                 {
-                    ScheduleData d;
-                    scheduleDataSource.Add(d = new ScheduleData
+                    scheduleDataSource.Add(new ScheduleData
                     {
                         Name = emp.col_LastName + ", " + emp.col_FirstName + " " + emp.col_MiddleInitial,
                         EmployeeID = emp.col_ID,
@@ -250,8 +247,7 @@ namespace BriraFen
                     // check if this employee is a manager, and if we have selected to show preferences
                     if ((cbShowPreferences.IsChecked == true && !Globals.lstManagers.Contains(emp.col_ID)) || !Globals.currentLogin.col_Manager)
                     {
-                    ScheduleData d2;
-                    scheduleDataSource.Add(d2 = new ScheduleData
+                    scheduleDataSource.Add(new ScheduleData
                     {
                         Name = emp.col_LastName + ", " + emp.col_FirstName + " " + emp.col_MiddleInitial + " (Preference)",
                         EmployeeID = emp.col_ID,
@@ -302,7 +298,7 @@ namespace BriraFen
         public void resizeGrid()
         {
             double width = Globals.root.ActualWidth;
-            double height = Globals.root.ActualHeight - 155;
+            double height = Globals.root.ActualHeight - Globals.k_int_schedule_edit_height_offset;
 
             // Resize the rounded rectangle with respect to the browser window that hosts the application
             if (dgSchedules.Width != width || dgSchedules.Height != height)
@@ -314,12 +310,12 @@ namespace BriraFen
 
         private void btnNextPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(7);
+            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(Globals.k_int_days_in_week);
         }
 
         private void btnPrevPeriod_Click(object sender, RoutedEventArgs e)
         {
-            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(-7);
+            dpPeriodStart.SelectedDate = Globals.dtScheduleStart.AddDays(-Globals.k_int_days_in_week);
         }
 
         private void dgSchedules_KeyDown(object sender, KeyEventArgs e)
@@ -332,10 +328,10 @@ namespace BriraFen
 
         private void dgSchedules_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            DateTime dt = DateTime.Now;
+            DateTime now = DateTime.Now;
             // double-click
-            if (((dt.Ticks) - (dtLastClick.Ticks)) < 3000000) doCellEdit();
-            dtLastClick = dt;
+            if (((now.Ticks) - (dtLastClick.Ticks)) < Globals.k_long_max_ticks_between_clicks) doCellEdit();
+            dtLastClick = now;
         }
 
         // Only allow editing if the user is a manager or the row is a preference and the current user is the preference's user
