@@ -40,7 +40,7 @@ namespace BriraFen.Tests
 
         const string Active = "Active=1 order by LastName, FirstName, MiddleInitial", Inactive = "Active=0 order by LastName, FirstName, MiddleInitial";
 
-        /// <summary>Jobs 1-2: Login.btnLogin_Click finds the signed-in login's employee (Count == 1), which
+        /// <summary>Login.btnLogin_Click finds the signed-in login's employee (Count == 1), which
         /// Account.init formats and btnUpdate saves.</summary>
         [Fact]
         public async Task LoginFindsOwnEmployeeForAccount()
@@ -58,7 +58,7 @@ namespace BriraFen.Tests
             Assert.Equal("5551234567", (await Employees(token, "LoginID=" + loginID)).Single().col_HomePhone);
         }
 
-        /// <summary>Jobs 5, 10, 3: AddEmployeeDialog adds a login without a password and its employee; the
+        /// <summary>AddEmployeeDialog adds a login without a password and its employee; the
         /// new employee signs in once NewPasswordDialog has set one, and ChangePasswordDialog's old-password
         /// check (hash of what is typed against the stored col_Password) holds.</summary>
         [Fact]
@@ -86,7 +86,7 @@ namespace BriraFen.Tests
             Assert.Equal((await LoginByID(annToken, loginID)).col_Password, await Hash("pw1"));
         }
 
-        /// <summary>Jobs 4, 7, 8, 9: Employees.btnUpdate writes the login fields it flags, btnRemove moves the
+        /// <summary>Employees.btnUpdate writes the login fields it flags, btnRemove moves the
         /// employee to the Active=0 list that RestoreEmployeeDialog offers, and its OK moves it back.</summary>
         [Fact]
         public async Task UpdateDeactivateRestoreEmployee()
@@ -114,7 +114,7 @@ namespace BriraFen.Tests
             Assert.Contains(bob.col_ID, (await Employees(token, Active)).Select(e => e.col_ID));
         }
 
-        /// <summary>Jobs 11, 12, 7: AddRoleDialog creates a role and gives it to the employee, Employees sets
+        /// <summary>AddRoleDialog creates a role and gives it to the employee, Employees sets
         /// its rate and removes it, AddRoleDialog gives it back, EditRoleDialog renames it and
         /// RestoreRoleDialog lists and restores an inactive one.</summary>
         [Fact]

@@ -8,7 +8,7 @@ namespace BriraFen.Tests
 {
     using MenuItem = BriraFen.ServiceReferenceAlriTix.MenuItem;
 
-    /// <summary>Jobs 30-37: the MenuItems page and its dialogs, with the where-clauses and objects they send.</summary>
+    /// <summary>The MenuItems page and its dialogs, with the where-clauses and objects they send.</summary>
     public class MenuJobTests : ClientTests
     {
         public MenuJobTests(AlriTixServiceHost host) : base(host)
@@ -27,7 +27,7 @@ namespace BriraFen.Tests
         async Task<int> UpdateItemGroup(int token, MenuItemOptionGroup g) =>
             (await Call<UpdateMenuItemOptionGroupObjectCompletedEventArgs>(h => client.UpdateMenuItemOptionGroupObjectCompleted += h, () => client.UpdateMenuItemOptionGroupObjectAsync(token, g))).Result;
 
-        /// <summary>Job 30 (jobs 34 and 36 take the same path for ingredients and recipes): add, remove
+        /// <summary>A menu category (ingredients and recipes take the same path): add, remove
         /// (Active=false), add again by name, which revives the row, and rename.</summary>
         [Fact]
         public async Task MenuCategoryAddRemoveReviveRename()
@@ -55,7 +55,7 @@ namespace BriraFen.Tests
             Assert.Equal((id, "Beverages", (short)1), (shown.col_ID, shown.col_Name, shown.col_Precedence));
         }
 
-        /// <summary>Jobs 31-33: rename a menu item, edit an option group, then give the item two groups
+        /// <summary>Rename a menu item, edit an option group, then give the item two groups
         /// (OptionGroupSelect), move the second up and remove the first (Options).</summary>
         [Fact]
         public async Task MenuItemRenameAndOptionGroups()
@@ -104,7 +104,7 @@ namespace BriraFen.Tests
             Assert.Equal(groups[0].col_ID, (await ItemGroups(token, itemID)).Single().col_OptionGroupID);
         }
 
-        /// <summary>Jobs 35-37: units, an ingredient and a recipe, one recipe line added, then edited to
+        /// <summary>Units, an ingredient and a recipe, one recipe line added, then edited to
         /// another unit and quantity.</summary>
         [Fact]
         public async Task RecipeLineAddAndEdit()

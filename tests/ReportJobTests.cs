@@ -10,7 +10,7 @@ namespace BriraFen.Tests
 {
     using Login = BriraFen.ServiceReferenceAlriTix.Login;
 
-    /// <summary>Jobs 26-28: GenerateReportsDialog, the Reports page and its Cancel, with the where-clauses
+    /// <summary>GenerateReportsDialog, the Reports page and its Cancel, with the where-clauses
     /// and objects they send.</summary>
     public class ReportJobTests : ClientTests
     {

@@ -9,7 +9,7 @@ namespace BriraFen.Tests
 {
     using Schedule = BriraFen.ServiceReferenceAlriTix.Schedule;
 
-    /// <summary>Jobs 13-20: the where-clauses and objects that the Schedule page and its editors send.</summary>
+    /// <summary>The where-clauses and objects that the Schedule page and its editors send.</summary>
     public class ScheduleJobTests : ClientTests
     {
         static readonly DateTime week = DateTime.Now.WeekStart();   // as the Schedule page starts its week

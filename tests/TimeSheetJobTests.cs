@@ -9,7 +9,7 @@ namespace BriraFen.Tests
 {
     using TimeSheet = BriraFen.ServiceReferenceAlriTix.TimeSheet;
 
-    /// <summary>Jobs 22-25: punches, the week's time sheet and the adjustment of a day's punches.</summary>
+    /// <summary>Punches, the week's time sheet and the adjustment of a day's punches.</summary>
     public class TimeSheetJobTests : ClientTests
     {
         public TimeSheetJobTests(AlriTixServiceHost host) : base(host)
