@@ -281,7 +281,7 @@ namespace BriraFen {
         public static DateTime WeekStart(this DateTime dt, DayOfWeek weekStart = Globals.k_dow_week_start) {
             int Result = (int)dt.DayOfWeek - (int)weekStart;
             if (Result < 0) {
-                Result = Result + 7;
+                Result = Result + Globals.k_int_days_in_week;
             }
             return dt.AddDays(Result * -1).Date;
         }
