@@ -63,7 +63,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> UpdateOrderOptionObject(OrderOption OrderOptionObject)
         {
             int retvalue = 0;
@@ -120,7 +120,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> UpdateOrderSummaryObject(OrderSummary OrderSummaryObject)
         {
             int retvalue = 0;
@@ -169,7 +169,7 @@ namespace BriraFen
                 throw ex;
             }
         }
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> UpdatePrintQueueObject(PrintQueue PrintQueueObject)
         {
             int retvalue = 0;

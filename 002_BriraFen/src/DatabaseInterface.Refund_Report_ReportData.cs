@@ -30,7 +30,7 @@ namespace BriraFen
 			}
 			return result;
 		}
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.MenuOption-Refund.cs
 	/// <summary>
 	/// Returns the proxy's count unchanged; this method adds no check that a record was actually
 	/// deleted.

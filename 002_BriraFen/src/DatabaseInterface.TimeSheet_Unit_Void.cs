@@ -17,7 +17,7 @@ namespace BriraFen
         #region PROXY CALLS
 
             #region TIMESHEET
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.RecordsTimeSheetUnitVoid.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.Records_TimeSheet_Unit_Void.cs
             public async Task<bool> GetTimeSheetObjects(string filter)
             {
                 // The list is replaced only after the service call completes. If the call throws,
@@ -47,7 +47,7 @@ namespace BriraFen
                 
             }
 
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.RecordsTimeSheetUnitVoid.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.Records_TimeSheet_Unit_Void.cs
             /// <summary>
             /// Passes the service's result straight back. Any failure from the proxy propagates out
             /// of this method.
@@ -83,7 +83,7 @@ namespace BriraFen
 #endif
             #endregion
 
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.RecordsTimeSheetUnitVoid.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.Records_TimeSheet_Unit_Void.cs
             #region UNIT
             public async Task<bool> GetUnitObjects(string filter)
             {

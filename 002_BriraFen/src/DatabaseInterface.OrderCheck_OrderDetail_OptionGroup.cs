@@ -26,7 +26,7 @@ namespace BriraFen
         }
 
 
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> AddOrderCheckObject(ServiceReferenceAlriTix.OrderCheck OrderCheckObject)
         {
             // This value is returned only after the service call completes, so callers always
@@ -102,7 +102,7 @@ namespace BriraFen
         }
 
 
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> AddOrderDetailObject(ServiceReferenceAlriTix.OrderDetail OrderDetailObject)
         {
             int returnValue = 0;
@@ -167,7 +167,7 @@ namespace BriraFen
         }
 
 
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOptionToRefund.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.MenuOption-Refund.cs
         public async Task<int> AddOptionGroupObject(ServiceReferenceAlriTix.OptionGroup OptionGroupObject)
         {
             int returnValue = 0;

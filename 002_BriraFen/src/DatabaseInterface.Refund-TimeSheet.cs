@@ -17,7 +17,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region RESTOCK LOCATIONS
         //**********************************************/
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.RefundReportReportData.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.Refund_Report_ReportData.cs
         public async Task<Boolean> GetRefundObjects(String filter)
         {
             // The task this returns has already completed when the call returns, because the body
@@ -93,7 +93,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region REPORT HEADER SERVICE
         //**********************************************/
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeaderRoleSchedule.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeader_Role_Schedule.cs
         public async Task<int> AddReportHeaderObject(BriraFen.ServiceReferenceAlriTix.ReportHeader ReportHeaderObject)
         {
             // The header argument is never read. The result is always 0.
@@ -129,7 +129,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region ROLE SERVICE
         //**********************************************/
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeaderRoleSchedule.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeader_Role_Schedule.cs
         public async Task<int> AddRoleObject(BriraFen.ServiceReferenceAlriTix.Role RoleObject)
         {
             // The role argument is never read, so a null role is accepted. The result is always 0.
@@ -166,7 +166,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region SCHEDULE SERVICE
         //**********************************************/
-#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeaderRoleSchedule.cs
+#if LEFT_OUT_REPEAT // built copies: DatabaseInterface.ReportHeader_Role_Schedule.cs
         public async Task<int> AddScheduleObject(BriraFen.ServiceReferenceAlriTix.Schedule ScheduleObject)
         {
             // The schedule argument is never read. The result is always 0, and the task is already
@@ -348,7 +348,7 @@ public partial class DatabaseInterface
         //**********************************************/
         #region TIME SHEET
         //**********************************************/
-#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.TimeSheetUnitVoid.cs
+#if LEFT_OUT_REPEAT // built copy: DatabaseInterface.TimeSheet_Unit_Void.cs
         public async Task<int> AddTimeSheetObject(BriraFen.ServiceReferenceAlriTix.TimeSheet TimeSheetObject)
         {
             // The time sheet argument is never read. The result is always 0, and the task has
