@@ -23,14 +23,15 @@ namespace BriraFen
                 // A new proxy is created for every call, so handlers attached here never collect
                 // events from other calls.
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 
                 // The password goes to the server only after it has been hashed by a separate
                 // service round trip, so sign-in costs at least two calls. An empty hash string
                 // from GetHashValue is still passed on.
                 proxy.LoginAsync(strUserName, await GetHashValue(strPassword));
                 // The handler records the server's result code, or ErrorCodes.ConnectionFailed on
-                // a transport error. It writes to shared global state, not to a local, so
-                // overlapping calls share one status slot.
+                // a transport error, and completes this call's task with it. It also writes to
+                // shared global state, so overlapping calls share that status slot.
                 proxy.LoginCompleted += (lsender, lee) =>
                 {
                     if (lee.Error == null)
@@ -44,13 +45,11 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                // The result is read after a fixed 600 ms wait instead of being awaited. If
-                // LoginCompleted has not fired by then, the value returned is whatever
-                // Globals.LoginStatus held before, possibly from an earlier call.
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                // The result is awaited until LoginCompleted has fired for this call.
+                return await completed.Task;
             }
             catch
             {
@@ -173,13 +172,14 @@ namespace BriraFen
  
         /// <summary>
         /// Sends the summary, its detail lines and their options in one call. The returned code is
-        /// the value in Globals.OrderSummaryStatus after 600 ms.
+        /// the value this call's SendOrderCompleted stores in Globals.OrderSummaryStatus.
         /// </summary>
         public async Task<int> SendOrder(OrderSummary OrderSummaryObject, ObservableCollection<OrderDetail> OrderDetailRecords, ObservableCollection<OrderOption> OrderOptionRecords)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.SendOrderAsync(Globals.token, OrderSummaryObject, OrderDetailRecords, OrderOptionRecords);
                 proxy.SendOrderCompleted += (lsender, lee) =>
                 {
@@ -192,12 +192,11 @@ namespace BriraFen
                     {
                         Globals.OrderSummaryStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.OrderSummaryStatus);
                 };
 
-                // The same fixed-delay pattern as Login. A reply slower than 600 ms leaves the
-                // previous order status in place for this return.
-                await Task.Delay(600);
-                return Globals.OrderSummaryStatus;
+                // As in Login, the result is awaited until this call's completion has fired.
+                return await completed.Task;
             }
             catch
             {
@@ -209,14 +208,15 @@ namespace BriraFen
         #region Login
         /// <summary>
         /// Add, update and delete calls in every region below report through Globals.LoginStatus,
-        /// not through a status of their own. A status read elsewhere right after one of them
-        /// reflects the last of these calls to complete.
+        /// not through a status of their own. Each returns its own call's code, but a status read
+        /// elsewhere right after one of them reflects the last of these calls to complete.
         /// </summary>
         public async Task<int> AddLoginObject(ServiceReferenceAlriTix.Login LoginObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddLoginObjectAsync(Globals.token, LoginObject);
                 proxy.AddLoginObjectCompleted += (lsender, lee) =>
                 {
@@ -229,13 +229,12 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                // The 600 ms wait stands in for awaiting AddLoginObjectCompleted. A later
-                // completion can still overwrite Globals.LoginStatus after this method has
-                // returned.
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                // Awaits AddLoginObjectCompleted. A later completion of another call can still
+                // overwrite Globals.LoginStatus after this method has returned.
+                return await completed.Task;
             }
             catch
             {
@@ -249,6 +248,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateLoginObjectAsync(Globals.token, LoginObject);
                 proxy.UpdateLoginObjectCompleted += (lsender, lee) =>
                 {
@@ -260,10 +260,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -277,6 +277,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteLoginObjectAsync(Globals.token, LoginObject);
                 proxy.DeleteLoginObjectCompleted += (lsender, lee) =>
                 {
@@ -289,10 +290,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -338,13 +339,14 @@ namespace BriraFen
         #region Employee
         /// <summary>
         /// Employee changes report through Globals.LoginStatus, like the login calls. The result is
-        /// read after a fixed 600 ms.
+        /// returned once the call has completed.
         /// </summary>
         public async Task<int> AddEmployeeObject(Employee EmployeeObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.AddEmployeeObjectCompleted += (lsender, lee) =>
                 {
@@ -356,10 +358,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -373,6 +375,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.UpdateEmployeeObjectCompleted += (lsender, lee) =>
                 {
@@ -385,10 +388,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -402,6 +405,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteEmployeeObjectAsync(Globals.token, EmployeeObject);
                 proxy.DeleteEmployeeObjectCompleted += (lsender, lee) =>
                 {
@@ -414,10 +418,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -464,6 +468,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.AddConfigurationObjectCompleted += (lsender, lee) =>
                 {
@@ -476,10 +481,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -493,6 +498,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.UpdateConfigurationObjectCompleted += (lsender, lee) =>
                 {
@@ -505,10 +511,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -522,6 +528,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteConfigurationObjectAsync(Globals.token, ConfigurationObject);
                 proxy.DeleteConfigurationObjectCompleted += (lsender, lee) =>
                 {
@@ -534,10 +541,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -575,13 +582,14 @@ namespace BriraFen
 
         #region Discount
         /// <summary>
-        /// Discount changes return the code left in Globals.LoginStatus after 600 ms.
+        /// Discount changes return the code their completion stores in Globals.LoginStatus.
         /// </summary>
         public async Task<int> AddDiscountObject(Discount DiscountObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.AddDiscountObjectCompleted += (lsender, lee) =>
                 {
@@ -593,10 +601,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -610,6 +618,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.UpdateDiscountObjectCompleted += (lsender, lee) =>
                 {
@@ -622,10 +631,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -639,6 +648,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteDiscountObjectAsync(Globals.token, DiscountObject);
                 proxy.DeleteDiscountObjectCompleted += (lsender, lee) =>
                 {
@@ -650,10 +660,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -699,6 +709,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.AddEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
@@ -710,10 +721,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -727,6 +738,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.UpdateEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
@@ -739,10 +751,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -756,6 +768,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteEmployeeRoleObjectAsync(Globals.token, EmployeeRoleObject);
                 proxy.DeleteEmployeeRoleObjectCompleted += (lsender, lee) =>
                 {
@@ -768,10 +781,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -810,13 +823,14 @@ namespace BriraFen
 
         #region Ingredient
         /// <summary>
-        /// Ingredient changes return the code in Globals.LoginStatus after a fixed 600 ms wait.
+        /// Ingredient changes return the code their completion stores in Globals.LoginStatus.
         /// </summary>
         public async Task<int> AddIngredientObject(Ingredient IngredientObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.AddIngredientObjectCompleted += (lsender, lee) =>
                 {
@@ -829,10 +843,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -846,6 +860,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.UpdateIngredientObjectCompleted += (lsender, lee) =>
                 {
@@ -858,10 +873,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -875,6 +890,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteIngredientObjectAsync(Globals.token, IngredientObject);
                 proxy.DeleteIngredientObjectCompleted += (lsender, lee) =>
                 {
@@ -887,10 +903,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -928,13 +944,14 @@ namespace BriraFen
 
         #region MenuCategory
         /// <summary>
-        /// Menu category changes use the same shared status and fixed delay.
+        /// Menu category changes use the same shared status and wait for their completion.
         /// </summary>
         public async Task<int> AddMenuCategoryObject(MenuCategory MenuCategoryObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.AddMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
@@ -946,10 +963,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -963,6 +980,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.UpdateMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
@@ -975,10 +993,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -992,6 +1010,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteMenuCategoryObjectAsync(Globals.token, MenuCategoryObject);
                 proxy.DeleteMenuCategoryObjectCompleted += (lsender, lee) =>
                 {
@@ -1004,10 +1023,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -1053,6 +1072,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.AddMenuItemObjectCompleted += (lsender, lee) =>
                 {
@@ -1065,10 +1085,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -1082,6 +1102,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.UpdateMenuItemObjectCompleted += (lsender, lee) =>
                 {
@@ -1094,10 +1115,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -1111,6 +1132,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteMenuItemObjectAsync(Globals.token, MenuItemObject);
                 proxy.DeleteMenuItemObjectCompleted += (lsender, lee) =>
                 {
@@ -1123,10 +1145,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -1166,13 +1188,14 @@ namespace BriraFen
 
         #region MenuItemOptionGroup
         /// <summary>
-        /// Option group changes report through Globals.LoginStatus after 600 ms.
+        /// Option group changes report through Globals.LoginStatus once their call completes.
         /// </summary>
         public async Task<int> AddMenuItemOptionGroupObject(MenuItemOptionGroup MenuItemOptionGroupObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.AddMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
@@ -1185,10 +1208,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -1202,6 +1225,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.UpdateMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.UpdateMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
@@ -1214,10 +1238,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {
@@ -1231,6 +1255,7 @@ namespace BriraFen
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.DeleteMenuItemOptionGroupObjectAsync(Globals.token, MenuItemOptionGroupObject);
                 proxy.DeleteMenuItemOptionGroupObjectCompleted += (lsender, lee) =>
                 {
@@ -1243,10 +1268,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch
             {
@@ -1284,14 +1309,15 @@ namespace BriraFen
 
         #region MenuOption
         /// <summary>
-        /// Adds a menu option. The result is the Globals.LoginStatus value after a fixed 600 ms
-        /// wait.
+        /// Adds a menu option. The result is the Globals.LoginStatus value that its completion
+        /// stores.
         /// </summary>
         public async Task<int> AddMenuOptionObject(MenuOption MenuOptionObject)
         {
             try
             {
                 ServiceAlriTixClient proxy = new ServiceAlriTixClient();
+                var completed = new TaskCompletionSource<int>();
                 proxy.AddMenuOptionObjectAsync(Globals.token, MenuOptionObject);
                 proxy.AddMenuOptionObjectCompleted += (lsender, lee) =>
                 {
@@ -1304,10 +1330,10 @@ namespace BriraFen
                     {
                         Globals.LoginStatus = ErrorCodes.ConnectionFailed;
                     }
+                    completed.TrySetResult(Globals.LoginStatus);
                 };
 
-                await Task.Delay(600);
-                return Globals.LoginStatus;
+                return await completed.Task;
             }
             catch 
             {

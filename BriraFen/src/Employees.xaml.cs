@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
@@ -27,6 +28,10 @@ namespace BriraFen
             await Globals.db.GetRoleObjects("Active=1 order by Title");
             // Needs selectedEmployee set first, so it runs only after an employee has been picked.
             await Globals.db.GetEmployeeRoleObjects("EmployeeID=" + Globals.selectedEmployee.col_ID + " and Active=1");
+            // An assignment whose role is not active gets no combo item, so it is dropped to keep
+            // the combo index in step with EmployeeRoleRecords.
+            foreach (ServiceReferenceAlriTix.EmployeeRole er in Globals.db.EmployeeRoleRecords.Where(x => !Globals.db.RoleRecords.Any(r => r.col_ID == x.col_RoleID)).ToList())
+                Globals.db.EmployeeRoleRecords.Remove(er);
             foreach (ServiceReferenceAlriTix.EmployeeRole er in Globals.db.EmployeeRoleRecords)
             {   // Find the roles and load them into the combobox
                 foreach (ServiceReferenceAlriTix.Role r in Globals.db.RoleRecords)

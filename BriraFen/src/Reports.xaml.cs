@@ -139,10 +139,12 @@ namespace BriraFen
             {
                 cmbReportName.Items.Add(report.col_Name);
             }
-            // When the chosen frequency has no reports, nothing is selected and the grid keeps
-            // showing the previous report.
+            // When the chosen frequency has no reports, nothing is selected and the grid is
+            // emptied rather than left showing the previous report.
             if(cmbReportName.Items.Count > 0)
                 cmbReportName.SelectedIndex = 0;
+            else
+                reportDisplayDataSource.Clear();
         }
         
         // To set the datagrid based on the combo box selection
@@ -213,6 +215,8 @@ namespace BriraFen
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
+            // With no report selected there is nothing to print.
+            if (cmbReportName.SelectedIndex < 0) return;
             // Slashes in the short date become dashes so the title can double as a file name. For
             // example, 3/14/2024 becomes 3-14-2024.
             string print = (cmbReportFrequency.SelectedIndex == 0 ? "Daily" : cmbReportFrequency.SelectedIndex == 1 ? "Weekly" : "Monthly") + " - " + Globals.db.ReportRecords[cmbReportName.SelectedIndex].col_Name + " " + Globals.db.ReportRecords[cmbReportName.SelectedIndex].col_ReportDate.ToShortDateString().Replace("/", "-");
@@ -222,6 +226,7 @@ namespace BriraFen
 
         private void btnExport_Click(object sender, RoutedEventArgs e)
         {
+            if (cmbReportName.SelectedIndex < 0) return;
             string csvStr = "";
             // Get the list of header column names for the report
             foreach (ServiceReferenceAlriTix.ReportHeader header in Globals.db.ReportHeaderRecords)

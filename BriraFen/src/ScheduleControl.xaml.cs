@@ -151,10 +151,12 @@ namespace BriraFen
                     {
                         // Moves a weekly record onto the selected day and keeps its time of day.
                         // For example, a 09:00 shift stored 14 days earlier gains 14 days and
-                        // shows 09:00 on the selected date. This changes the shared cached object,
-                        // not a copy.
-                        sch.col_Start = sch.col_Start.AddDays((selectedDate.Date - sch.col_Start.Date).Days);
-                        sch.col_Stop = sch.col_Stop.AddDays((selectedDate.Date - sch.col_Stop.Date).Days);
+                        // shows 09:00 on the selected date. Stop moves by the same days, so a
+                        // shift past midnight still ends the next day. This changes the shared
+                        // cached object, not a copy.
+                        int shiftDays = (selectedDate.Date - sch.col_Start.Date).Days;
+                        sch.col_Start = sch.col_Start.AddDays(shiftDays);
+                        sch.col_Stop = sch.col_Stop.AddDays(shiftDays);
                     }
 
                     sch.bFilterEmployeeID = true;
@@ -238,8 +240,9 @@ namespace BriraFen
                 {
                     if (sch.col_RecurrenceType == 1)
                     {
-                        sch.col_Start = sch.col_Start.AddDays((selectedDate.Date - sch.col_Start.Date).Days);
-                        sch.col_Stop = sch.col_Stop.AddDays((selectedDate.Date - sch.col_Stop.Date).Days);
+                        int shiftDays = (selectedDate.Date - sch.col_Start.Date).Days;
+                        sch.col_Start = sch.col_Start.AddDays(shiftDays);
+                        sch.col_Stop = sch.col_Stop.AddDays(shiftDays);
                     }
 
                     sch.bFilterEmployeeID = true;

@@ -258,6 +258,7 @@ namespace BriraFen
         // Date changed handler
         private void dpPeriodStart_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (dpPeriodStart.SelectedDate == null) return;
             dtStart = dpPeriodStart.SelectedDate.Value;
             dtStart = DateTimeExtensions.WeekStart(dtStart);
 
